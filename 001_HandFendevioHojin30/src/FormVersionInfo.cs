@@ -1,0 +1,186 @@
+using System;
+using System.Windows.Forms;
+using System.IO;
+using Hand.Fendevio.FendevioCommon2;
+
+namespace Hand.Fendevio.Hojin30
+{
+	/// <summary>
+	/// FormVersionInfo の概要の説明です。
+	/// </summary>
+	public class FormVersionInfo : Hand.Fendevio.Lambda.FormVersionInfoBase
+	{
+		private System.ComponentModel.IContainer components = null;
+
+		public FormVersionInfo()
+		{
+			//
+			// Windows フォーム デザイナ サポートに必要です。
+			//
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// Fixed text, not read from any assembly, so it changes only when edited here.
+		/// </summary>
+		public static string ProgramVersion
+		{
+			get
+			{
+				return "2.0";
+			}
+		}
+
+		#region バージョン取得プロパティ
+		/// <summary>
+		/// Reads the file version resource of a DLL in the startup folder. A missing file throws,
+		/// which the Load handler turns into the broken-install message.
+		/// </summary>
+		public static string LambdaDLLVersion
+		{
+			get
+			{
+				System.Diagnostics.FileVersionInfo fileVersionInfo;
+				fileVersionInfo = System.Diagnostics.FileVersionInfo.GetVersionInfo(Path.Combine(System.Windows.Forms.Application.StartupPath, "Lambda2.dll"));
+				return fileVersionInfo.ProductVersion;
+			}
+		}
+
+		public static string DenshiMasterDLLVersion
+		{
+			get
+			{
+				System.Diagnostics.FileVersionInfo fileVersionInfo;
+				fileVersionInfo = System.Diagnostics.FileVersionInfo.GetVersionInfo(Path.Combine(System.Windows.Forms.Application.StartupPath, "DenshiMaster2.dll"));
+				return fileVersionInfo.ProductVersion;
+			}
+		}
+
+		public static string FendevioCommonDLLVersion
+		{
+			get
+			{
+				System.Diagnostics.FileVersionInfo fileVersionInfo;
+				fileVersionInfo = System.Diagnostics.FileVersionInfo.GetVersionInfo(Path.Combine(System.Windows.Forms.Application.StartupPath, "FendevioCommon2.dll"));
+				return fileVersionInfo.ProductVersion;
+			}
+		}
+
+		public static string FendevioSharedDLLVersion
+		{
+			get
+			{
+				System.Diagnostics.FileVersionInfo fileVersionInfo;
+				fileVersionInfo = System.Diagnostics.FileVersionInfo.GetVersionInfo(Path.Combine(System.Windows.Forms.Application.StartupPath, "FendevioShared30.dll"));
+				return fileVersionInfo.ProductVersion;
+			}
+		}
+
+		public static string PrintDLLVersion
+		{
+			get
+			{
+				System.Diagnostics.FileVersionInfo fileVersionInfo;
+				fileVersionInfo = System.Diagnostics.FileVersionInfo.GetVersionInfo(Path.Combine(System.Windows.Forms.Application.StartupPath, "HojinPrn30.dll"));
+				return fileVersionInfo.ProductVersion;
+			}
+		}
+
+		public static string GenkaDataDLLVersion
+		{
+			get
+			{
+				System.Diagnostics.FileVersionInfo fileVersionInfo;
+				fileVersionInfo = System.Diagnostics.FileVersionInfo.GetVersionInfo(Path.Combine(System.Windows.Forms.Application.StartupPath, "GenkaData24.dll"));
+				return fileVersionInfo.ProductVersion;
+			}
+		}
+
+		public static string SchemaCheckDLLVersion
+		{
+			get
+			{
+				System.Diagnostics.FileVersionInfo fileVersionInfo;
+				fileVersionInfo = System.Diagnostics.FileVersionInfo.GetVersionInfo(Path.Combine(System.Windows.Forms.Application.StartupPath, "SchemaCheck.dll"));
+				return fileVersionInfo.ProductVersion;
+			}
+		}
+
+		#endregion
+
+		private void FormVersionInfo_Load(object sender, EventArgs e)
+		{
+			this.ProductName = "魔法陣 法人税・地方税 平成30年度版";
+			this.ProductVersion = ProgramVersion;
+			this.CopyRightYear = 2018.ToString();
+
+			// One failing entry skips all later rows and ends in the message and close below.
+			try
+			{
+				this.ModuleVersionAdd("Lambda2.dll", LambdaDLLVersion);
+				this.ModuleVersionAdd("DenshiMaster2.dll", DenshiMasterDLLVersion);
+				this.ModuleVersionAdd("FendevioCommon2.dll", FendevioCommonDLLVersion);
+				this.ModuleVersionAdd("FendevioShared30.dll", FendevioSharedDLLVersion);
+				this.ModuleVersionAdd("GenkaData24.dll", GenkaDataDLLVersion);
+				this.ModuleVersionAdd("HojinPrn30.dll", PrintDLLVersion);
+				this.ModuleVersionAdd("Master.xml", Hand.Fendevio.Athena.DenshiMaster2.MasterFileLibrary.GetMasterFileVersion());
+				this.ModuleVersionAdd("SchemaCheck.dll", SchemaCheckDLLVersion);
+
+				// The result is read as comma-separated name,version pairs, at most two. "A,1,B,2"
+				// gives rows (A,1) and (B,2); "A,1" gives (A,1) and an empty row; further fields
+				// are ignored. An empty string adds no rows.
+				string getSchemaInfo = Hand.Fendevio.SchemaCheck.SchemaUtility.GetSchemaFileVersion(this.DM);
+				// A null result passes this test and fails in Split, landing in the catch below.
+				if (getSchemaInfo != "")
+				{
+					string[] splitSchemaFileName = getSchemaInfo.Split(',');
+
+					this.ModuleVersionAdd(splitSchemaFileName.Length > 0 ? splitSchemaFileName[0] : "", splitSchemaFileName.Length > 1 ? splitSchemaFileName[1] : "");
+					this.ModuleVersionAdd(splitSchemaFileName.Length > 2 ? splitSchemaFileName[2] : "", splitSchemaFileName.Length > 3 ? splitSchemaFileName[3] : "");
+				}
+			}
+			catch (Exception)
+			{
+				MessageManager.SimpleMessageShow("エラー", "システムの一部が壊れています" + Environment.NewLine +
+														   "魔法陣をアンインストールして、再度インストールしてください",
+													 "システムの一部が壊れています" + Environment.NewLine +
+													 "魔法陣をアンインストールして、再度インストールしてください" + Environment.NewLine +
+													 "このまま作業を続けないでください。",
+													 "FENDEVIO SYSTEM ERROR",
+													 MessageIconType.Critical);
+
+				// The dialog closes instead of showing a partial module list.
+				this.Close();
+			}
+		}
+
+		/// <summary>
+		/// 使用されているリソースに後処理を実行します。
+		/// </summary>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		#region Windows フォーム デザイナで生成されたコード
+		private void InitializeComponent()
+		{
+			this.SuspendLayout();
+			//
+			// FormVersionInfo
+			//
+			this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+			this.ClientSize = new System.Drawing.Size(724, 453);
+			this.Margin = new System.Windows.Forms.Padding(36, 58, 36, 58);
+			this.Name = "FormVersionInfo";
+			this.Load += new System.EventHandler(this.FormVersionInfo_Load);
+			this.ResumeLayout(false);
+		}
+		#endregion
+	}
+}
