@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Hand.AP.DataCrypt;
 
 namespace Hand.Fendevio.Hojin30
 {
