@@ -436,9 +436,8 @@ namespace Hand.Fendevio.Hojin30
                 }
 
                 // 新法人税額控除額
-                if (D["H06200_T_9_1_1"].C != 0)
+                if (D["H06200_T_8_5_5"].I != 0)
                 {
-                    // If 8_5_5 is 0, row becomes -1 and the keys move below field 2.
                     row = D["H06200_T_8_5_5"].I - 1;
 
                     D[string.Format("H06200_T_8_6_{0}", 2 + 8 * row)].C = D["X_JIGYONENDOFROMyy"].C;

@@ -401,9 +401,7 @@ namespace Hand.Fendevio.Hojin30 {
                     }
                 }
 
-                if (D["H06260_T_9_1_1"].C != 0) {
-                    // When order wrapped to 0, m is -1 here and the target names point before the
-                    // first row.
+                if (D["H06260_T_6_5_4"].I != 0) {
                     int m = D["H06260_T_6_5_4"].I - 1;
 
                     D[string.Format("H06260_T_6_6_{0}", 2 + 8 * m)].C = D["X_JIGYONENDOFROMyy"].C;

@@ -272,7 +272,7 @@ namespace Hand.Fendevio.Hojin30
                 }
 
                 //当期控除額を優先適用に転記する
-                if (D["H06530_T_5_1_1"].C != 0)
+                if (D["H06530_T_4_5_3"].I != 0)
                 {
                     // Uses the same slot layout as the prior years, with dates taken from the
                     // X_JIGYONENDO fields.
