@@ -242,7 +242,7 @@ namespace Hand.Fendevio.Lambda
             row[column] = value;
             Modified = true;
             if (invoke_ && InvokeEvent && ConfigManager.GetInstance().Setting.IsRealTimeCalc)
-                Calculate(AllCalculate ? null : fieldNo_.Substring(0, fieldNo_.IndexOf('_')), EventArgs.Empty);
+                Calculate(AllCalculate ? null : fieldNo_.Split('_')[0], EventArgs.Empty);
         }
 
         internal FieldAttribute GetAttribute(string fieldNo_)
