@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using Infragistics.Win;
-using Infragistics.Win.UltraWinMaskedEdit;
-using Infragistics.Win.UltraWinGrid;
 using Hand.Fendevio.Lambda;
 
 namespace Hand.Fendevio.Hojin30

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Reflection;
 using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.FendevioCommon2;
 using System.Linq;

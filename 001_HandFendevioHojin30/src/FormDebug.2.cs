@@ -5,7 +5,6 @@ using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Shared30.DAC;
 using System.Xml;
 using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid;
 using SchemaCheck = Hand.Xml.XSDCheck;
 using Lib = Hand.Fendevio.Shared30.Library.Library;
 using Infragistics.Win.UltraWinToolbars;

@@ -3,8 +3,6 @@ using System.IO.Compression;
 using Hand.Fendevio;
 using Hand.Fendevio.Lambda;
 using Infragistics.Win;
-using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinGrid;
 using Lib = Hand.Fendevio.Lambda;
 
 namespace Hand.Fendevio.Hojin30

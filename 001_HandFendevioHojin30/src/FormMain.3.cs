@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using System.Data;
 
 using Infragistics.Win;
-using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTabbedMdi;
 

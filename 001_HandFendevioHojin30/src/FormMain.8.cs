@@ -16,7 +16,6 @@ using Hand.Fendevio.FendevioCipher;
 using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.MyNumberAPI;
 using Hand.Fendevio.FendevioFormPackage;
-using Infragistics.Win.UltraWinDataSource;
 using System.ComponentModel;
 using Hand.Fendevio.Hojin30.Excel;
 using Hand.Fendevio.GenkaData24;

@@ -6,14 +6,10 @@ using System.Windows.Forms;
 
 
 using Infragistics.Win.Misc;
-using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
-using Infragistics.Win.UltraWinEditors.TreeNodeEditor;
-using Infragistics.Win.UltraWinDataSource;
 
 using FendevioCommon;
 using FendevioCipher;

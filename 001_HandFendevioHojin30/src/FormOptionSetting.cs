@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Infragistics.Shared;
 using Hand.Fendevio.Lambda;
 
 namespace Hand.Fendevio.Hojin30

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win;
-using Infragistics.Win.UltraWinEditors;
 
 namespace Hand.Fendevio.Lambda.License
 {
