@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using Infragistics.Win;
 using Hand.Fendevio.Lambda;
 
 namespace Hand.Fendevio.Hojin30
