@@ -1,23 +1,11 @@
 using System.Windows.Forms;
-using Hand.Lambda;
-using Hand.Fendevio.Common;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Shared30.DAC;
 using System.Xml;
 using Infragistics.Win;
-using SchemaCheck = Hand.Xml.XSDCheck;
-using Lib = Hand.Fendevio.Shared30.Library.Library;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTabControl;
-using Hand.Fendevio.Common.Ofd;
-using Hand.Fendevio.Common.Net.Client;
-using Hand.Fendevio.Common.Data;
 using Infragistics.Win.UltraWinDock;
 using System.Data.OleDb;
-using DataSetHelper = Hand.Fendevio.Cipher.SimpleCipher;
-using SC = Hand.Fendevio.Shared30.Library.StringConverter;
-using Hand.Fendevio.Shared30.Library;
-using DDN = Hand.Fendevio.DenshiData.Net;
 
 namespace Hand.Fendevio.Hojin30
 {

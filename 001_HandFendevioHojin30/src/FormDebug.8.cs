@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Shared30;
 
 namespace Hand.Fendevio.Hojin30
 {

@@ -9,17 +9,8 @@ namespace Hand.Fendevio.Hojin30
     using System.Management;
 
     using Hand;
-    using Hand.Controls;
-    using Hand.Windows.Forms;
-    using Hand.Net;
-    using Hand.Management;
 
     using Hand.Fendevio;
-    using Hand.Fendevio.Cipher;
-    using Hand.Fendevio.Common;
-    using Hand.Fendevio.NTA_API;
-    using Hand.Fendevio.NTA_SchemaCheck;
-    using Hand.Fendevio.GenkaShosha;
 
     using Hand.Fendevio.Lambda;
 

@@ -98,6 +98,13 @@ namespace Infragistics.Win.UltraWinTabControl
             if (e.Control is UltraTabPageControl) e.Control.Visible = e.Control == selected?.TabPage;
         }
 
+        /// <summary>Designer code resumes layout without performing it: the pages are placed once the control is created.</summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            PerformLayout();
+        }
+
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);

@@ -1,0 +1,12 @@
+// Placeholders for classes of other parts that this part's jobs name, until their owners write them.
+using System.Windows.Forms;
+
+namespace Hand.Fendevio.Lambda
+{
+    // window
+    public class FormBase : Form
+    {
+        protected DataManager _dataManager;
+        protected virtual void BeforeLoadFormSetting() { }
+    }
+}
