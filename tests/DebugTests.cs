@@ -1,3 +1,5 @@
+using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Hand.Fendevio.Hojin30;
 using Hand.Fendevio.Lambda;
@@ -25,6 +27,36 @@ namespace Hand.Fendevio.Tests
                 D["H02000_T_3_1_5"].C = 7654321;
                 Find<Button>(form, "button1").PerformClick();
                 Assert.Equal("7,654,321", grid.Rows[5].Cells[1].Value);
+            }
+        }
+
+        [Fact]
+        public void DbDataCreationFillsTheChosenFormsAndRunsTheCalculations()
+        {
+            DataManager D = NewReturn("", "MainMenu=H02000 HOJIN;MainMenu=H06170 HOJIN", false);
+            using (DebugDataCreateForm form = new DebugDataCreateForm(D))
+            {
+                form.Show();
+                Find<CheckedListBox>(form, "listForms").SetItemChecked(1, true);
+                Find<Button>(form, "buttonCreate").PerformClick();
+            }
+            DataRow[] rows = D.T.Tables["H061701"].Select();
+            Assert.Equal(5, rows.Length);
+            Assert.NotEqual(0, D["H06170_T_2_1_1"].C);
+            Assert.Equal(rows.Sum(r => (decimal)r["C7"]), D["H06170_T_2_1_1"].C);
+            Assert.Equal(0, D["H02000_T_3_1_5"].C);
+        }
+
+        [Fact]
+        public void TheRowMonitorShowsTheSingleValuesAndDetailRowsOfTheScreensForm()
+        {
+            DataManager D = NewReturn("", "H06170_T_2_1_1=100;H06200_T_2_2_1=5;H06170_D_1_C7=7", false);
+            D.CreateInitDBRows("H061701", 3);
+            using (FormMDIBase screen = new FormMDIBase(D) { Name = "H06170_HOJIN" })
+            using (RowDebugForm form = new RowDebugForm(screen))
+            {
+                TabControl tabs = Find<TabControl>(form, "tabControlRows");
+                Assert.Equal(new[] { "HASH (1)", "H061701 (3)" }, tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
             }
         }
     }

@@ -9,4 +9,11 @@ namespace Hand.Fendevio.Lambda
         protected DataManager _dataManager;
         protected virtual void BeforeLoadFormSetting() { }
     }
+
+    // screens
+    public class FormMDIBase : Form
+    {
+        public FormMDIBase(DataManager dataManager_) { D = dataManager_; }
+        public DataManager D { get; set; }
+    }
 }
