@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinToolbars;
 using System.Data;
 using Hand.Fendevio.Lambda.Controls;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.Controls.Grid;
 
 namespace Hand.Fendevio.Hojin30
 {

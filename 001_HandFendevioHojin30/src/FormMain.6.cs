@@ -19,13 +19,7 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinDock;
 using Infragistics.Win.UltraWinTabbedMdi;
-using Hand.EMC.MyLib;
-using Hand.Fendevio.Shared;
-using Hand.Fendevio.Common;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Data;
-using Hand.Fendevio.DenshiMaster;
-using Hand.Fendevio.Genka30;
 namespace Hand.Fendevio.Hojin30
 {
 	public partial class FormMain : Hand.Fendevio.Lambda.FormMainBase

@@ -9,16 +9,9 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTree;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.LambdaPrinter;
-using Hand.Fendevio.GengoConv;
 using Hand.Fendevio.SchemaCheck;
-using Hand.Fendevio.FendevioCipher;
 using Hand.Fendevio.FendevioCommon2;
-using Hand.Fendevio.MyNumberAPI;
-using Hand.Fendevio.FendevioFormPackage;
 using System.ComponentModel;
-using Hand.Fendevio.Hojin30.Excel;
-using Hand.Fendevio.GenkaData24;
 using Hand.Fendevio.FendevioShared30;
 
 namespace Hand.Fendevio.Hojin30

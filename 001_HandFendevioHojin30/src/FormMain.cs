@@ -11,12 +11,7 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
 
-using FendevioCommon;
-using FendevioCipher;
 
-using Hand.Fendevio.Shared;
-using Hand.Fendevio.Denshi;
-using Hand.Fendevio.DataType;
 
 namespace Hand.Fendevio.Hojin30
 {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml.Serialization;
@@ -59,5 +60,7 @@ namespace Hand.Fendevio.Lambda
         public bool IsTooltipShow { get; set; } = true;
         /// <summary>ファイルの出力先</summary>
         public string OutputDirectory { get; set; } = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+        /// <summary>最近開いたデータ（新しい順）</summary>
+        public List<string> RecentFiles { get; set; } = new List<string>();
     }
 }

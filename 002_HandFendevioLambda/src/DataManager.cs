@@ -267,9 +267,12 @@ namespace Hand.Fendevio.Lambda
             return decimal.TryParse(text, NumberStyles.Any, CultureInfo.InvariantCulture, out value) ? value : 0;
         }
 
-        // The row and column that hold a field; a detail key names the first row of its table.
+        // The row and column that hold a field; a detail key names the first row of its table. With no
+        // return open there is none to read.
         private DataRow Cell(string fieldNo_, bool create_, out string column_)
         {
+            column_ = "VALUE";
+            if (!create_ && !IsDataAlive) return null;
             int detail = fieldNo_.IndexOf("_D_", StringComparison.Ordinal);
             if (detail > 0)
             {
@@ -279,7 +282,6 @@ namespace Hand.Fendevio.Lambda
                 if (create_) CreateInitDBRows(table.TableName, 1);
                 return table.Select("", "VIEWIDX").FirstOrDefault();
             }
-            column_ = "VALUE";
             DataTable hash = Table(HASH);
             DataRow row = hash.Rows.Find(fieldNo_);
             if (row != null || !create_) return row;

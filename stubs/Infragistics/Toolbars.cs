@@ -28,7 +28,9 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         internal readonly List<ToolStripItem> Items = new List<ToolStripItem>();
         bool visible = true, enabled = true;
+        string caption;
 
+        public string Caption { get { return caption; } set { caption = value; Items.ForEach(i => i.Text = value); } }
         public bool Visible { get { return visible; } set { visible = value; Items.ForEach(i => i.Available = value); } }
         public bool Enabled { get { return enabled; } set { enabled = value; Items.ForEach(i => i.Enabled = value); } }
     }
@@ -39,12 +41,40 @@ namespace Infragistics.Win.UltraWinToolbars
         public string Key { get; }
         public SharedProps SharedProps { get; } = new SharedProps();
 
-        internal virtual ToolStripItem NewItem(UltraToolbarsManager manager)
+        /// <summary>A button on a toolbar, an item in a menu.</summary>
+        internal virtual ToolStripItem NewItem(UltraToolbarsManager manager, bool inMenu)
         {
-            ToolStripItem item = new ToolStripButton(Key) { Available = SharedProps.Visible, Enabled = SharedProps.Enabled };
+            ToolStripItem item = inMenu ? new ToolStripMenuItem() : (ToolStripItem)new ToolStripButton();
             item.Click += (s, e) => manager.OnToolClick(this);
+            return Shown(item);
+        }
+
+        internal ToolStripItem Shown(ToolStripItem item)
+        {
+            item.Text = SharedProps.Caption ?? Key;
+            item.Available = SharedProps.Visible;
+            item.Enabled = SharedProps.Enabled;
             SharedProps.Items.Add(item);
             return item;
+        }
+    }
+
+    public class ButtonTool : ToolBase
+    {
+        public ButtonTool(string key) : base(key) { }
+    }
+
+    /// <summary>A menu of tools: each stands for the manager's tool of the same key.</summary>
+    public class PopupMenuTool : ToolBase
+    {
+        public PopupMenuTool(string key) : base(key) { }
+        public Collection<ToolBase> Tools { get; } = new Collection<ToolBase>();
+
+        internal override ToolStripItem NewItem(UltraToolbarsManager manager, bool inMenu)
+        {
+            ToolStripDropDownItem item = inMenu ? new ToolStripMenuItem() : (ToolStripDropDownItem)new ToolStripDropDownButton();
+            foreach (ToolBase tool in Tools) item.DropDownItems.Add(manager.Resolve(tool).NewItem(manager, true));
+            return Shown(item);
         }
     }
 
@@ -108,6 +138,8 @@ namespace Infragistics.Win.UltraWinToolbars
 
         internal void OnToolClick(ToolBase tool) { ToolClick?.Invoke(this, new ToolClickEventArgs(tool, null)); }
 
+        internal ToolBase Resolve(ToolBase tool) { return Tools.Contains(tool.Key) ? Tools[tool.Key] : tool; }
+
         internal void Changed()
         {
             if (updating > 0 || container == null) return;
@@ -116,7 +148,7 @@ namespace Infragistics.Win.UltraWinToolbars
             {
                 bar.Strip.Items.Clear();
                 bar.Strip.ShowItemToolTips = ToolbarSettings.ShowToolTips != DefaultableBoolean.False;
-                foreach (ToolBase tool in bar.Tools) bar.Strip.Items.Add((Tools.Contains(tool.Key) ? Tools[tool.Key] : tool).NewItem(this));
+                foreach (ToolBase tool in bar.Tools) bar.Strip.Items.Add(Resolve(tool).NewItem(this, false));
                 if (bar.Strip.Parent != container) container.Controls.Add(bar.Strip);
                 bar.Strip.SendToBack();
             }

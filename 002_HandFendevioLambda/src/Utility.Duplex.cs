@@ -1,0 +1,33 @@
+using System;
+using System.IO;
+using Hand.Fendevio.FendevioCommon2;
+
+namespace Hand.Fendevio.Lambda
+{
+    public static partial class Utility
+    {
+        private static FileStream executionLock;
+
+        /// <summary>
+        /// Whether another copy of the program runs: each copy holds a lock on a file named after
+        /// the product in the temporary folder for as long as it runs. A second copy is told so.
+        /// </summary>
+        public static bool IsDuplexExecution(string productName_)
+        {
+            if (executionLock != null) return false;
+            FileStream stream = new FileStream(Path.Combine(Path.GetTempPath(), productName_ + ".lock"), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
+            try
+            {
+                stream.Lock(0, 1);
+            }
+            catch (IOException)
+            {
+                stream.Dispose();
+                LambdaMessages.Create().MessageShow("M103", productName_);
+                return true;
+            }
+            executionLock = stream;
+            return false;
+        }
+    }
+}
