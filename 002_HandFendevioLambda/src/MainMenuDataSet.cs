@@ -27,6 +27,8 @@ namespace Hand.Fendevio.Lambda
                 Columns.Add("LEVEL", typeof(int)).DefaultValue = 1;
                 Columns.Add("SORT", typeof(int)).DefaultValue = 0;
                 PrimaryKey = new[] { Columns["ID"], Columns["KUBUN"] };
+                // A value that the XML leaves out is the column's default.
+                RowChanged += (s, e) => { if (e.Action == DataRowAction.Add) foreach (DataColumn c in Columns) if (e.Row.IsNull(c)) e.Row[c] = c.DefaultValue; };
             }
 
             public MainMenuRow FindByIDKUBUN(string ID, string KUBUN)

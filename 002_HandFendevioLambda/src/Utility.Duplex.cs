@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using Hand.Fendevio.FendevioCommon2;
 
 namespace Hand.Fendevio.Lambda
 {
@@ -10,7 +9,7 @@ namespace Hand.Fendevio.Lambda
 
         /// <summary>
         /// Whether another copy of the program runs: each copy holds a lock on a file named after
-        /// the product in the temporary folder for as long as it runs. A second copy is told so.
+        /// the product in the temporary folder for as long as it runs.
         /// </summary>
         public static bool IsDuplexExecution(string productName_)
         {
@@ -23,7 +22,6 @@ namespace Hand.Fendevio.Lambda
             catch (IOException)
             {
                 stream.Dispose();
-                LambdaMessages.Create().MessageShow("M103", productName_);
                 return true;
             }
             executionLock = stream;

@@ -1,0 +1,133 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Hand.Fendevio.Hojin30;
+using Hand.Fendevio.Lambda;
+using Infragistics.Win.UltraWinToolbars;
+using Infragistics.Win.UltraWinTree;
+using Xunit;
+
+namespace Hand.Fendevio.Tests
+{
+    public class MainWindowTests
+    {
+        private static T Field<T>(FormMain form, string name)
+        {
+            for (Type type = typeof(FormMain); ; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
+                if (field != null) return (T)field.GetValue(form);
+            }
+        }
+
+        /// <summary>Clicks the tool with this text on the window's toolbars, as the user does.</summary>
+        private static void Click(FormMain form, string text)
+        {
+            form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == text).PerformClick();
+        }
+
+        /// <summary>The window as the program starts it, with a new return made through its toolbar.</summary>
+        private static FormMain NewReturn()
+        {
+            FormMain form = new FormMain();
+            form.Show();
+            Click(form, "新規作成");
+            return form;
+        }
+
+        private static bool Shown(FormMain form, string group, string key)
+        {
+            bool tool = Field<UltraToolbarsManager>(form, "Toolbars").Tools[key].SharedProps.Visible;
+            Assert.Equal(tool, Field<UltraTree>(form, "TreeTyohyo").Nodes[group].Nodes[key].Visible);
+            return tool;
+        }
+
+        [Fact]
+        public void NewReturnOpensBasicInformationWithTheDefaults()
+        {
+            using (FormMain form = NewReturn())
+            {
+                DataManager D = Field<DataManager>(form, "_dataManager");
+                Form child = Assert.Single(form.MdiChildren);
+                Assert.Equal("K01000_KIHON", child.Name);
+                Assert.Equal("基本情報", child.Text);
+                Assert.Equal("1", D["H01010_T_5_1_2"].S);
+                Assert.Equal("2018", D["X_Nendo"].S);
+                Assert.False(D.Modified);
+                Assert.Equal("基本情報", Field<UltraTree>(form, "TreeTyohyo").Nodes["基本情報"].Nodes["K01000_KIHON"].Text);
+            }
+        }
+
+        [Fact]
+        public void HojinGroupShowsTheFormsOfTheFilingType()
+        {
+            using (FormMain form = NewReturn())
+            {
+                Assert.True(Shown(form, "法人税", "H01011_HOJIN") && Shown(form, "法人税", "H01012_HOJIN"));
+                Assert.False(Shown(form, "法人税", "H01021_HOJIN") || Shown(form, "法人税", "H01022_HOJIN"));
+
+                Field<DataManager>(form, "_dataManager")["K01000_T_1_1_19"].SS = "2";
+                form.LoadMenuEx(true, false, false, false);
+                Assert.False(Shown(form, "法人税", "H01011_HOJIN") || Shown(form, "法人税", "H01012_HOJIN"));
+                Assert.True(Shown(form, "法人税", "H01021_HOJIN") && Shown(form, "法人税", "H01022_HOJIN"));
+                Field<DataManager>(form, "_dataManager").Modified = false;
+            }
+        }
+
+        [Fact]
+        public void SavedReturnOpensAgainWithItsValuesAndMenu()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "MainWindowTests.xml");
+            using (FormMain form = NewReturn())
+            {
+                DataManager D = Field<DataManager>(form, "_dataManager");
+                D["H06170_D_1_C7"].SS = "1000000";
+                D.T.Tables["MainMenu"].Select("ID = 'H02000'")[0]["VISIBLE"] = false;
+                D.FilePath = path;
+                Click(form, "上書き保存");
+                Click(form, "閉じる");
+                Assert.False(D.IsDataAlive);
+                Assert.Empty(form.MdiChildren);
+
+                Assert.True(form.DataOpen(path));
+                Assert.Equal(1000000m, D["H06170_D_1_C7"].C);
+                Assert.False(Shown(form, "法人税", "H02000_HOJIN"));
+                Assert.Equal("K01000_KIHON", Assert.Single(form.MdiChildren).Name);
+            }
+            File.Delete(path);
+        }
+
+        [Fact]
+        public void RecalculationRecalculatesTheReturn()
+        {
+            using (FormMain form = NewReturn())
+            {
+                DataManager D = Field<DataManager>(form, "_dataManager");
+                D["H06170_D_1_C2"].SS = "30";
+                D["H06170_D_1_C7"].SS = "1000000";
+                D["H01010_T_1_1_2"].SS = "10000000";
+                D["X_JIGYONENDOFROMyy"].SS = "30";
+                Assert.Equal(0m, D["H06170_T_2_1_1"].C);
+                Click(form, "再計算");
+                Assert.Equal(1000000m, D["H06170_T_2_1_1"].C);
+                D.Modified = false;
+            }
+        }
+
+        [Fact]
+        public void SecondCopyOfTheProgramStopsAtOnce()
+        {
+            string product = (string)typeof(FormMain).Assembly.GetType("Hand.Fendevio.Hojin30.Program").GetField("PRODUCTNAME").GetValue(null);
+            Assert.False(Utility.IsDuplexExecution(product));
+            using (Process copy = Process.Start(new ProcessStartInfo("mono", "Hojin30.exe") { WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory, UseShellExecute = false }))
+            {
+                bool ended = copy.WaitForExit(20000);
+                if (!ended) copy.Kill();
+                Assert.True(ended);
+            }
+        }
+    }
+}
