@@ -44,8 +44,10 @@ namespace Hand.Fendevio.Lambda
         };
 
         private static readonly string[] debugTools = { "デバッグ画面", "別表六(十七)(H06170)", "RowDataMonitor", "ＤＢデータ作成" };
-        private static readonly string[] dataTools = { "上書き保存", "名前を付けて保存", "閉じる", "再計算", "印刷プレビュー", "白紙印刷", "処理選択", "印字設定", "データ繰越B", "修正申告データ作成", "予定申告データ作成B" };
+        /// <summary>The tools that need an open return (the product enables its own ones).</summary>
+        private static readonly string[] dataTools = { "上書き保存", "名前を付けて保存", "閉じる", "再計算", "白紙印刷" };
         private static readonly string[] rowTools = { "行の挿入", "行の削除", "行のコピー", "行の貼付", "行を上へ移動", "行を下へ移動" };
+        private static readonly DBEditType[] rowEdits = { DBEditType.Insert, DBEditType.Delete, DBEditType.Copy, DBEditType.Paste, DBEditType.DataUp, DBEditType.DataDown };
         private const int RecentCount = 10;
 
         protected MessageManager messageManagerLambda;
@@ -170,7 +172,7 @@ namespace Hand.Fendevio.Lambda
             if (row >= 0)
             {
                 FormMDIBase mdi = ActiveMdiChild as FormMDIBase;
-                if (mdi != null) RowEdit(mdi, (DBEditType)row);
+                if (mdi != null) RowEdit(mdi, rowEdits[row]);
                 return;
             }
             switch (e.Tool.Key)
