@@ -62,6 +62,18 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
+        public void FormInTheGroupMenuOpensItsScreen()
+        {
+            using (FormMain form = NewReturn())
+            {
+                ToolStripDropDownItem group = form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripDropDownItem>()).First(i => i.Text == "法人税");
+                group.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "法人税別表2").PerformClick();
+                Assert.Equal("H02000_HOJIN", form.ActiveMdiChild.Name);
+                Assert.Equal(2, form.MdiChildren.Length);
+            }
+        }
+
+        [Fact]
         public void HojinGroupShowsTheFormsOfTheFilingType()
         {
             using (FormMain form = NewReturn())
