@@ -1,5 +1,8 @@
+using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Hand.Fendevio.Hojin30;
 using Hand.Fendevio.Lambda;
@@ -15,18 +18,39 @@ namespace Hand.Fendevio.Tests
             return (T)form.Controls.Find(name, true)[0];
         }
 
+        /// <summary>Clicks a tool of the main window's menus and toolbars, as the user does.</summary>
+        private static void ClickTool(FormMain main, string text)
+        {
+            Func<ToolStripItemCollection, IEnumerable<ToolStripItem>> all = null;
+            all = items => items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem ? all(((ToolStripDropDownItem)i).DropDownItems) : new ToolStripItem[0]));
+            main.Controls.OfType<ToolStrip>().SelectMany(s => all(s.Items)).First(i => i.Text == text).PerformClick();
+        }
+
         [Fact]
         public void TheDebugScreenShowsAValueOfTheReturnAndRedrawsItOnRequest()
         {
-            DataManager D = NewReturn("", "H02000_T_3_1_5=1234567", false);
-            using (FormDebug form = new FormDebug(D))
+            ConfigManager.GetInstance().Setting.IsDebugMode = true;
+            try
             {
-                form.Show();
-                DataGridView grid = Find<DataGridView>(form, "Grid_H02000");
-                Assert.Equal("1,234,567", grid.Rows[5].Cells[1].Value);
-                D["H02000_T_3_1_5"].C = 7654321;
-                Find<Button>(form, "button1").PerformClick();
-                Assert.Equal("7,654,321", grid.Rows[5].Cells[1].Value);
+                using (FormMain main = new FormMain())
+                {
+                    main.Show();
+                    ClickTool(main, "新規作成");
+                    ClickTool(main, "デバッグ画面");
+                    using (FormDebug form = Application.OpenForms.OfType<FormDebug>().Single())
+                    {
+                        DataManager D = (DataManager)typeof(FormBase).GetField("_dataManager", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
+                        D["H02000_T_3_1_5"].C = 1234567;
+                        DataGridView grid = Find<DataGridView>(form, "Grid_H02000");
+                        Assert.Equal("0", grid.Rows[5].Cells[1].Value);
+                        Find<Button>(form, "button1").PerformClick();
+                        Assert.Equal("1,234,567", grid.Rows[5].Cells[1].Value);
+                    }
+                }
+            }
+            finally
+            {
+                ConfigManager.GetInstance().Setting.IsDebugMode = false;
             }
         }
 
