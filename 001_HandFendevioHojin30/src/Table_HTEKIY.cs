@@ -529,7 +529,7 @@ namespace Hand.Fendevio.Hojin30
 					this.FormMDIBase_CalculatedCell(this.GetActiveFldNo());
 					// Moving to the active cell again puts the cursor back after the dialog
 					// closes.
-					this.MoveFieldNo( this.GetActiveFldNo(), this.GetActiveRowIndex() );
+					this.MoveFieldNo( this.GetActiveFldNo(), this.GetAllActiveRowIndex() );
 				}
 			}
 			catch

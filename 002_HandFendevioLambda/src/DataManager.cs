@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
@@ -235,14 +235,20 @@ namespace Hand.Fendevio.Lambda
         {
             string column;
             DataRow row = Cell(fieldNo_, true, out column);
-            DataColumn dataColumn = row.Table.Columns[column];
+            SetValue(row, column, value_, invoke_ ? fieldNo_.Split('_')[0] : null);
+        }
+
+        /// <summary>Writes a column of a row; a change runs the calculations of formId_ (none for null) as an entry does.</summary>
+        internal void SetValue(DataRow row_, string column_, object value_, string formId_)
+        {
+            DataColumn dataColumn = row_.Table.Columns[column_];
             object value = dataColumn.DataType == typeof(string) ? Convert.ToString(value_, CultureInfo.InvariantCulture)
                 : value_ as string == "" ? dataColumn.DefaultValue : Convert.ChangeType(value_, dataColumn.DataType, CultureInfo.InvariantCulture);
-            if (value.Equals(row[column])) return;
-            row[column] = value;
+            if (value.Equals(row_[column_])) return;
+            row_[column_] = value;
             Modified = true;
-            if (invoke_ && InvokeEvent && ConfigManager.GetInstance().Setting.IsRealTimeCalc)
-                Calculate(AllCalculate ? null : fieldNo_.Split('_')[0], EventArgs.Empty);
+            if (formId_ != null && InvokeEvent && ConfigManager.GetInstance().Setting.IsRealTimeCalc)
+                Calculate(AllCalculate ? null : formId_, EventArgs.Empty);
         }
 
         internal FieldAttribute GetAttribute(string fieldNo_)

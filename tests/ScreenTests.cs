@@ -1,0 +1,170 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Hand.Fendevio.Hojin30;
+using Hand.Fendevio.Lambda;
+using Hand.Fendevio.Lambda.Controls;
+using Xunit;
+using static Hand.Fendevio.Tests.CalculationTests;
+
+namespace Hand.Fendevio.Tests
+{
+    public class ScreenTests
+    {
+        /// <summary>The grid cell that shows a field: FORM_T_a_b_c in the list of block FORM_T_a, FORM_D_n_Ck on row index_ of FORM_D_n.</summary>
+        internal static DataGridViewCell Shown(Form screen, string fieldNo, int index = 0)
+        {
+            string[] parts = fieldNo.Split('_');
+            DataGridView grid = (DataGridView)screen.Controls.Find(string.Join("_", parts.Take(3)), true).Single();
+            if (parts[1] == "D") return grid.Rows[index].Cells[parts[3]];
+            return grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == fieldNo.Substring(parts[0].Length + 1)).Cells[1];
+        }
+
+        /// <summary>Types text into a grid cell as a person does: the cell is entered, edited and left.</summary>
+        internal static void Type(DataGridViewCell cell, string text)
+        {
+            DataGridView grid = cell.DataGridView;
+            grid.CurrentCell = cell;
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.EndEdit();
+        }
+
+        internal static T Open<T>(T screen) where T : Form
+        {
+            screen.Show();
+            Application.DoEvents();
+            return screen;
+        }
+
+        [Fact]
+        public void AnAmountTypedIntoASingleValueFormShowsTheCalculatedTotal()
+        {
+            DataManager D = NewReturn("", "");
+            using (Table_H06290 screen = Open(new Table_H06290(D)))
+            {
+                Type(Shown(screen, "H06290_T_3_1_1"), "１,０００");
+                Type(Shown(screen, "H06290_T_3_1_2"), "500");
+                Assert.Equal("1,500", Shown(screen, "H06290_T_3_1_3").Value);
+                Assert.Equal(1500, D["H06290_T_3_1_3"].C);
+                Assert.True(D.Modified);
+            }
+        }
+
+        [Fact]
+        public void AnAmountTypedOnTheEmptyLastRowAddsARowAndTheFormSumsTheRows()
+        {
+            DataManager D = NewReturn("", "");
+            using (Table_H06170 screen = Open(new Table_H06170(D)))
+            {
+                Type(Shown(screen, "H06170_D_1_C7"), "1000000");
+                Type(Shown(screen, "H06170_D_1_C7", 1), "250000");
+                Assert.Equal(new[] { 1, 2 }, D.T.Tables["H061701"].Select("", "VIEWIDX").Select(r => (int)r["VIEWIDX"]));
+                Assert.Equal("1,250,000", Shown(screen, "H06170_T_2_1_1").Value);
+                Assert.Equal(3, Shown(screen, "H06170_D_1_C7").DataGridView.RowCount);
+            }
+        }
+
+        [Fact]
+        public void AnEntryThatIsNoNumberIsDroppedAndAnIntegerCellTakesNoFraction()
+        {
+            DataManager D = NewReturn("", "H06290_T_3_1_1=700");
+            using (Table_H06290 screen = Open(new Table_H06290(D)))
+            {
+                Type(Shown(screen, "H06290_T_3_1_1"), "七百");
+                Type(Shown(screen, "H06290_T_2_4_2"), "1.5");
+                Assert.Equal("700", Shown(screen, "H06290_T_3_1_1").Value);
+                Assert.Equal("0", Shown(screen, "H06290_T_2_4_2").Value);
+                Assert.Equal(700, D["H06290_T_3_1_1"].C);
+            }
+        }
+
+        [Fact]
+        public void AnEntryOverridesACalculatedAmountUntilItIsEmptiedAgain()
+        {
+            DataManager D = NewReturn("", "HTEKIY_T_1_1_1=食料品製造業");
+            CalculateHTEKIY.SetDefaultValue(D);
+            D.ForcedInvokeCalculate("HTEKIY");
+            using (Table_HTEKIY screen = Open(new Table_HTEKIY(D)))
+            {
+                DataGridViewCell amount = Shown(screen, "HTEKIY_D_1_C7", 7);
+                Assert.True(Shown(screen, "HTEKIY_D_1_C1", 7).ReadOnly);
+                Type(amount, "5000");
+                Assert.Equal(FieldAttribute.DISABLE, (FieldAttribute)(int)Row(D, "HTEKIY1", 8)["A_C7"]);
+                Assert.Equal(5000m, Row(D, "HTEKIY1", 8)["C7"]);
+                Type(amount, "");
+                Assert.Equal(FieldAttribute.DENY, (FieldAttribute)(int)Row(D, "HTEKIY1", 8)["A_C7"]);
+                Assert.Equal(0m, Row(D, "HTEKIY1", 8)["C7"]);
+            }
+        }
+
+        [Fact]
+        public void TheTekiyoScreenShowsItsRowsAndItsButtonEditsTheDetailOfAFreeRow()
+        {
+            DataManager D = NewReturn("", "HTEKIY_T_1_1_1=食料品製造業");
+            CalculateHTEKIY.SetDefaultValue(D);
+            using (Table_HTEKIY screen = Open(new Table_HTEKIY(D)))
+            {
+                DataGridView rows = Shown(screen, "HTEKIY_D_1_C7").DataGridView;
+                Button button = screen.Controls.OfType<Button>().Single();
+                Assert.Equal(46, rows.RowCount);
+                Assert.Contains("01", screen.Controls.Find("rowList1", true)[0].Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<TextBox>()).Select(t => t.Text));
+                screen.MoveFieldNo("HTEKIY_D_1_C7", 0);
+                Assert.False(button.Enabled);
+                screen.MoveFieldNo("HTEKIY_D_1_C7", 37);
+                Assert.True(button.Enabled);
+
+                Timer close = new Timer { Interval = 100 };
+                close.Tick += (s, e) =>
+                {
+                    Form dialog = Application.OpenForms.OfType<Dialog_TekiyoGakuMeisai>().FirstOrDefault();
+                    if (dialog == null) return;
+                    close.Stop();
+                    dialog.Controls.OfType<TextBox>().ElementAt(0).Text = "42";
+                    dialog.Controls.OfType<TextBox>().ElementAt(6).Text = "120,000";
+                    ((Button)dialog.AcceptButton).PerformClick();
+                };
+                close.Start();
+                button.PerformClick();
+                Assert.Equal(120000m, Row(D, "HTEKIY1", 38)["C7"]);
+                Assert.Equal("120,000", Shown(screen, "HTEKIY_D_1_C7", 37).Value);
+                Assert.Equal("42", Shown(screen, "HTEKIY_D_1_C1", 37).Value);
+                Assert.Equal(37, screen.GetAllActiveRowIndex());
+            }
+        }
+
+        [Fact]
+        public void TabFromTheTekiyoHeaderEntersTheFirstAmount()
+        {
+            DataManager D = NewReturn("", "");
+            using (Table_HTEKIY screen = Open(new Table_HTEKIY(D)))
+            {
+                screen.MoveFieldNo("HTEKIY_T_1_1_3");
+                Message tab = Message.Create(IntPtr.Zero, 0x100, (IntPtr)Keys.Tab, IntPtr.Zero);
+                Control.FromHandle(screen.Handle).PreProcessMessage(ref tab);
+                Assert.Equal("HTEKIY_D_1_C7", screen.GetActiveFldNo());
+                Assert.Equal(0, screen.GetAllActiveRowIndex());
+            }
+        }
+
+        [Fact]
+        public void AnOfficeWithoutAValidLocalPublicGroupCodeIsFound()
+        {
+            DataManager D = NewReturn("", "");
+            DataManagerRows(D, "CJIGYO1", ("東京都", "131016"), ("", ""), ("北海道", "011003"));
+            Assert.Equal(2, Table_CJIGYO_0.LocalPublicGroupCodeCheck(D, null));
+            D.T.Tables["CJIGYO1"].Rows[2]["C22"] = "011002";
+            Assert.Equal(-1, Table_CJIGYO_0.LocalPublicGroupCodeCheck(D, null));
+        }
+
+        private static void DataManagerRows(DataManager D, string table, params (string, string)[] offices)
+        {
+            D.CreateInitDBRows(table, offices.Length);
+            for (int i = 0; i < offices.Length; i++)
+            {
+                D.T.Tables[table].Rows[i]["C4"] = offices[i].Item1;
+                D.T.Tables[table].Rows[i]["C22"] = offices[i].Item2;
+            }
+        }
+    }
+}
