@@ -24,10 +24,10 @@ namespace Hand.Fendevio.Lambda
         public delegate void InvokeChangeRowsEditState(RowEditState state_);
         public delegate void InvokeChangeCellEditState(bool isEditable_);
         public delegate void InvokeChangeSaveState(bool isModified_);
-        public delegate void InvokeChangePageState(int page_, int pageCount_);
+        public delegate void InvokeChangePageState(bool previous_, bool next_);
         public delegate void InvokeAfterCalcurate(string ID_, string fieldNo_, DataRow row_);
 
-        /// <summary>Whether the active cell holds an entry that overrides its calculation (DISABLE).</summary>
+        /// <summary>Whether the active cell's overwrite attribute can switch: a calculated cell that takes entries (DENY), or one overridden (DISABLE).</summary>
         public event InvokeChangeState ChangeOverWriteState;
         /// <summary>Whether the active cell is a choice list.</summary>
         public event InvokeChangeState ChangeSelectComboBox;
@@ -37,7 +37,7 @@ namespace Hand.Fendevio.Lambda
         public event InvokeChangeCellEditState ChangeCellEditState;
         /// <summary>Whether the return has changes to save.</summary>
         public event InvokeChangeSaveState ChangeSaveState;
-        /// <summary>The page (tab) shown, and how many there are.</summary>
+        /// <summary>Whether there is a page (tab) before and after the one shown.</summary>
         public event InvokeChangePageState ChangePageState;
         /// <summary>An entry's calculation has run: the screen's form, the field and, for a detail entry, its row.</summary>
         public event InvokeAfterCalcurate AfterCalcurate;
@@ -200,11 +200,11 @@ namespace Hand.Fendevio.Lambda
             FieldAttribute attribute = cell == null ? FieldAttribute.Normal : Attribute(cell, GetActiveRow());
             ChangeRowEditState?.Invoke(ChangeRowEditStateEx());
             ChangeCellEditState?.Invoke(cell != null && !IsReadOnly(attribute));
-            ChangeOverWriteState?.Invoke(attribute == FieldAttribute.DISABLE);
+            ChangeOverWriteState?.Invoke(attribute == FieldAttribute.DENY || attribute == FieldAttribute.DISABLE);
             ChangeSelectComboBox?.Invoke(active is ComboBox);
             ChangeSaveState?.Invoke(D != null && D.Modified);
             TabControl tabs = All<TabControl>().FirstOrDefault();
-            ChangePageState?.Invoke(tabs == null ? 0 : tabs.SelectedIndex, tabs == null ? 1 : tabs.TabCount);
+            ChangePageState?.Invoke(tabs != null && tabs.SelectedIndex > 0, tabs != null && tabs.SelectedIndex < tabs.TabCount - 1);
         }
 
         /// <summary>
