@@ -14,7 +14,7 @@ namespace Hand.Fendevio.Tests
 {
     public class MainWindowTests
     {
-        private static T Field<T>(FormMain form, string name)
+        internal static T Field<T>(FormMain form, string name)
         {
             for (Type type = typeof(FormMain); ; type = type.BaseType)
             {
@@ -24,13 +24,13 @@ namespace Hand.Fendevio.Tests
         }
 
         /// <summary>Clicks the tool with this text on the window's toolbars, as the user does.</summary>
-        private static void Click(FormMain form, string text)
+        internal static void Click(FormMain form, string text)
         {
             form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == text).PerformClick();
         }
 
         /// <summary>The window as the program starts it, with a new return made through its toolbar.</summary>
-        private static FormMain NewReturn()
+        internal static FormMain NewReturn()
         {
             FormMain form = new FormMain();
             form.Show();

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Hand.Fendevio.Hojin30;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.Controls;
 using Xunit;
 using static Hand.Fendevio.Tests.CalculationTests;
 
@@ -12,7 +11,7 @@ namespace Hand.Fendevio.Tests
     public class ScreenTests
     {
         /// <summary>The grid cell that shows a field: FORM_T_a_b_c in the list of block FORM_T_a, FORM_D_n_Ck on row index_ of FORM_D_n.</summary>
-        internal static DataGridViewCell Shown(Form screen, string fieldNo, int index = 0)
+        private static DataGridViewCell Shown(Form screen, string fieldNo, int index = 0)
         {
             string[] parts = fieldNo.Split('_');
             DataGridView grid = (DataGridView)screen.Controls.Find(string.Join("_", parts.Take(3)), true).Single();
@@ -21,7 +20,7 @@ namespace Hand.Fendevio.Tests
         }
 
         /// <summary>Types text into a grid cell as a person does: the cell is entered, edited and left.</summary>
-        internal static void Type(DataGridViewCell cell, string text)
+        private static void Type(DataGridViewCell cell, string text)
         {
             DataGridView grid = cell.DataGridView;
             grid.CurrentCell = cell;
@@ -30,7 +29,21 @@ namespace Hand.Fendevio.Tests
             grid.EndEdit();
         }
 
-        internal static T Open<T>(T screen) where T : Form
+        /// <summary>Opens a form from the main window's menu of forms.</summary>
+        private static FormMDIBase Open(FormMain form, string key)
+        {
+            form.TyouhyouShow(key, key);
+            Application.DoEvents();
+            return (FormMDIBase)form.ActiveMdiChild;
+        }
+
+        private static void Edit(FormMain form, string tool)
+        {
+            form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripDropDownItem>()).First(i => i.Text == "編集")
+                .DropDownItems.Cast<ToolStripItem>().First(i => i.Text == tool).PerformClick();
+        }
+
+        private static T Show<T>(T screen) where T : Form
         {
             screen.Show();
             Application.DoEvents();
@@ -38,73 +51,78 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
-        public void AnAmountTypedIntoASingleValueFormShowsTheCalculatedTotal()
+        public void AnAmountTypedOnAFormShowsItsCalculatedTotal()
         {
-            DataManager D = NewReturn("", "");
-            using (Table_H06290 screen = Open(new Table_H06290(D)))
+            using (FormMain form = MainWindowTests.NewReturn())
             {
+                FormMDIBase screen = Open(form, "H06290_HOJIN");
                 Type(Shown(screen, "H06290_T_3_1_1"), "１,０００");
                 Type(Shown(screen, "H06290_T_3_1_2"), "500");
                 Assert.Equal("1,500", Shown(screen, "H06290_T_3_1_3").Value);
-                Assert.Equal(1500, D["H06290_T_3_1_3"].C);
-                Assert.True(D.Modified);
+                Assert.Equal(1500, MainWindowTests.Field<DataManager>(form, "_dataManager")["H06290_T_3_1_3"].C);
+                MainWindowTests.Field<DataManager>(form, "_dataManager").Modified = false;
             }
         }
 
         [Fact]
-        public void AnAmountTypedOnTheEmptyLastRowAddsARowAndTheFormSumsTheRows()
+        public void RowsTypedInsertedMovedAndDeletedKeepTheirOrderAndTheTotal()
         {
-            DataManager D = NewReturn("", "");
-            using (Table_H06170 screen = Open(new Table_H06170(D)))
+            using (FormMain form = MainWindowTests.NewReturn())
             {
-                Type(Shown(screen, "H06170_D_1_C7"), "1000000");
-                Type(Shown(screen, "H06170_D_1_C7", 1), "250000");
+                DataManager D = MainWindowTests.Field<DataManager>(form, "_dataManager");
+                FormMDIBase screen = Open(form, "H06170_HOJIN");
+                Type(Shown(screen, "H06170_D_1_C7"), "100");
+                Type(Shown(screen, "H06170_D_1_C7", 1), "200");
+                Assert.Equal("300", Shown(screen, "H06170_T_2_1_1").Value);
+
+                Shown(screen, "H06170_D_1_C7", 1).DataGridView.CurrentCell = Shown(screen, "H06170_D_1_C7", 1);
+                Edit(form, "行の挿入");
+                Type(Shown(screen, "H06170_D_1_C7", screen.GetAllActiveRowIndex()), "50");
+                Edit(form, "行を下へ移動");
+                Assert.Equal(new[] { 100m, 200m, 50m }, D.T.Tables["H061701"].Select("", "VIEWIDX").Select(r => (decimal)r["C7"]));
+                Assert.Equal("350", Shown(screen, "H06170_T_2_1_1").Value);
+                Edit(form, "行の削除");
                 Assert.Equal(new[] { 1, 2 }, D.T.Tables["H061701"].Select("", "VIEWIDX").Select(r => (int)r["VIEWIDX"]));
-                Assert.Equal("1,250,000", Shown(screen, "H06170_T_2_1_1").Value);
+                Assert.Equal(new[] { 100m, 200m }, D.T.Tables["H061701"].Select("", "VIEWIDX").Select(r => (decimal)r["C7"]));
+                Assert.Equal("300", Shown(screen, "H06170_T_2_1_1").Value);
                 Assert.Equal(3, Shown(screen, "H06170_D_1_C7").DataGridView.RowCount);
+                D.Modified = false;
             }
         }
 
         [Fact]
-        public void AnEntryThatIsNoNumberIsDroppedAndAnIntegerCellTakesNoFraction()
+        public void TheRowsOfSingleValuesOfSchedule5AreInsertedAndMovedUp()
         {
-            DataManager D = NewReturn("", "H06290_T_3_1_1=700");
-            using (Table_H06290 screen = Open(new Table_H06290(D)))
+            using (FormMain form = MainWindowTests.NewReturn())
             {
-                Type(Shown(screen, "H06290_T_3_1_1"), "七百");
-                Type(Shown(screen, "H06290_T_2_4_2"), "1.5");
-                Assert.Equal("700", Shown(screen, "H06290_T_3_1_1").Value);
-                Assert.Equal("0", Shown(screen, "H06290_T_2_4_2").Value);
-                Assert.Equal(700, D["H06290_T_3_1_1"].C);
-            }
-        }
+                DataManager D = MainWindowTests.Field<DataManager>(form, "_dataManager");
+                FormMDIBase screen = Open(form, "H05010_HOJIN");
+                Type(Shown(screen, "H05010_T_1_1_1"), "利益準備金");
+                Type(Shown(screen, "H05010_T_1_2_1"), "別途積立金");
+                Type(Shown(screen, "H05010_T_1_2_2"), "3000");
+                Edit(form, "行の挿入");
+                Assert.Equal("", D["H05010_T_1_2_1"].S);
+                Assert.Equal("0", D["H05010_T_1_2_2"].S);
+                Assert.Equal("別途積立金", D["H05010_T_1_3_1"].S);
+                Assert.Equal(3000, D["H05010_T_1_3_2"].C);
 
-        [Fact]
-        public void AnEntryOverridesACalculatedAmountUntilItIsEmptiedAgain()
-        {
-            DataManager D = NewReturn("", "HTEKIY_T_1_1_1=食料品製造業");
-            CalculateHTEKIY.SetDefaultValue(D);
-            D.ForcedInvokeCalculate("HTEKIY");
-            using (Table_HTEKIY screen = Open(new Table_HTEKIY(D)))
-            {
-                DataGridViewCell amount = Shown(screen, "HTEKIY_D_1_C7", 7);
-                Assert.True(Shown(screen, "HTEKIY_D_1_C1", 7).ReadOnly);
-                Type(amount, "5000");
-                Assert.Equal(FieldAttribute.DISABLE, (FieldAttribute)(int)Row(D, "HTEKIY1", 8)["A_C7"]);
-                Assert.Equal(5000m, Row(D, "HTEKIY1", 8)["C7"]);
-                Type(amount, "");
-                Assert.Equal(FieldAttribute.DENY, (FieldAttribute)(int)Row(D, "HTEKIY1", 8)["A_C7"]);
-                Assert.Equal(0m, Row(D, "HTEKIY1", 8)["C7"]);
+                screen.MoveFieldNo("H05010_T_1_3_2");
+                Edit(form, "行を上へ移動");
+                Assert.Equal(3000, D["H05010_T_1_2_2"].C);
+                Assert.Equal("3,000", Shown(screen, "H05010_T_1_2_2").Value);
+                Assert.Equal("H05010_T_1_2_2", screen.GetActiveFldNo());
+                D.Modified = false;
             }
         }
 
         [Fact]
         public void TheTekiyoScreenShowsItsRowsAndItsButtonEditsTheDetailOfAFreeRow()
         {
-            DataManager D = NewReturn("", "HTEKIY_T_1_1_1=食料品製造業");
-            CalculateHTEKIY.SetDefaultValue(D);
-            using (Table_HTEKIY screen = Open(new Table_HTEKIY(D)))
+            using (FormMain form = MainWindowTests.NewReturn())
             {
+                DataManager D = MainWindowTests.Field<DataManager>(form, "_dataManager");
+                D["HTEKIY_T_1_1_1"].S = "食料品製造業";
+                FormMDIBase screen = Open(form, "HTEKIY_HOJIN");
                 DataGridView rows = Shown(screen, "HTEKIY_D_1_C7").DataGridView;
                 Button button = screen.Controls.OfType<Button>().Single();
                 Assert.Equal(46, rows.RowCount);
@@ -130,20 +148,52 @@ namespace Hand.Fendevio.Tests
                 Assert.Equal("120,000", Shown(screen, "HTEKIY_D_1_C7", 37).Value);
                 Assert.Equal("42", Shown(screen, "HTEKIY_D_1_C1", 37).Value);
                 Assert.Equal(37, screen.GetAllActiveRowIndex());
+                D.Modified = false;
             }
         }
 
         [Fact]
         public void TabFromTheTekiyoHeaderEntersTheFirstAmount()
         {
-            DataManager D = NewReturn("", "");
-            using (Table_HTEKIY screen = Open(new Table_HTEKIY(D)))
+            using (Table_HTEKIY screen = Show(new Table_HTEKIY(NewReturn("", ""))))
             {
                 screen.MoveFieldNo("HTEKIY_T_1_1_3");
                 Message tab = Message.Create(IntPtr.Zero, 0x100, (IntPtr)Keys.Tab, IntPtr.Zero);
-                Control.FromHandle(screen.Handle).PreProcessMessage(ref tab);
+                screen.PreProcessMessage(ref tab);
                 Assert.Equal("HTEKIY_D_1_C7", screen.GetActiveFldNo());
                 Assert.Equal(0, screen.GetAllActiveRowIndex());
+            }
+        }
+
+        [Fact]
+        public void AnEntryOverridesACalculatedAmountUntilItIsEmptiedAgain()
+        {
+            DataManager D = NewReturn("", "HTEKIY_T_1_1_1=食料品製造業");
+            CalculateHTEKIY.SetDefaultValue(D);
+            using (Table_HTEKIY screen = Show(new Table_HTEKIY(D)))
+            {
+                DataGridViewCell amount = Shown(screen, "HTEKIY_D_1_C7", 7);
+                Assert.True(Shown(screen, "HTEKIY_D_1_C1", 7).ReadOnly);
+                Type(amount, "5000");
+                Assert.Equal(FieldAttribute.DISABLE, (FieldAttribute)(int)Row(D, "HTEKIY1", 8)["A_C7"]);
+                Assert.Equal(5000m, Row(D, "HTEKIY1", 8)["C7"]);
+                Type(amount, "");
+                Assert.Equal(FieldAttribute.DENY, (FieldAttribute)(int)Row(D, "HTEKIY1", 8)["A_C7"]);
+                Assert.Equal(0m, Row(D, "HTEKIY1", 8)["C7"]);
+            }
+        }
+
+        [Fact]
+        public void AnEntryThatIsNoNumberIsDroppedAndAnIntegerCellTakesNoFraction()
+        {
+            DataManager D = NewReturn("", "H06290_T_3_1_1=700");
+            using (Table_H06290 screen = Show(new Table_H06290(D)))
+            {
+                Type(Shown(screen, "H06290_T_3_1_1"), "七百");
+                Type(Shown(screen, "H06290_T_2_4_2"), "1.5");
+                Assert.Equal("700", Shown(screen, "H06290_T_3_1_1").Value);
+                Assert.Equal("0", Shown(screen, "H06290_T_2_4_2").Value);
+                Assert.Equal(700, D["H06290_T_3_1_1"].C);
             }
         }
 
@@ -151,20 +201,16 @@ namespace Hand.Fendevio.Tests
         public void AnOfficeWithoutAValidLocalPublicGroupCodeIsFound()
         {
             DataManager D = NewReturn("", "");
-            DataManagerRows(D, "CJIGYO1", ("東京都", "131016"), ("", ""), ("北海道", "011003"));
+            D.CreateInitDBRows("CJIGYO1", 3);
+            string[,] offices = { { "東京都", "131016" }, { "", "" }, { "北海道", "011003" } };
+            for (int i = 0; i < 3; i++)
+            {
+                D.T.Tables["CJIGYO1"].Rows[i]["C4"] = offices[i, 0];
+                D.T.Tables["CJIGYO1"].Rows[i]["C22"] = offices[i, 1];
+            }
             Assert.Equal(2, Table_CJIGYO_0.LocalPublicGroupCodeCheck(D, null));
             D.T.Tables["CJIGYO1"].Rows[2]["C22"] = "011002";
             Assert.Equal(-1, Table_CJIGYO_0.LocalPublicGroupCodeCheck(D, null));
-        }
-
-        private static void DataManagerRows(DataManager D, string table, params (string, string)[] offices)
-        {
-            D.CreateInitDBRows(table, offices.Length);
-            for (int i = 0; i < offices.Length; i++)
-            {
-                D.T.Tables[table].Rows[i]["C4"] = offices[i].Item1;
-                D.T.Tables[table].Rows[i]["C22"] = offices[i].Item2;
-            }
         }
     }
 }

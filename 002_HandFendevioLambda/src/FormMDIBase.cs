@@ -316,6 +316,7 @@ namespace Hand.Fendevio.Lambda
                     string n = table.TableName.Substring(Math.Min(id.Length, table.TableName.Length));
                     if (!table.TableName.StartsWith(id) || n == "" || !n.All(char.IsDigit) || !table.Columns.Contains("VIEWIDX")) continue;
                     DataColumn[] columns = table.Columns.Cast<DataColumn>().Where(c => c.ColumnName.StartsWith("C")).ToArray();
+                    if (columns.Length == 0) continue;
                     parts.Add(NewRows(columns.Select(c => new Cell { FieldNo = id + "_D_" + n + "_" + c.ColumnName, ValueType = TypeOf(c.DataType) }),
                         new[] { "行" }.Concat(columns.Select(c => c.ColumnName)).ToList()));
                 }
