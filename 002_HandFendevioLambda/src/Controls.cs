@@ -180,7 +180,7 @@ namespace Hand.Fendevio.Lambda.Controls
                 {
                     Name = cell == null ? "" : cell.Column,
                     HeaderText = i + 1 < captions_.Count ? captions_[i + 1] : cell.Column,
-                    Width = cell == null ? 160 + 40 * i : cell.Bounds.Width > 0 ? cell.Bounds.Width : 100,
+                    Width = cell == null ? 120 + 60 * i : cell.Bounds.Width > 0 ? cell.Bounds.Width : 100,
                     SortMode = DataGridViewColumnSortMode.NotSortable,
                     ReadOnly = cell == null && i == 0,
                 });

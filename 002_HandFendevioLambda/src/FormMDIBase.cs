@@ -59,6 +59,7 @@ namespace Hand.Fendevio.Lambda
             Controls.Add(DummyScrollControl);
             AutoScroll = true;
             KeyPreview = true;
+            ClientSize = new Size(720, 480);
         }
 
         public FormMDIBase(DataManager dataManager_) : this()
