@@ -153,6 +153,18 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
+        public void AMemoTypedIsKeptInTheReturn()
+        {
+            using (FormMain form = MainWindowTests.NewReturn())
+            {
+                TextBox memo = Open(form, "MEMO00_KIHON").Controls.OfType<TextBox>().Single();
+                memo.Text = "決算日\r\n確認";
+                Assert.Equal("決算日\r\n確認", MainWindowTests.Field<DataManager>(form, "_dataManager")["MEMO00_T_1_1_1"].S);
+                MainWindowTests.Field<DataManager>(form, "_dataManager").Modified = false;
+            }
+        }
+
+        [Fact]
         public void TabFromTheTekiyoHeaderEntersTheFirstAmount()
         {
             using (Table_HTEKIY screen = Show(new Table_HTEKIY(NewReturn("", ""))))

@@ -264,8 +264,9 @@ namespace Hand.Fendevio.Lambda
                 editor.Visible = cell != null;
                 if (cell == null) continue;
                 editor.Enter += (s, a) => { active = editor; FormMDIBase_EnterCell(editor); };
+                // Radio buttons and a text of many lines (where Enter stays) are taken as they change, others when left.
                 EventHandler commit = (s, a) => Commit(cell, null, -1, editor.Text);
-                if (editor is laRadioGroup) editor.TextChanged += commit;
+                if (editor is laRadioGroup || editor is TextBox && ((TextBox)editor).Multiline) editor.TextChanged += commit;
                 else editor.Validated += commit;
             }
             foreach (Rows rows in All<Rows>())
@@ -379,7 +380,8 @@ namespace Hand.Fendevio.Lambda
             foreach (Control editor in Editors(parent_))
             {
                 Cell cell = ((ICellEditor)editor).Cell;
-                editor.Text = ValueText(cell, null);
+                string text = ValueText(cell, null);
+                if (editor.Text != text) editor.Text = text;
                 TextBox box = editor as TextBox;
                 if (box == null) continue;
                 FieldAttribute attribute = Attribute(cell, null);
