@@ -7,7 +7,6 @@ using Hand.Fendevio.Tool;
 using Hand.Fendevio.FendevioShared30;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
-using Hand.Fendevio.FormFileGroup;
 
 namespace Hand.Fendevio.Hojin30
 {

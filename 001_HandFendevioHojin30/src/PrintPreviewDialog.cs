@@ -163,6 +163,7 @@ namespace Hand.Fendevio.Hojin30
         {
             this.ButtonPrintOut.Click +=
                 new System.EventHandler(this.ButtonPrintOut_Click);
+            this.ButtonPrintOption1.Click += new EventHandler(this.ButtonPrintOption1_Click);
 
             // 印字設定2ボタンテキスト
             this.ButtonPrintOption2.Text = "印字設定(&Q)";
