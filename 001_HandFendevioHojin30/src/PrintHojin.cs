@@ -10,7 +10,7 @@ namespace Hand.Fendevio.Hojin30
     public class PrintHojin
     {
         /// <summary>The print data library: the forms' layouts and the list of printable forms.</summary>
-        public static readonly string PRINTDATADLL = "HojinPrn30.dll";
+        public static readonly string PRINTDATADLL = Program.HOJINPRN_DLL_NAME;
 
         private readonly DataManager dataManager;
         private readonly MessageManager messageMan;
