@@ -154,6 +154,54 @@ namespace Hand.Fendevio.Tests
             Assert.NotEmpty(Directory.GetFiles(folder).Except(before));
         }
 
+        // What look_ finds in the dialog that opening shows; the dialog is then closed.
+        private static T InDialog<T>(Action opening, Func<Form, T> look)
+        {
+            T found = default(T);
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                    if (dialog == null) return;
+                    timer.Stop();
+                    found = look(dialog);
+                    dialog.Close();
+                };
+                timer.Start();
+                opening();
+            }
+            return found;
+        }
+
+        [Fact]
+        public void TheMainWindowsPrintToolsShowTheirDialogsForTheReturn()
+        {
+            using (FormMain form = new FormMain())
+            {
+                form.Show();
+                Click(form, "新規作成");
+                DataManager D = WithRows((DataManager)typeof(FormMainBase).GetField("_dataManager", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form), "H080001", 3, i => i * 100);
+                Click(form, "法人税別表8");
+                Assert.Equal(2, InDialog(() => Click(form, "印刷プレビュー"), d => ((HandPreviewDialog)d).Document.PageCount));
+                Assert.Contains("H08000", InDialog(() => Click(form, "白紙印刷"), d => All(d).OfType<HandDataGridView>().ElementAt(1).Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[(int)Index.Print.ID].Value).ToList()));
+                Assert.False(InDialog(() => Click(form, "OCR印刷"), d => ((HandPrintHakushiDialog)d).IsFrame));
+                Assert.Equal("あて名印刷", InDialog(() => Click(form, "あて名印刷"), d => d.Text));
+                D.Modified = false;
+            }
+        }
+
+        private static void Click(Form form, string text)
+        {
+            All(form).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>().SelectMany(Items)).First(i => i.Text == text).PerformClick();
+        }
+
+        private static IEnumerable<ToolStripItem> Items(ToolStripItem item)
+        {
+            ToolStripDropDownItem dropDown = item as ToolStripDropDownItem;
+            return new[] { item }.Concat(dropDown == null ? Enumerable.Empty<ToolStripItem>() : dropDown.DropDownItems.Cast<ToolStripItem>().SelectMany(Items));
+        }
+
         private static IEnumerable<Control> All(Control control)
         {
             return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));

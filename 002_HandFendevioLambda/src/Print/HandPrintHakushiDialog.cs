@@ -33,8 +33,8 @@ namespace Hand.Fendevio.Lambda.Print
         protected HandDataGridView handDataGridView1, handDataGridView2, handDataGridView3, handDataGridView4, handDataGridView5, handDataGridView6;
         protected UltraToolTipManager ultraToolTipManagerBase = new UltraToolTipManager();
         private readonly NumericUpDown numericCopies = new NumericUpDown { Minimum = 1, Maximum = 99, Value = 1, Width = 60 };
-        private readonly NumericUpDown numericLeft = new NumericUpDown { Minimum = -20, Maximum = 20, DecimalPlaces = 1, Width = 60, Visible = false };
-        private readonly NumericUpDown numericTop = new NumericUpDown { Minimum = -20, Maximum = 20, DecimalPlaces = 1, Width = 60, Visible = false };
+        private readonly NumericUpDown numericLeft = new NumericUpDown { Minimum = -20, Maximum = 20, DecimalPlaces = 1, Width = 60 };
+        private readonly NumericUpDown numericTop = new NumericUpDown { Minimum = -20, Maximum = 20, DecimalPlaces = 1, Width = 60 };
 
         public HandPrintHakushiDialog()
         {
@@ -63,25 +63,27 @@ namespace Hand.Fendevio.Lambda.Print
             groupBoxCopies = new UltraGroupBox { Text = "部数", Dock = DockStyle.Top, Height = 56 };
             numericCopies.Location = new Point(12, 22);
             groupBoxCopies.Controls.Add(numericCopies);
-            buttonAdjust = new Button { Text = "印字位置調整", Location = new Point(8, 6), Width = 120 };
-            buttonAdjust.Click += (s, e) => numericLeft.Visible = numericTop.Visible = !numericLeft.Visible;
-            numericLeft.Location = new Point(40, 40);
-            numericTop.Location = new Point(150, 40);
-            panel3 = new Panel { Dock = DockStyle.Top, Height = 72 };
-            panel3.Controls.AddRange(new Control[] { buttonAdjust, numericLeft, numericTop, new Label { Text = "左右　　　　　上下　　　(mm)", Location = new Point(8, 43), AutoSize = true } });
+            buttonAdjust = new Button { Text = "印字位置調整", AutoSize = true, Location = new Point(8, 6), Width = 120 };
+            Panel adjust = new Panel { Location = new Point(8, 44), Size = new Size(230, 30), Visible = false };
+            adjust.Controls.AddRange(new Control[] { new Label { Text = "左右", Location = new Point(0, 6), AutoSize = true }, numericLeft, new Label { Text = "上下(mm)", Location = new Point(104, 6), AutoSize = true }, numericTop });
+            numericLeft.Location = new Point(36, 2);
+            numericTop.Location = new Point(164, 2);
+            buttonAdjust.Click += (s, e) => adjust.Visible = !adjust.Visible;
+            panel3 = new Panel { Dock = DockStyle.Top, Height = 80 };
+            panel3.Controls.AddRange(new Control[] { buttonAdjust, adjust });
             tabPagePrint = new UltraTabPageControl();
             tabPagePrint.Controls.AddRange(new Control[] { panel3, groupBoxCopies, panelPrinter });
             tabPrint = new UltraTabControl { Dock = DockStyle.Right, Width = 250 };
             tabPrint.Controls.Add(tabPagePrint);
             tabPrint.Tabs.Add(new UltraTab { TabPage = tabPagePrint, Text = "印刷" });
 
-            buttonTeishutsuSelect = new Button { Text = "提出用選択", Location = new Point(8, 10), Width = 100, Visible = false };
-            buttonHikaeSelect = new Button { Text = "控用選択", Location = new Point(114, 10), Width = 100, Visible = false };
-            buttonAllSelect = new Button { Text = "全選択", Location = new Point(220, 10), Width = 100 };
-            buttonHelp = new Button { Text = "ヘルプ(&H)", Location = new Point(326, 10), Width = 100 };
-            buttonPrintOut = new Button { Text = "印刷(&P)", Anchor = AnchorStyles.Top | AnchorStyles.Right, Width = 100 };
-            buttonClose = new Button { Text = "閉じる(&C)", Anchor = AnchorStyles.Top | AnchorStyles.Right, Width = 100, DialogResult = DialogResult.Cancel };
-            panel2 = new Panel { Dock = DockStyle.Bottom, Height = 46 };
+            buttonTeishutsuSelect = new Button { Text = "提出用選択", AutoSize = true, Location = new Point(8, 10), Width = 100, Visible = false };
+            buttonHikaeSelect = new Button { Text = "控用選択", AutoSize = true, Location = new Point(114, 10), Width = 100, Visible = false };
+            buttonAllSelect = new Button { Text = "全選択", AutoSize = true, Location = new Point(220, 10), Width = 100 };
+            buttonHelp = new Button { Text = "ヘルプ(&H)", AutoSize = true, Location = new Point(326, 10), Width = 100 };
+            buttonPrintOut = new Button { Text = "印刷(&P)", AutoSize = true, Anchor = AnchorStyles.Top | AnchorStyles.Right, Width = 100 };
+            buttonClose = new Button { Text = "閉じる(&C)", AutoSize = true, Anchor = AnchorStyles.Top | AnchorStyles.Right, Width = 100, DialogResult = DialogResult.Cancel };
+            panel2 = new Panel { Dock = DockStyle.Bottom, Height = 50 };
             panel2.Controls.AddRange(new Control[] { buttonTeishutsuSelect, buttonHikaeSelect, buttonAllSelect, buttonHelp, buttonPrintOut, buttonClose });
             panel2.Layout += (s, e) => { buttonClose.Location = new Point(panel2.Width - 108, 10); buttonPrintOut.Location = new Point(panel2.Width - 214, 10); };
             buttonPrintOut.Click += (s, e) => { if (OnPrintOut() > 0) DialogResult = DialogResult.OK; };
@@ -118,8 +120,8 @@ namespace Hand.Fendevio.Lambda.Print
             {
                 grid_.Columns.AddRange(
                     new DataGridViewTextBoxColumn { HeaderText = "No", Width = 40, ReadOnly = true },
-                    new DataGridViewTextBoxColumn { HeaderText = "様式", Width = 120, ReadOnly = true },
-                    new DataGridViewTextBoxColumn { HeaderText = "帳票名", AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill, ReadOnly = true },
+                    new DataGridViewTextBoxColumn { HeaderText = "様式", Width = 110, ReadOnly = true },
+                    new DataGridViewTextBoxColumn { HeaderText = "帳票名", Width = 220, ReadOnly = true },
                     new DataGridViewButtonColumn { HeaderText = "範囲選択", Width = 70 },
                     new DataGridViewCheckBoxColumn { HeaderText = "提出用", Width = 50, CellTemplate = new DataGridViewDisableCheckBoxCell() },
                     new DataGridViewCheckBoxColumn { HeaderText = "カラー", Width = 50, CellTemplate = new DataGridViewDisableCheckBoxCell() },

@@ -17,8 +17,8 @@ namespace Hand.Fendevio.Lambda.Print
             StartPosition = FormStartPosition.CenterParent;
             ClientSize = new Size(360, 420);
             FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 38, FlowDirection = FlowDirection.RightToLeft };
-            Button cancel = new Button { Text = "キャンセル", DialogResult = DialogResult.Cancel }, ok = new Button { Text = "OK", DialogResult = DialogResult.OK };
-            Button all = new Button { Text = "全選択" }, none = new Button { Text = "全解除" };
+            Button cancel = new Button { Text = "キャンセル", AutoSize = true, DialogResult = DialogResult.Cancel }, ok = new Button { Text = "OK", AutoSize = true, DialogResult = DialogResult.OK };
+            Button all = new Button { Text = "全選択", AutoSize = true }, none = new Button { Text = "全解除", AutoSize = true };
             all.Click += (s, e) => Check(true);
             none.Click += (s, e) => Check(false);
             buttons.Controls.AddRange(new Control[] { cancel, ok, none, all });

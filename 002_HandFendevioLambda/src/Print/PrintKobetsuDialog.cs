@@ -26,7 +26,7 @@ namespace Hand.Fendevio.Lambda.Print
             ClientSize = new Size(330, 230);
             comboPrinters.Items.AddRange(PrinterSettings.InstalledPrinters.Cast<object>().ToArray());
             comboPrinters.SelectedItem = new PrinterSettings().PrinterName;
-            Button ok = new Button { Text = "印刷(&P)", Location = new Point(130, 190), Width = 90 }, cancel = new Button { Text = "キャンセル", Location = new Point(226, 190), Width = 90, DialogResult = DialogResult.Cancel };
+            Button ok = new Button { Text = "印刷(&P)", AutoSize = true, Location = new Point(130, 190), Width = 90 }, cancel = new Button { Text = "キャンセル", AutoSize = true, Location = new Point(226, 190), Width = 90, DialogResult = DialogResult.Cancel };
             ok.Click += (s, e) => PrintOut();
             AcceptButton = ok;
             CancelButton = cancel;
