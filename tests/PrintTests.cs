@@ -186,7 +186,8 @@ namespace Hand.Fendevio.Tests
                 Assert.Equal(2, InDialog(() => Click(form, "印刷プレビュー"), d => ((HandPreviewDialog)d).Document.PageCount));
                 Assert.Contains("H08000", InDialog(() => Click(form, "白紙印刷"), d => All(d).OfType<HandDataGridView>().ElementAt(1).Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[(int)Index.Print.ID].Value).ToList()));
                 Assert.False(InDialog(() => Click(form, "OCR印刷"), d => ((HandPrintHakushiDialog)d).IsFrame));
-                Assert.Equal("あて名印刷", InDialog(() => Click(form, "あて名印刷"), d => d.Text));
+                D["K01000_T_1_1_3"].SS = "株式会社見本";
+                Assert.Contains("ATENA/1 K01000_T_1_1_3#0=株式会社見本", InDialog(() => Click(form, "あて名印刷"), d => Printed(((PrintKobetsuDialog)d).Document)));
                 D.Modified = false;
             }
         }
