@@ -83,22 +83,6 @@ namespace Hand.Fendevio.Hojin30
         public static void PostExecute(DataManager D) { throw new NotImplementedException(); }
     }
 
-    // print
-    public class PrintHojin
-    {
-        public delegate bool InvokeOptionClick(object sender, string id_);
-        public PrintHojin(DataManager D) { throw new NotImplementedException(); }
-        public static bool IsActived { get; set; }
-        public event InvokeOptionClick Option1_Click;
-        public event InvokeOptionClick Option2_Click;
-        public bool ProcessSelectButtonEnabled { get; set; }
-        public bool PrintSettingButtonEnabled { get; set; }
-        public void Hakushi() { throw new NotImplementedException(); }
-        public void OCR() { throw new NotImplementedException(); }
-        public void Atena() { throw new NotImplementedException(); }
-        public void Preview(string id_, int mode_) { throw new NotImplementedException(); }
-    }
-
     // import
     public class FormMenuEdit : Form
     {
