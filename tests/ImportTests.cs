@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.Hojin30;
 using Hand.Fendevio.Lambda;
+using Infragistics.Win.UltraWinTree;
 using Xunit;
 
 namespace Hand.Fendevio.Tests
@@ -33,18 +34,18 @@ namespace Hand.Fendevio.Tests
         }
 
         /// <summary>
-        /// Shows the dialog; each window that opens meanwhile is handed to act_ once, and each message
-        /// is noted in shown and answered with the button whose ID ends in answer_.
+        /// Runs run_; each window of type T that opens meanwhile is handed to act_ once, and each
+        /// message is noted in shown and answered with the button whose ID ends in answer_.
         /// </summary>
-        private DialogResult Show(Form dialog_, Action<Form> act_, string answer_ = "OK")
+        private void Run<T>(Action run_, Action<T> act_, string answer_ = "OK") where T : Form
         {
-            HashSet<Form> seen = new HashSet<Form>();
+            HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && seen.Add(f)).ToList())
                 {
-                    if (form == dialog_) form.BeginInvoke((Action)(() => act_(form)));
+                    if (form is T) form.BeginInvoke((Action)(() => act_((T)form)));
                     else if (form.Controls.ContainsKey("labelSource"))
                     {
                         shown.Add(form.Controls["labelSource"].Text);
@@ -56,12 +57,27 @@ namespace Hand.Fendevio.Tests
             timer.Start();
             try
             {
-                return dialog_.ShowDialog();
+                run_();
             }
             finally
             {
                 timer.Stop();
             }
+        }
+
+        private DialogResult Show<T>(T dialog_, Action<T> act_, string answer_ = "OK") where T : Form
+        {
+            DialogResult result = DialogResult.None;
+            Run(() => result = dialog_.ShowDialog(), act_, answer_);
+            return result;
+        }
+
+        /// <summary>Clicks the tool with this text in the main window's toolbars and their menus.</summary>
+        private static void Tool(FormMain form_, string text_)
+        {
+            Func<IEnumerable<ToolStripItem>, IEnumerable<ToolStripItem>> all = null;
+            all = items => items.SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem ? all(((ToolStripDropDownItem)i).DropDownItems.Cast<ToolStripItem>()) : new ToolStripItem[0]));
+            all(form_.Controls.OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>())).First(i => i.Text == text_).PerformClick();
         }
 
         private static void Click(Form form_, string button_)
@@ -70,32 +86,25 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
-        public void AFormSwitchedOffInTheMenuEditorLosesItsData()
+        public void AFormSwitchedOffInTheMenuEditorLeavesTheTreeAndLosesItsData()
         {
-            DataManager D = NewReturn("H16010 HOJIN", "H16020 HOJIN", "C06100 TIHOU");
-            D["H16010_T_2_1_29"].S = "100";
-            D["H16020_T_2_1_32"].S = "200";
-            using (FormMenuEdit form = new FormMenuEdit(D.T) { MessageMan = Messages() })
+            using (FormMain form = MainWindowTests.NewReturn())
             {
-                Assert.Equal(DialogResult.OK, Show(form, f =>
+                DataManager D = MainWindowTests.Field<DataManager>(form, "_dataManager");
+                D["H16070_T_1_1_1"].SS = "100";
+                D["H16080_T_1_1_2"].SS = "200";
+                Run<FormMenuEdit>(() => Tool(form, "帳票メニューの設定"), f =>
                 {
-                    f.Controls.Find("HOJIN", true).OfType<DataGridView>().First().Rows[0].Cells[0].Value = false;
+                    DataGridView grid = f.Controls.Find("HOJIN", true).OfType<DataGridView>().First();
+                    grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[1].Value == "法人税別表16(7)").Cells[0].Value = false;
                     Click(f, "buttonOK");
-                }));
+                });
                 Assert.Equal(new[] { "HOJIN021" }, shown);
-                Assert.True(form.IsHOJINChange);
-                Assert.False(form.IsTIHOUChange);
-                // 帳票メニューの設定 as the main window applies it
-                DataTable old = D.T.Tables["MainMenu"];
-                D.T.Tables.Remove("MainMenu");
-                D.T.Tables.Add(form.dataSet.Tables["MainMenu"].Copy());
-                List<string> deleted = new List<string>();
-                MenuUtility.GetDeleteFormList(D, old, deleted);
-                D.DeleteFormIdDatas(deleted);
-                Assert.Equal(new[] { "H16010" }, deleted);
+                Assert.False(MainWindowTests.Field<UltraTree>(form, "TreeTyohyo").Nodes["法人税"].Nodes["H16070_HOJIN"].Visible);
+                Assert.Equal(0, D["H16070_T_1_1_1"].C);
+                Assert.Equal(200, D["H16080_T_1_1_2"].C);
+                D.Modified = false;
             }
-            Assert.Equal(0, D["H16010_T_2_1_29"].C);
-            Assert.Equal(200, D["H16020_T_2_1_32"].C);
         }
 
         [Fact]
@@ -140,76 +149,100 @@ namespace Hand.Fendevio.Tests
   <jppfs_cor:NetSales contextRef='CurrentYearDuration' unitRef='JPY' decimals='0'>9000000</jppfs_cor:NetSales>
 </xbrli:xbrl>";
 
-        private DataManager ImportXBRL(string content_)
+        private static string TempFile(string content_)
         {
             string path = Path.GetTempFileName();
             File.WriteAllText(path, content_);
-            DataManager D = NewReturn();
-            D.T.Tables["XBRLPL"].Rows.Add("OldItem", "1");
-            using (FormXBRLImport form = new FormXBRLImport(D, LambdaMessages.Create(), Messages()))
-                Show(form, f =>
-                {
-                    f.Controls["textBoxFile"].Text = path;
-                    Click(f, "buttonOK");
-                    if (f.Visible) Click(f, "buttonCancel");
-                });
-            File.Delete(path);
-            return D;
+            return path;
         }
 
         [Fact]
-        public void AnXBRLInstanceFillsTheFinancialStatementsAndAsksForTheirScreen()
+        public void AnXBRLInstanceFillsTheFinancialStatementsShownOnTheirScreen()
         {
-            DataManager D = ImportXBRL(Instance);
-            DataRow cash = D.T.Tables["XBRLBS"].Rows.Cast<DataRow>().Single();
-            Assert.Equal(new object[] { "CashAndDeposits", "1500000", "1200000", "", "" }, cash.ItemArray);
-            Assert.Equal(new object[] { "NetSales", "9000000", "", "", "" }, D.T.Tables["XBRLPL"].Rows.Cast<DataRow>().Single().ItemArray);
-            Assert.Equal("1", D["DZAIMU_T_999_999_999"].S);
+            string path = TempFile(Instance);
+            using (FormMain form = MainWindowTests.NewReturn())
+            {
+                DataManager D = MainWindowTests.Field<DataManager>(form, "_dataManager");
+                Run<FormXBRLImport>(() => Tool(form, "テキストファイルの出力"), f =>
+                {
+                    f.Controls["textBoxFile"].Text = path;
+                    Click(f, "buttonOK");
+                });
+                Assert.Equal(new object[] { "CashAndDeposits", "1500000", "1200000", "", "" }, D.T.Tables["XBRLBS"].Rows.Cast<DataRow>().Single().ItemArray);
+                Assert.Equal(new object[] { "NetSales", "9000000", "", "", "" }, D.T.Tables["XBRLPL"].Rows.Cast<DataRow>().Single().ItemArray);
+                Assert.Equal("DZAIMU_DENSHI", form.ActiveMdiChild.Name);
+                DataGridView shownBS = form.ActiveMdiChild.Controls.Find("XBRLBS", true).OfType<DataGridView>().Single();
+                Assert.Equal(new object[] { "CashAndDeposits", "1500000", "1200000" }, shownBS.Rows[0].Cells.Cast<DataGridViewCell>().Take(3).Select(c => c.Value));
+                Assert.Equal("", D["DZAIMU_T_999_999_999"].S);
+                D.Modified = false;
+            }
+            File.Delete(path);
         }
 
         [Fact]
         public void AFileThatIsNoXBRLInstanceIsRefusedAndChangesNothing()
         {
-            DataManager D = ImportXBRL("<html><body/></html>");
+            string path = TempFile("<html><body/></html>");
+            DataManager D = NewReturn();
+            D.T.Tables["XBRLPL"].Rows.Add("OldItem", "1");
+            using (FormXBRLImport form = new FormXBRLImport(D, LambdaMessages.Create(), Messages()))
+                Assert.Equal(DialogResult.Cancel, Show(form, f =>
+                {
+                    f.Controls["textBoxFile"].Text = path;
+                    Click(f, "buttonOK");
+                    Click(f, "buttonCancel");
+                }));
+            File.Delete(path);
             Assert.Equal(new[] { "HOJIN035" }, shown);
             Assert.Equal("OldItem", D.T.Tables["XBRLPL"].Rows[0]["ID"]);
             Assert.Equal("", D["DZAIMU_T_999_999_999"].S);
         }
 
-        private DataManager ImportGenka(string csv_)
+        private const string Assets = "償却方法,種類,取得年月日,耐用年数,取得金額,当期償却額\n定額法,器具及び備品,H30.4.1,5,\"1,000,000\",200000\n少額資産,パソコン,H30.5.1,,250000,250000\n";
+
+        [Fact]
+        public void DepreciationDataFillsTheFormsOfItsMethodsInPlaceOfTheirData()
         {
-            string path = Path.GetTempFileName();
-            File.WriteAllText(path, csv_);
+            string path = TempFile(Assets);
             File.WriteAllText(UserControlGenkaImport1.COLUMNSETTING_FILENAME, "取得価額\t取得金額\n");
-            DataManager D = NewReturn("H16010 HOJIN", "H16070 HOJIN");
+            using (FormMain form = MainWindowTests.NewReturn())
+            {
+                DataManager D = MainWindowTests.Field<DataManager>(form, "_dataManager");
+                D.CreateInitDBRows("H160101", 3);
+                Run<FormGenkaImport>(() => Tool(form, "減価償却データ連動"), f =>
+                {
+                    f.Controls.Find("textBoxFile", true)[0].Text = path;
+                    Click(f, "buttonOK");
+                });
+                Assert.Equal(new[] { "HOJIN049" }, shown);
+                DataRow asset = D.T.Tables["H160101"].Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { 1, "器具及び備品", "H30.4.1", 5, 1000000m, 200000m }, new[] { "VIEWIDX", "C1", "C4", "C6", "C7", "C14" }.Select(c => asset[c]));
+                Assert.Equal("パソコン", D.T.Tables["H160701"].Rows.Cast<DataRow>().Single()["C1"]);
+                Assert.Equal(250000, D["H16070_T_1_1_1"].C);
+                form.TyouhyouShow("H16010_HOJIN", "");
+                Application.DoEvents();
+                DataGridView grid = form.ActiveMdiChild.Controls.Find("H16010_D_1", true).OfType<DataGridView>().Single();
+                Assert.Equal("器具及び備品", grid.Rows[0].Cells["C1"].Value);
+                D.Modified = false;
+            }
+            File.Delete(path);
+            File.WriteAllText(UserControlGenkaImport1.COLUMNSETTING_FILENAME, "");
+        }
+
+        [Fact]
+        public void DepreciationDataWithAWrongAmountIsRefusedBeforeAnythingIsDeleted()
+        {
+            string path = TempFile("償却方法,種類,取得価額\n定額法,建物,百万円\n");
+            DataManager D = NewReturn("H16010 HOJIN");
             D.CreateInitDBRows("H160101", 3);
             using (FormGenkaImport form = new FormGenkaImport(D, LambdaMessages.Create(), Messages()))
                 Show(form, f =>
                 {
                     f.Controls.Find("textBoxFile", true)[0].Text = path;
                     Click(f, "buttonOK");
-                    if (f.Visible) Click(f, "buttonCancel");
+                    Click(f, "buttonCancel");
                 });
             File.Delete(path);
-            File.WriteAllText(UserControlGenkaImport1.COLUMNSETTING_FILENAME, "");
-            return D;
-        }
-
-        [Fact]
-        public void DepreciationDataFillsTheFormsOfItsMethodsInPlaceOfTheirData()
-        {
-            DataManager D = ImportGenka("償却方法,種類,取得年月日,耐用年数,取得金額,当期償却額\n定額法,器具及び備品,H30.4.1,5,\"1,000,000\",200000\n少額資産,パソコン,H30.5.1,,250000,250000\n");
-            Assert.Equal(new[] { "HOJIN049" }, shown);
-            DataRow asset = D.T.Tables["H160101"].Rows.Cast<DataRow>().Single();
-            Assert.Equal(new object[] { 1, "器具及び備品", "H30.4.1", 5, 1000000m, 200000m }, new[] { "VIEWIDX", "C1", "C4", "C6", "C7", "C14" }.Select(c => asset[c]));
-            Assert.Equal("パソコン", D.T.Tables["H160701"].Rows.Cast<DataRow>().Single()["C1"]);
-            Assert.Equal(250000, D["H16070_T_1_1_1"].C);
-        }
-
-        [Fact]
-        public void DepreciationDataWithAWrongAmountIsRefusedBeforeAnythingIsDeleted()
-        {
-            DataManager D = ImportGenka("償却方法,種類,取得金額\n定額法,建物,百万円\n");
             Assert.Equal(new[] { "HOJIN049", "HOJIN051" }, shown);
             Assert.Equal(3, D.T.Tables["H160101"].Rows.Count);
         }

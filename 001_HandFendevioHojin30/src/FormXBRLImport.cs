@@ -23,7 +23,7 @@ namespace Hand.Fendevio.Hojin30
     public class FormXBRLImport : Form
     {
         private static readonly XNamespace xbrli = "http://www.xbrl.org/2003/instance";
-        private static readonly KeyValuePair<string, string>[] statements =
+        internal static readonly KeyValuePair<string, string>[] statements =
         {
             new KeyValuePair<string, string>("XBRLBS", "貸借対照表"), new KeyValuePair<string, string>("XBRLPL", "損益計算書"),
             new KeyValuePair<string, string>("XBRLSC", "製造原価報告書"), new KeyValuePair<string, string>("XBRLSE", "株主資本等変動計算書"),

@@ -269,7 +269,37 @@ namespace Hand.Fendevio.Hojin30
     public class Table_C20300 : RecordTable { public Table_C20300(DataManager dataManager_) : base(dataManager_, "C200001", "", "C2", "C4") { } }
     public class Table_C06570 : RecordTable { public Table_C06570(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_C06140 : RecordTable { public Table_C06140(DataManager dataManager_) : base(dataManager_) { } }
-    public class Table_DZAIMU : RecordTable { public Table_DZAIMU(DataManager dataManager_) : base(dataManager_) { } }
+
+    /// <summary>財務諸表: its values above, and a page each for the statements that FormXBRLImport imports.</summary>
+    public class Table_DZAIMU : RecordTable
+    {
+        private readonly Panel panelFields = new Panel { Dock = DockStyle.Top, Height = 80 };
+
+        public Table_DZAIMU(DataManager dataManager_) : base(dataManager_)
+        {
+            TabControl tabControl1 = new TabControl { Dock = DockStyle.Fill };
+            foreach (var statement in FormXBRLImport.statements)
+            {
+                DataGridView grid = new DataGridView
+                {
+                    Name = statement.Key, Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToAddRows = false,
+                    AllowUserToDeleteRows = false, RowHeadersVisible = false, DataSource = dataManager_.T.Tables[statement.Key],
+                };
+                foreach (string[] column in new[] { new[] { "ID", "科目名" }, new[] { "Value", "金額(当期)" }, new[] { "PrevValue", "金額(前期)" }, new[] { "UserValue", "入力(当期)" }, new[] { "UserPrevValue", "入力(前期)" } })
+                    grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = column[0], HeaderText = column[1], ReadOnly = !column[0].StartsWith("User"), Width = column[0] == "ID" ? 240 : 100 });
+                grid.CellValueChanged += (s, e) => dataManager_.Modified = true;
+                tabControl1.TabPages.Add(statement.Key, statement.Value);
+                tabControl1.TabPages[statement.Key].Controls.Add(grid);
+            }
+            Controls.Add(tabControl1);
+            Controls.Add(panelFields);
+        }
+
+        protected override Control PartHost(string key_)
+        {
+            return panelFields;
+        }
+    }
 
     public class Table_KZTMP1 : TabbedTable { public Table_KZTMP1(DataManager dataManager_) : base(dataManager_, "1 2", "3", "4 5", "6 7") { } }
     public class Table_KZTMP2 : TabbedTable { public Table_KZTMP2(DataManager dataManager_) : base(dataManager_, "1 2", "3", "4 5", "6 7") { } }
