@@ -16,7 +16,7 @@ namespace Hand.Fendevio.Tests
     {
         // The program's own assembly, loaded as when Hojin30 runs: the DataManager finds its calculations there.
         private static readonly Assembly Program = typeof(CalculateMain).Assembly;
-        private const string NewLawWages = "K01000_T_2_1_7=1;K01000_T_3_1_1=12;H06530_T_1_1_1=10300000;H06530_T_2_2_1=10000000;H06530_T_2_3_2=12;"
+        internal const string NewLawWages = "K01000_T_2_1_7=1;K01000_T_3_1_1=12;H06530_T_1_1_1=10300000;H06530_T_2_2_1=10000000;H06530_T_2_3_2=12;"
             + "H06530_T_3_3_1=10300000;H06530_T_3_3_2=10000000;H01010_T_1_1_2=10000000";
 
         /// <summary>
