@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -12,32 +13,56 @@ namespace Hand.Fendevio.Tests
     public class DialogTests
     {
         /// <summary>
-        /// Shows a dialog modally and, once it is on screen, works its controls as a user would: a
-        /// text picks the radio button or toggles the check box or presses the button of that
-        /// text; "label=value" types the value into the number box beside that label.
+        /// Runs show, and works each modal dialog it opens as a user would, in turn: a text picks
+        /// the radio button, toggles the check box or presses the button of that text (a button
+        /// ends that dialog's part); "label=value" types the value into the number box beside the
+        /// label.
         /// </summary>
-        internal static DialogResult Press(Form dialog, params string[] texts)
+        internal static void Press(Action show, params string[] texts)
         {
-            using (dialog)
+            Queue<string> queue = new Queue<string>(texts);
+            Form handled = null;
             using (Timer timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (sender, e) =>
                 {
-                    if (!dialog.Visible) return;
-                    timer.Stop();
-                    foreach (string text in texts)
+                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                    if (dialog == null || dialog == handled) return;
+                    handled = dialog;
+                    while (queue.Count > 0)
                     {
-                        string[] parts = text.Split('=');
+                        string[] parts = queue.Dequeue().Split('=');
                         Control control = Find(dialog, parts[0]);
                         if (parts.Length > 1) control.Parent.Controls.OfType<NumericUpDown>().Single().Value = decimal.Parse(parts[1]);
                         else if (control is RadioButton) ((RadioButton)control).Checked = true;
                         else if (control is CheckBox) ((CheckBox)control).Checked = !((CheckBox)control).Checked;
-                        else ((Button)control).PerformClick();
+                        else
+                        {
+                            ((Button)control).PerformClick();
+                            break;
+                        }
                     }
                 };
                 timer.Start();
-                return dialog.ShowDialog();
+                show();
             }
+        }
+
+        internal static DialogResult Press(Form dialog, params string[] texts)
+        {
+            using (dialog)
+            {
+                Press(() => dialog.ShowDialog(), texts);
+                return dialog.DialogResult;
+            }
+        }
+
+        /// <summary>Clicks the enabled tool of this text on the window's toolbars or their menus.</summary>
+        private static void Tool(FormMain form, string text)
+        {
+            IEnumerable<ToolStripItem> Items(ToolStripItemCollection items) => items.Cast<ToolStripItem>()
+                .SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem ? Items(((ToolStripDropDownItem)i).DropDownItems) : new ToolStripItem[0]));
+            form.Controls.OfType<ToolStrip>().SelectMany(s => Items(s.Items)).First(i => i.Text == text && i.Enabled).PerformClick();
         }
 
         private static Control Find(Control parent, string text)
@@ -165,6 +190,41 @@ namespace Hand.Fendevio.Tests
             Assert.False(CalculateCKYOTU.IsGaikeiHyojun(none));
             none["CKYOTU_T_6_1_1"].S = "外形標準課税法人";
             Assert.True(CalculateCKYOTU.IsGaikeiHyojun(none));
+        }
+
+        // From the main window: 印字設定 on 基本情報, 処理選択 on a form, and 納付書伝送ファイル作成
+        // through its folder choice.
+        [Fact]
+        public void MainWindowToolsReachTheDialogs()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "noufu" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string saved = ConfigManager.GetInstance().Setting.OutputDirectory;
+            ConfigManager.GetInstance().Setting.OutputDirectory = folder;
+            try
+            {
+                using (FormMain form = MainWindowTests.NewReturn())
+                {
+                    DataManager D = MainWindowTests.Field<DataManager>(form, "_dataManager");
+                    Press(() => Tool(form, "印字設定"), "印字しない", "OK");
+                    Assert.Equal("1", D["K01000_T_4_1_1"].S);
+
+                    form.TyouhyouShow("H06290_HOJIN", "別表六（二十九）");
+                    Press(() => Tool(form, "処理選択"), "判定しない", "OK");
+                    Assert.Equal("非該当", D["H06290_T_1_1_10"].S);
+
+                    AddRow(D, "CJIGYO1", "C4=大阪府");
+                    AddRow(D, "C060001", "C2=大阪府;C34=12000");
+                    Press(() => Tool(form, "納付書伝送ファイル作成"), "OK", "OK");
+                    Assert.Contains("都道府県,大阪府,,12000", File.ReadAllLines(Path.Combine(folder, Dialog_NoufushoDenso.FILENAME)));
+                    D.Modified = false;
+                }
+            }
+            finally
+            {
+                ConfigManager.GetInstance().Setting.OutputDirectory = saved;
+                Directory.Delete(folder, true);
+            }
         }
 
         [Fact]

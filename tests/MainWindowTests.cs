@@ -14,7 +14,7 @@ namespace Hand.Fendevio.Tests
 {
     public class MainWindowTests
     {
-        private static T Field<T>(FormMain form, string name)
+        internal static T Field<T>(FormMain form, string name)
         {
             for (Type type = typeof(FormMain); ; type = type.BaseType)
             {
@@ -30,7 +30,7 @@ namespace Hand.Fendevio.Tests
         }
 
         /// <summary>The window as the program starts it, with a new return made through its toolbar.</summary>
-        private static FormMain NewReturn()
+        internal static FormMain NewReturn()
         {
             FormMain form = new FormMain();
             form.Show();
