@@ -38,7 +38,7 @@ namespace Hand.Fendevio.Hojin30
             Button buttonHelp = new Button { Text = "ヘルプ(&H)" };
             buttonOK.Click += (sender, e) => OnOK();
             buttonHelp.Click += (sender, e) => ShowHelp.ShowPDFHelp(helpNo);
-            FlowLayoutPanel panelButtons = new FlowLayoutPanel { AutoSize = true };
+            FlowLayoutPanel panelButtons = new FlowLayoutPanel { AutoSize = true, WrapContents = false };
             panelButtons.Controls.AddRange(new Control[] { buttonOK, buttonCancel, buttonHelp });
             FlowLayoutPanel panelMain = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoSize = true, WrapContents = false, Location = new System.Drawing.Point(8, 8) };
             panelMain.Controls.AddRange(new Control[] { panelItems, panelButtons });
@@ -66,7 +66,7 @@ namespace Hand.Fendevio.Hojin30
         protected void AddChoice(string text_, Func<string> get_, Action<string> set_, params string[] items_)
         {
             GroupBox group = new GroupBox { Text = text_, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
-            FlowLayoutPanel panel = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoSize = true, WrapContents = false, Dock = DockStyle.Fill };
+            FlowLayoutPanel panel = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoSize = true, WrapContents = false, Location = new System.Drawing.Point(6, 18) };
             string current = get_();
             List<RadioButton> radios = items_.Select(item => new RadioButton { Text = item.Substring(item.IndexOf('=') + 1), Tag = item.Substring(0, item.IndexOf('=')), AutoSize = true }).ToList();
             (radios.FirstOrDefault(radio => (string)radio.Tag == current) ?? radios[0]).Checked = true;
@@ -92,7 +92,7 @@ namespace Hand.Fendevio.Hojin30
         /// <summary>数値を入力する項目を加えます。</summary>
         protected void AddNumber(string text_, Func<decimal> get_, Action<decimal> set_)
         {
-            FlowLayoutPanel panel = new FlowLayoutPanel { AutoSize = true };
+            FlowLayoutPanel panel = new FlowLayoutPanel { AutoSize = true, WrapContents = false };
             NumericUpDown number = new NumericUpDown { DecimalPlaces = 3, Maximum = 100, Width = 80 };
             decimal current = get_();
             number.Value = Math.Min(number.Maximum, Math.Max(0, current));
