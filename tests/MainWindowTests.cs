@@ -24,7 +24,7 @@ namespace Hand.Fendevio.Tests
         }
 
         /// <summary>Clicks the tool with this text on the window's toolbars, as the user does.</summary>
-        private static void Click(FormMain form, string text)
+        internal static void Click(FormMain form, string text)
         {
             form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == text).PerformClick();
         }
