@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.FendevioCommon2;
-using DenshiMaster2;
 using System.Data.SqlTypes;
 
 namespace Hand.Fendevio.Hojin30
@@ -12,6 +11,44 @@ namespace Hand.Fendevio.Hojin30
     /// </summary>
     public partial class ConvertKurikoshi
     {
+        /// <summary>
+        /// Makes the next period's return: the period moves on a year, the current one becoming the
+        /// prior period (K01000_T_2_1_*), unless a Genkagyo return took its next period in
+        /// PreExecute1; a provisional (27) or amended return becomes a final one (1); then the
+        /// schedules are reset (FuhyoProc).
+        /// </summary>
+        public static void Execute(DataManager D)
+        {
+            try
+            {
+                if (D["X_SHINKOKUKBNkubunCD"].I != (int)ShinkokuKbn.Genkagyo && D["X_JIGYONENDOTOyy"].I != 0)
+                {
+                    DateTime from = Utility.WarekiToDateTime("平成", D["X_JIGYONENDOTOyy"].S, D["X_JIGYONENDOTOmm"].S, D["X_JIGYONENDOTOdd"].S).AddDays(1);
+                    string[] period = { "FROMyy", "FROMmm", "FROMdd", "TOyy", "TOmm", "TOdd" };
+                    for (int i = 0; i < period.Length; i++) D["K01000_T_2_1_" + (i + 1)].SS = D["X_JIGYONENDO" + period[i]].S;
+                    SetDate(D, "X_JIGYONENDOFROM", from);
+                    SetDate(D, "X_JIGYONENDOTO", from.AddYears(1).AddDays(-1));
+                }
+                if (D["X_SHINKOKUKBNkubunCD"].I == 27 || D["X_SHINKOKUKBNkubunCD"].I == (int)ShinkokuKbn.Syuusei)
+                {
+                    D["X_SHINKOKUKBNkubunCD"].SS = "1";
+                }
+            }
+            catch (Exception e)
+            {
+                throw new LambdaException("データ変換エラー <ConvertKurikoshi>", e);
+            }
+            FuhyoProc(D);
+        }
+
+        /// <summary>Writes a date as the 平成 year, month and day of field_ (X_JIGYONENDOFROM…).</summary>
+        internal static void SetDate(DataManager D, string field_, DateTime date_)
+        {
+            D[field_ + "yy"].SS = (date_.Year - Utility.WarekiToDateTime("平成", 0, 1, 1).Year).ToString();
+            D[field_ + "mm"].SS = date_.Month.ToString();
+            D[field_ + "dd"].SS = date_.Day.ToString();
+        }
+
 
         /// <summary>
         /// Resets the schedule tables so that carried data starts with empty text and zero amounts,

@@ -7,7 +7,7 @@ using Hand.Fendevio.Lambda;
 
 namespace Hand.Fendevio.Hojin30
 {
-    public class ConvertKurikoshi
+    public partial class ConvertKurikoshi
     {
         public static void NewDataProc(DataManager D)
         {
@@ -280,7 +280,7 @@ namespace Hand.Fendevio.Hojin30
                 }
 
                 //当期から再計算する
-                if ( D["H06260_T_9_1_1"].C != 0 ) {
+                if ( D["H06260_T_6_5_4"].I != 0 ) {
                     // The target line comes from H06260_T_6_5_4, which was set above.
                     int nline = D["H06260_T_6_5_4"].I - 1;
 

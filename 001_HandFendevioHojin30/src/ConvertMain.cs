@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.FendevioCommon2;
-using DenshiMaster2;
 using System.Data.SqlTypes;
 
 namespace Hand.Fendevio.Hojin30

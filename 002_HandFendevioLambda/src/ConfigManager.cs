@@ -59,5 +59,7 @@ namespace Hand.Fendevio.Lambda
         public bool IsTooltipShow { get; set; } = true;
         /// <summary>ファイルの出力先</summary>
         public string OutputDirectory { get; set; } = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+        /// <summary>データの保存先</summary>
+        public string DataDirectory { get; set; } = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), Application.ProductName);
     }
 }
