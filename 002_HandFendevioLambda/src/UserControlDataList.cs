@@ -81,7 +81,8 @@ namespace Hand.Fendevio.Lambda
                 List.DefaultView.RowFilter = SystemFilter.SelectedIndex > 0 ? STATUS + " = '" + SystemFilter.SelectedItem + "'" : "";
             foreach (bool check in new[] { true, false })
             {
-                Button button = new Button { Text = check ? "すべて選択" : "選択解除", AutoSize = true };
+                Button button = new Button { Name = check ? "すべて選択" : "選択解除", AutoSize = true };
+                button.Text = button.Name;
                 button.Click += (s, e) => { foreach (DataRowView row in List.DefaultView) row[CHECK] = check; };
                 buttonPanel.Controls.Add(button);
             }

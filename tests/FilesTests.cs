@@ -1,0 +1,191 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Hand.Fendevio.Hojin30;
+using Hand.Fendevio.Lambda;
+using Xunit;
+using static Hand.Fendevio.Tests.CalculationTests;
+
+namespace Hand.Fendevio.Tests
+{
+    /// <summary>A data folder of saved returns that the settings name while a test runs.</summary>
+    internal sealed class DataFolder : IDisposable
+    {
+        private readonly string old = ConfigManager.GetInstance().Setting.DataDirectory;
+        public readonly string Path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "hojin30-" + Guid.NewGuid());
+
+        public DataFolder()
+        {
+            Directory.CreateDirectory(Path);
+            ConfigManager.GetInstance().Setting.DataDirectory = Path;
+        }
+
+        /// <summary>Saves a return given its inputs (as NewReturn) under a file name.</summary>
+        public string Save(string name, string inputs)
+        {
+            string path = System.IO.Path.Combine(Path, name + ".xml");
+            NewReturn("", inputs, false).Save(path);
+            return path;
+        }
+
+        public void Dispose()
+        {
+            ConfigManager.GetInstance().Setting.DataDirectory = old;
+            Directory.Delete(Path, true);
+        }
+    }
+
+    /// <summary>Answers the dialogs that a job shows, in order, as a user would.</summary>
+    internal static class User
+    {
+        /// <summary>Runs the job; each answer acts, once, on the newest open form when it is of its kind.</summary>
+        internal static void Answer(Action job, params Func<Form, bool>[] answers)
+        {
+            Queue<Func<Form, bool>> queue = new Queue<Func<Form, bool>>(answers);
+            Exception failure = null;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+                if (form != null && queue.Count > 0 && queue.Peek()(form)) queue.Dequeue();
+            };
+            answerFailed = e => failure = failure ?? e;
+            timer.Start();
+            try
+            {
+                job();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            if (failure != null) throw failure;
+            Assert.Empty(queue);
+        }
+
+        private static Action<Exception> answerFailed;
+
+        /// <summary>An answer to a form of type T; it runs after the timer's turn, so a dialog it opens runs freely.</summary>
+        internal static Func<Form, bool> On<T>(Action<T> act) where T : Form
+        {
+            return form =>
+            {
+                if (!(form is T)) return false;
+                form.BeginInvoke((Action)(() =>
+                {
+                    try { act((T)form); }
+                    catch (Exception e) { answerFailed(e); form.Close(); }
+                }));
+                return true;
+            };
+        }
+
+        /// <summary>Presses a button of the program's message.</summary>
+        internal static Func<Form, bool> Message(string button)
+        {
+            return form => form.Controls.ContainsKey("textBoxDetail") && On<Form>(f => Click(f, button))(form);
+        }
+
+        internal static void Click(Control owner, string name)
+        {
+            ((Button)owner.Controls.Find(name, true)[0]).PerformClick();
+        }
+
+        internal static void Tool(Form form, string key)
+        {
+            form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == key).PerformClick();
+        }
+
+        internal static DataTable List(Control owner)
+        {
+            return owner.Controls.OfType<UserControlDataList>().First().List;
+        }
+    }
+
+    public class FilesTests
+    {
+        [Fact]
+        public void TheOpenDialogListsASavedReturnAndGivesTheOneChosen()
+        {
+            using (DataFolder data = new DataFolder())
+            using (FormOpen form = new FormOpen())
+            {
+                data.Save("b", "X_Number=2");
+                string path = data.Save("a", "X_Number=1;K01000_T_1_1_3=甲株式会社;X_JIGYONENDOFROMyy=30;X_JIGYONENDOFROMmm=4;X_JIGYONENDOFROMdd=1");
+                User.Answer(() => Assert.Equal(DialogResult.OK, form.ShowDialog()), User.On<FormOpen>(f =>
+                {
+                    DataGridView grid = f.Controls.OfType<UserControlDataList>().First().Controls.OfType<DataGridView>().First();
+                    Assert.Equal(new[] { "甲株式会社", "30.4.1～0.0.0" }, new[] { grid.Rows[0].Cells["法人名"].Value, grid.Rows[0].Cells["事業年度"].Value });
+                    grid.Rows[0].Selected = true;
+                    User.Tool(f, "Open");
+                }));
+                Assert.Equal(path, form.SelectedFile);
+            }
+        }
+
+        [Fact]
+        public void TwoReturnsAreBackedUpAndOneIsRestored()
+        {
+            using (DataFolder data = new DataFolder())
+            {
+                string a = data.Save("a", "X_Number=1"), b = data.Save("b", "X_Number=2");
+                using (FormBackup form = new FormBackup(new DataManager(), LambdaMessages.Create(), true))
+                    User.Answer(() => form.ShowDialog(), User.On<FormBackup>(f => { User.Click(f, "すべて選択"); User.Click(f, "バックアップ"); }), User.Message("LambdaOK"), User.On<FormBackup>(f => f.Close()));
+                File.Delete(a);
+                File.Delete(b);
+                using (FormBackup form = new FormBackup(new DataManager(), LambdaMessages.Create(), false))
+                    User.Answer(() => form.ShowDialog(), User.On<FormBackup>(f =>
+                    {
+                        Assert.Equal(2, User.List(f).Rows.Count);
+                        User.List(f).Rows[0]["選択"] = true;
+                        User.Click(f, "リストア");
+                    }), User.Message("LambdaOK"), User.On<FormBackup>(f => f.Close()));
+                Assert.True(File.Exists(a));
+                Assert.False(File.Exists(b));
+                Assert.Equal("1", UserControlDataList.ReadReturn(a)["X_Number"].S);
+            }
+        }
+
+        [Fact]
+        public void AStatusChangedInTheListIsSavedAndShownWhenTheListIsReadAgain()
+        {
+            using (DataFolder data = new DataFolder())
+            {
+                string path = data.Save("a", "X_Number=1");
+                using (FormStatusEdit form = new FormStatusEdit())
+                    User.Answer(() => form.ShowDialog(), User.On<FormStatusEdit>(f => { User.List(f).Rows[0]["ステータス"] = "H_END"; f.Close(); }));
+                UserControlDataList list = new UserControlDataList { CurrentDirectory = data.Path };
+                Assert.Equal("H_END", list.List.Rows[0]["ステータス"]);
+                Assert.Equal("H_END", UserControlDataList.ReadReturn(path)["X_STATUS"].S);
+            }
+        }
+
+        [Fact]
+        public void TheTaxAccountantOfTheBulkChangeReachesEachCheckedReturnOnly()
+        {
+            using (DataFolder data = new DataFolder())
+            using (FormSearch search = new FormSearch())
+            using (FormZeirishiIkkatu form = new FormZeirishiIkkatu(search, (list, check) => list.HojinKubun.IsUse = check, new DataManager(), LambdaMessages.Create()))
+            {
+                string[] paths = { data.Save("a", "X_Number=1"), data.Save("b", "X_Number=2"), data.Save("c", "X_Number=3") };
+                User.Answer(() => form.ShowDialog(), User.On<FormZeirishiIkkatu>(f =>
+                {
+                    User.List(f).Rows[0]["選択"] = User.List(f).Rows[2]["選択"] = true;
+                    User.Click(f, "実行");
+                }), User.On<FormZeirishiMaster>(f =>
+                {
+                    f.Controls.Find("税理士等の氏名", true)[0].Text = "山田太郎";
+                    User.Click(f, "OK");
+                }), User.Message("LambdaOK"), User.On<FormZeirishiIkkatu>(f => f.Close()));
+                Assert.Equal(new[] { "山田太郎", "", "山田太郎" }, paths.Select(p => UserControlDataList.ReadReturn(p)["X_ZEIRISHINAME"].S));
+                DataManager D = new DataManager();
+                D.NewData();
+                FormZeirishiMaster.DefaultZeirishiSet(D);
+                Assert.Equal("山田太郎", D["X_ZEIRISHINAME"].S);
+            }
+        }
+    }
+}
