@@ -49,7 +49,7 @@ namespace Hand.Fendevio.Lambda
             {
                 if ((string)e.Node.Tag != userControlDataList1.CurrentDirectory) userControlDataList1.CurrentDirectory = (string)e.Node.Tag;
             };
-            userControlDataList1.DataDoubleClick += (s, e) => OpenData();
+            userControlDataList1.DataFileOpen += path => OpenData();
         }
 
         public InvokeSearchFormShow SearchFormShow { get; set; }

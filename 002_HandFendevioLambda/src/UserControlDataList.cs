@@ -44,6 +44,7 @@ namespace Hand.Fendevio.Lambda
         };
         private readonly FlowLayoutPanel buttonPanel = new FlowLayoutPanel { Dock = DockStyle.Bottom, AutoSize = true };
         private string currentDirectory = "";
+        private List<string> recentFiles = new List<string>();
         private bool reading;
 
         public UserControlDataList()
@@ -68,7 +69,7 @@ namespace Hand.Fendevio.Lambda
             grid.DataSource = List;
             grid.DataError += (s, e) => e.ThrowException = false;
             grid.CurrentCellDirtyStateChanged += (s, e) => grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
-            grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) DataDoubleClick?.Invoke(this, EventArgs.Empty); };
+            grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) DataFileOpen?.Invoke((string)((DataRowView)grid.Rows[e.RowIndex].DataBoundItem)[FILE]); };
             List.ColumnChanged += (s, e) =>
             {
                 if (!reading && e.Column.ColumnName == STATUS) Change((string)e.Row[FILE], D => D["X_STATUS"].SS = (string)e.ProposedValue);
@@ -90,7 +91,8 @@ namespace Hand.Fendevio.Lambda
             grid.BringToFront();
         }
 
-        public event EventHandler DataDoubleClick;
+        /// <summary>A row was opened (double click): the path of its return.</summary>
+        public event Action<string> DataFileOpen;
 
         public DataListColumn Check { get; } = new DataListColumn();
         public DataListColumn HojinKubun { get; } = new DataListColumn();
@@ -123,26 +125,31 @@ namespace Hand.Fendevio.Lambda
             }
         }
 
+        /// <summary>Lists these returns (the recently opened ones) while there is no CurrentDirectory.</summary>
+        public void SetRecentFiles(IEnumerable<string> filePaths_)
+        {
+            recentFiles = filePaths_.ToList();
+            RefreshList();
+        }
+
         public void RefreshList()
         {
             reading = true;
             List.Rows.Clear();
-            if (Directory.Exists(currentDirectory))
+            SearchOption option = IsAllDataShow || SearchText != "" ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly;
+            IEnumerable<string> files = Directory.Exists(currentDirectory) ? Directory.GetFiles(currentDirectory, "*", option).OrderBy(p => p) : recentFiles.Where(File.Exists);
+            foreach (string path in files)
             {
-                SearchOption option = IsAllDataShow || SearchText != "" ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly;
-                foreach (string path in Directory.GetFiles(currentDirectory, "*", option).OrderBy(p => p))
-                {
-                    DataManager D = ReadReturn(path);
-                    if (D == null) continue;
-                    DataRow row = List.NewRow();
-                    row[CHECK] = false;
-                    row[NAME] = Path.GetFileNameWithoutExtension(path);
-                    row[FILE] = path;
-                    row["更新日時"] = File.GetLastWriteTime(path).ToString("yyyy/MM/dd HH:mm");
-                    foreach (string[] property in properties) row[property[0]] = property[1] != null ? D[property[1]].S : D["X_JIGYONENDOFROMyy"].I == 0 ? ""
-                        : string.Format("{0}.{1}.{2}～{3}.{4}.{5}", D["X_JIGYONENDOFROMyy"].I, D["X_JIGYONENDOFROMmm"].I, D["X_JIGYONENDOFROMdd"].I, D["X_JIGYONENDOTOyy"].I, D["X_JIGYONENDOTOmm"].I, D["X_JIGYONENDOTOdd"].I);
-                    if (new[] { NAME, "法人№", "法人名" }.Any(c => ((string)row[c]).Contains(SearchText))) List.Rows.Add(row);
-                }
+                DataManager D = ReadReturn(path);
+                if (D == null) continue;
+                DataRow row = List.NewRow();
+                row[CHECK] = false;
+                row[NAME] = Path.GetFileNameWithoutExtension(path);
+                row[FILE] = path;
+                row["更新日時"] = File.GetLastWriteTime(path).ToString("yyyy/MM/dd HH:mm");
+                foreach (string[] property in properties) row[property[0]] = property[1] != null ? D[property[1]].S : D["X_JIGYONENDOFROMyy"].I == 0 ? ""
+                    : string.Format("{0}.{1}.{2}～{3}.{4}.{5}", D["X_JIGYONENDOFROMyy"].I, D["X_JIGYONENDOFROMmm"].I, D["X_JIGYONENDOFROMdd"].I, D["X_JIGYONENDOTOyy"].I, D["X_JIGYONENDOTOmm"].I, D["X_JIGYONENDOTOdd"].I);
+                if (new[] { NAME, "法人№", "法人名" }.Any(c => ((string)row[c]).Contains(SearchText))) List.Rows.Add(row);
             }
             reading = false;
         }
