@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml.Serialization;
@@ -61,5 +62,7 @@ namespace Hand.Fendevio.Lambda
         public string OutputDirectory { get; set; } = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
         /// <summary>データの保存先</summary>
         public string DataDirectory { get; set; } = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), Application.ProductName);
+        /// <summary>最近開いたデータ（新しい順）</summary>
+        public List<string> RecentFiles { get; set; } = new List<string>();
     }
 }
