@@ -1,4 +1,5 @@
 using System.Data;
+using System.IO;
 using System.Linq;
 using Hand.Fendevio.Hojin30;
 using Hand.Fendevio.Lambda;
@@ -23,6 +24,22 @@ namespace Hand.Fendevio.Tests
             return D;
         }
 
+        /// <summary>Runs a conversion of the main window on a saved return; the converted one is then open.</summary>
+        private static DataManager Job(string job, string title, string inputs)
+        {
+            using (DataFolder data = new DataFolder())
+            using (FormMain main = User.Window())
+            {
+                string path = data.Save("a", inputs);
+                User.Answer(() => User.Tool(main, job), User.On<FormKurikoshi>(f => { User.Select(f, 0); User.Tool(f, "実行"); }), User.On<DialogPropertyEdit>(f => User.Click(f, "OK")));
+                DataManager D = User.Data(main);
+                Assert.Equal(Path.Combine(data.Path, "a_" + title + ".xml"), D.FilePath);
+                Assert.Equal("1", UserControlDataList.ReadReturn(path)["X_Number"].S);
+                Assert.Equal(job == "予定申告データ作成B" ? "KYOTEI_KIHON" : "K01000_KIHON", main.ActiveMdiChild.Name);
+                return D;
+            }
+        }
+
         private static string[] Menu(DataManager D)
         {
             return D.T.Tables["MainMenu"].Rows.Cast<DataRow>().Select(r => (string)r["ID"]).ToArray();
@@ -31,10 +48,36 @@ namespace Hand.Fendevio.Tests
         [Fact]
         public void ACarriedForwardReturnHoldsThePriorYearsCarryListAndItsNextPeriod()
         {
-            DataManager D = Return(Genkagyo);
-            ConvertMain.Kurikoshi(D);
+            DataManager D = Job("データ繰越B", "データ繰越", "X_Number=1;" + Genkagyo);
             AssertResults(D, "", "H06260_T_6_5_1=1;H06260_T_6_5_2=0;H06260_T_6_5_3=2;H06260_T_6_5_4=3;H06260_T_6_7_1=100;H06260_T_6_7_2=300;H06260_T_6_7_3=500;"
                 + "H06260_T_6_6_2=27;H06260_T_6_6_18=29;X_JIGYONENDOFROMyy=30;X_JIGYONENDOTOyy=31;K01000_T_2_1_1=29;K01000_T_2_1_4=30");
+        }
+
+        [Fact]
+        public void AnAmendedReturnHasFilingCode3AndItsAmendmentColumnsFilled()
+        {
+            DataManager D = Job("修正申告データ作成", "修正申告データ作成", "X_Number=1;X_SHINKOKUKBNkubunCD=1;H01010_T_1_1_1=1000000;H01010_T_1_1_6=250000;H01020_T_1_1_1=70000;LITRAN_T_2_1_14=5");
+            AssertResults(D, "", "X_SHINKOKUKBNkubunCD=3;K01000_T_1_1_2=2;H01010_T_1_2_7=1000000;H01010_T_1_2_8=250000;H01020_T_1_2_6=70000;LITRAN_T_2_2_14=5");
+            Assert.Equal(FieldAttribute._calc, D["H01010_T_1_2_7"].A);
+        }
+
+        [Fact]
+        public void AProvisionalReturnHasTheProvisionalMenu()
+        {
+            DataManager D = Job("予定申告データ作成B", "予定申告データ作成", "X_Number=1;X_SHINKOKUKBNkubunCD=1;CKYOTU_T_6_1_2=要;MainMenu=H01011 HOJIN");
+            Assert.Equal(27, D["X_SHINKOKUKBNkubunCD"].I);
+            Assert.True(MenuUtility.IsFormSelected(D, "KYOTEI", "KIHON") && MenuUtility.IsFormSelected(D, "NHOJIN", "NOFU"));
+            Assert.False(MenuUtility.IsFormSelected(D, "H01011", "HOJIN"));
+        }
+
+        [Fact]
+        public void AProvisionalReturnCarriedForwardGetsItsMenuBackAndIsFinal()
+        {
+            DataManager D = Return(Period + "X_SHINKOKUKBNkubunCD=1;CKYOTU_T_6_1_2=要;MainMenu=H01011 HOJIN;MainMenu=C06002 TIHOU");
+            ConvertMain.Yotei(D);
+            ConvertMain.Kurikoshi(D);
+            Assert.Equal(new[] { "H01011", "C06002" }, Menu(D));
+            AssertResults(D, "", "X_SHINKOKUKBNkubunCD=1;X_JIGYONENDOFROMyy=30");
         }
 
         [Fact]
@@ -55,28 +98,6 @@ namespace Hand.Fendevio.Tests
             D = Return("X_SHINKOKUKBNkubunCD=2;X_JIGYONENDOFROMyy=30;X_JIGYONENDOFROMmm=4;X_JIGYONENDOFROMdd=1;X_JIGYONENDOTOyy=30;X_JIGYONENDOTOmm=9;X_JIGYONENDOTOdd=30");
             ConvertMain.Kurikoshi(D);
             AssertResults(D, "", "X_SHINKOKUKBNkubunCD=1;X_JIGYONENDOFROMyy=30;X_JIGYONENDOTOyy=31;X_JIGYONENDOTOmm=3;X_JIGYONENDOTOdd=31");
-        }
-
-        [Fact]
-        public void AnAmendedReturnHasFilingCode3AndItsAmendmentColumnsFilled()
-        {
-            DataManager D = Return("X_SHINKOKUKBNkubunCD=1;H01010_T_1_1_1=1000000;H01010_T_1_1_6=250000;H01020_T_1_1_1=70000;LITRAN_T_2_1_14=5");
-            ConvertMain.Syusei(D);
-            AssertResults(D, "", "X_SHINKOKUKBNkubunCD=3;K01000_T_1_1_2=2;H01010_T_1_2_7=1000000;H01010_T_1_2_8=250000;H01020_T_1_2_6=70000;LITRAN_T_2_2_14=5");
-            Assert.Equal(FieldAttribute._calc, D["H01010_T_1_2_7"].A);
-        }
-
-        [Fact]
-        public void AProvisionalReturnHasTheProvisionalMenuUntilItIsCarriedForward()
-        {
-            DataManager D = Return(Period + "X_SHINKOKUKBNkubunCD=1;CKYOTU_T_6_1_2=要;MainMenu=H01011 HOJIN;MainMenu=C06002 TIHOU");
-            ConvertMain.Yotei(D);
-            Assert.Equal(27, D["X_SHINKOKUKBNkubunCD"].I);
-            Assert.Equal(new[] { "KYOTEI", "CKYOTU", "C06002", "C20000" }, Menu(D).Take(4));
-            Assert.Equal(2, D.T.Tables["MainMenuBK"].Rows.Count);
-            ConvertMain.Kurikoshi(D);
-            Assert.Equal(new[] { "H01011", "C06002" }, Menu(D));
-            AssertResults(D, "", "X_SHINKOKUKBNkubunCD=1;X_JIGYONENDOFROMyy=30");
         }
     }
 }

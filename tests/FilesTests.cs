@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Hand.Fendevio.Hojin30;
 using Hand.Fendevio.Lambda;
@@ -23,11 +24,11 @@ namespace Hand.Fendevio.Tests
             ConfigManager.GetInstance().Setting.DataDirectory = Path;
         }
 
-        /// <summary>Saves a return given its inputs (as NewReturn) under a file name.</summary>
+        /// <summary>Saves a return of this edition given its inputs (as NewReturn) under a file name.</summary>
         public string Save(string name, string inputs)
         {
             string path = System.IO.Path.Combine(Path, name + ".xml");
-            NewReturn("", inputs, false).Save(path);
+            NewReturn("", "X_Nendo=2018;X_Version=2.0;" + inputs, false).Save(path);
             return path;
         }
 
@@ -94,9 +95,32 @@ namespace Hand.Fendevio.Tests
             ((Button)owner.Controls.Find(name, true)[0]).PerformClick();
         }
 
-        internal static void Tool(Form form, string key)
+        /// <summary>Clicks the tool with this text on the form's toolbars or in their menus.</summary>
+        internal static void Tool(Form form, string text)
         {
-            form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == key).PerformClick();
+            Func<ToolStripItemCollection, IEnumerable<ToolStripItem>> all = null;
+            all = items => items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem ? all(((ToolStripDropDownItem)i).DropDownItems) : new ToolStripItem[0]));
+            form.Controls.OfType<ToolStrip>().SelectMany(s => all(s.Items)).First(i => i.Text == text).PerformClick();
+        }
+
+        /// <summary>The main window as the program starts it.</summary>
+        internal static FormMain Window()
+        {
+            FormMain form = new FormMain();
+            form.Show();
+            return form;
+        }
+
+        /// <summary>The return open in the main window.</summary>
+        internal static DataManager Data(FormMain form)
+        {
+            return (DataManager)typeof(FormBase).GetField("_dataManager", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        /// <summary>Selects a row of the form's list.</summary>
+        internal static void Select(Control owner, int row)
+        {
+            owner.Controls.OfType<UserControlDataList>().First().Controls.OfType<DataGridView>().First().Rows[row].Selected = true;
         }
 
         internal static DataTable List(Control owner)
@@ -108,21 +132,42 @@ namespace Hand.Fendevio.Tests
     public class FilesTests
     {
         [Fact]
-        public void TheOpenDialogListsASavedReturnAndGivesTheOneChosen()
+        public void TheOpenDialogListsASavedReturnAndTheOneChosenOpens()
         {
             using (DataFolder data = new DataFolder())
-            using (FormOpen form = new FormOpen())
+            using (FormMain main = User.Window())
             {
                 data.Save("b", "X_Number=2");
                 string path = data.Save("a", "X_Number=1;K01000_T_1_1_3=甲株式会社;X_JIGYONENDOFROMyy=30;X_JIGYONENDOFROMmm=4;X_JIGYONENDOFROMdd=1");
-                User.Answer(() => Assert.Equal(DialogResult.OK, form.ShowDialog()), User.On<FormOpen>(f =>
+                User.Answer(() => User.Tool(main, "開く"), User.On<FormOpen>(f =>
                 {
                     DataGridView grid = f.Controls.OfType<UserControlDataList>().First().Controls.OfType<DataGridView>().First();
                     Assert.Equal(new[] { "甲株式会社", "30.4.1～0.0.0" }, new[] { grid.Rows[0].Cells["法人名"].Value, grid.Rows[0].Cells["事業年度"].Value });
-                    grid.Rows[0].Selected = true;
-                    User.Tool(f, "Open");
+                    User.Select(f, 0);
+                    User.Tool(f, "開く");
                 }));
-                Assert.Equal(path, form.SelectedFile);
+                Assert.Equal(path, User.Data(main).FilePath);
+                Assert.Equal("甲株式会社", User.Data(main)["K01000_T_1_1_3"].S);
+                Assert.Equal("K01000_KIHON", main.ActiveMdiChild.Name);
+            }
+        }
+
+        [Fact]
+        public void AReturnOfTheOlderEditionIsConvertedAsItOpens()
+        {
+            using (DataFolder data = new DataFolder())
+            using (FormMain main = User.Window())
+            {
+                string path = data.Save("a", "X_Nendo=2017;X_Version=1;K01000_T_2_1_20=1;H06260_T_3_2_1=5;MainMenu=H02000 HOJIN;MainMenu=OLD000 HOJIN");
+                DataManager old = UserControlDataList.ReadReturn(path);
+                old.CreateInitDBRows("HTEKIY1", 45);
+                old.Save(path);
+                Assert.True(main.DataOpen(path));
+                DataManager D = User.Data(main);
+                Assert.Equal(new[] { "", "" }, new[] { D["K01000_T_2_1_20"].S, D["H06260_T_3_2_1"].S });
+                Assert.Equal(50, D.T.Tables["HTEKIY1"].Rows.Count);
+                Assert.True(MenuUtility.IsFormSelected(D, "H01011", "HOJIN"));
+                Assert.Empty(D.T.Tables["MainMenu"].Select("ID = 'OLD000'"));
             }
         }
 
@@ -130,19 +175,23 @@ namespace Hand.Fendevio.Tests
         public void TwoReturnsAreBackedUpAndOneIsRestored()
         {
             using (DataFolder data = new DataFolder())
+            using (FormMain main = User.Window())
             {
                 string a = data.Save("a", "X_Number=1"), b = data.Save("b", "X_Number=2");
-                using (FormBackup form = new FormBackup(new DataManager(), LambdaMessages.Create(), true))
-                    User.Answer(() => form.ShowDialog(), User.On<FormBackup>(f => { User.Click(f, "すべて選択"); User.Click(f, "バックアップ"); }), User.Message("LambdaOK"), User.On<FormBackup>(f => f.Close()));
+                User.Answer(() => User.Tool(main, "バックアップ"), User.On<FormBackup>(f => { User.Click(f, "すべて選択"); User.Click(f, "バックアップ"); }),
+                    User.Message("LambdaOK"), User.On<FormBackup>(f => f.Close()));
                 File.Delete(a);
                 File.Delete(b);
-                using (FormBackup form = new FormBackup(new DataManager(), LambdaMessages.Create(), false))
-                    User.Answer(() => form.ShowDialog(), User.On<FormBackup>(f =>
-                    {
-                        Assert.Equal(2, User.List(f).Rows.Count);
-                        User.List(f).Rows[0]["選択"] = true;
-                        User.Click(f, "リストア");
-                    }), User.Message("LambdaOK"), User.On<FormBackup>(f => f.Close()));
+                User.Answer(() => User.Tool(main, "リストア"), User.On<FormBackup>(f =>
+                {
+                    Assert.Equal(2, User.List(f).Rows.Count);
+                    User.List(f).Rows[0]["選択"] = true;
+                    User.Click(f, "リストア");
+                }), User.Message("LambdaOK"), User.On<FormBackup>(f => User.Click(f, "ログ")), User.On<FormBackupLog>(f =>
+                {
+                    Assert.Equal(new object[] { "バックアップ", "バックアップ", "リストア" }, f.Controls.OfType<DataGridView>().First().Rows.Cast<DataGridViewRow>().Skip(f.Controls.OfType<DataGridView>().First().Rows.Count - 3).Select(r => r.Cells[1].Value));
+                    f.Close();
+                }), User.On<FormBackup>(f => f.Close()));
                 Assert.True(File.Exists(a));
                 Assert.False(File.Exists(b));
                 Assert.Equal("1", UserControlDataList.ReadReturn(a)["X_Number"].S);
@@ -153,10 +202,10 @@ namespace Hand.Fendevio.Tests
         public void AStatusChangedInTheListIsSavedAndShownWhenTheListIsReadAgain()
         {
             using (DataFolder data = new DataFolder())
+            using (FormMain main = User.Window())
             {
                 string path = data.Save("a", "X_Number=1");
-                using (FormStatusEdit form = new FormStatusEdit())
-                    User.Answer(() => form.ShowDialog(), User.On<FormStatusEdit>(f => { User.List(f).Rows[0]["ステータス"] = "H_END"; f.Close(); }));
+                User.Answer(() => User.Tool(main, "ステータス変更"), User.On<FormStatusEdit>(f => { User.List(f).Rows[0]["ステータス"] = "H_END"; f.Close(); }));
                 UserControlDataList list = new UserControlDataList { CurrentDirectory = data.Path };
                 Assert.Equal("H_END", list.List.Rows[0]["ステータス"]);
                 Assert.Equal("H_END", UserControlDataList.ReadReturn(path)["X_STATUS"].S);
@@ -164,14 +213,13 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
-        public void TheTaxAccountantOfTheBulkChangeReachesEachCheckedReturnOnly()
+        public void TheTaxAccountantOfTheBulkChangeReachesEachCheckedReturnAndNewOnes()
         {
             using (DataFolder data = new DataFolder())
-            using (FormSearch search = new FormSearch())
-            using (FormZeirishiIkkatu form = new FormZeirishiIkkatu(search, (list, check) => list.HojinKubun.IsUse = check, new DataManager(), LambdaMessages.Create()))
+            using (FormMain main = User.Window())
             {
                 string[] paths = { data.Save("a", "X_Number=1"), data.Save("b", "X_Number=2"), data.Save("c", "X_Number=3") };
-                User.Answer(() => form.ShowDialog(), User.On<FormZeirishiIkkatu>(f =>
+                User.Answer(() => User.Tool(main, "税理士基本情報一括変更"), User.On<FormZeirishiIkkatu>(f =>
                 {
                     User.List(f).Rows[0]["選択"] = User.List(f).Rows[2]["選択"] = true;
                     User.Click(f, "実行");
@@ -181,10 +229,8 @@ namespace Hand.Fendevio.Tests
                     User.Click(f, "OK");
                 }), User.Message("LambdaOK"), User.On<FormZeirishiIkkatu>(f => f.Close()));
                 Assert.Equal(new[] { "山田太郎", "", "山田太郎" }, paths.Select(p => UserControlDataList.ReadReturn(p)["X_ZEIRISHINAME"].S));
-                DataManager D = new DataManager();
-                D.NewData();
-                FormZeirishiMaster.DefaultZeirishiSet(D);
-                Assert.Equal("山田太郎", D["X_ZEIRISHINAME"].S);
+                User.Tool(main, "新規作成");
+                Assert.Equal("山田太郎", User.Data(main)["X_ZEIRISHINAME"].S);
             }
         }
     }

@@ -2,13 +2,14 @@ using Hand.Fendevio.Lambda;
 
 namespace Hand.Fendevio.Hojin30
 {
-    /// <summary>データ繰越: the return to carry forward is chosen from the list (Open).</summary>
+    /// <summary>データ繰越: the return to carry forward is chosen from the list (実行).</summary>
     public class FormKurikoshi : FormOpenBase
     {
         public FormKurikoshi()
         {
             this.userControlDataList1.Check.IsUse = false;
             this.userControlDataList1.HojinKubun.IsUse = true;
+            this.ultraToolbarsManager1.Tools["Open"].SharedProps.Caption = "実行";
         }
     }
 

@@ -33,6 +33,7 @@ namespace Hand.Fendevio.Lambda
             userControlDataList1.BringToFront();
             ultraToolbarsManager1.Toolbars.Add(toolbar);
             foreach (string key in new[] { "Open", "検索", "プロパティ", "プレビュー", "設定", "ヘルプ" }) AddTool(key);
+            ultraToolbarsManager1.Tools["Open"].SharedProps.Caption = "開く";
             ultraToolbarsManager1.DockWithinContainer = this;
             ultraToolbarsManager1.ToolClick += (s, e) =>
             {
@@ -70,7 +71,7 @@ namespace Hand.Fendevio.Lambda
 
         protected void AddTool(string key_)
         {
-            ultraToolbarsManager1.Tools.Add(new ToolBase(key_));
+            ultraToolbarsManager1.Tools.Add(new ButtonTool(key_));
             toolbar.Tools.Add(ultraToolbarsManager1.Tools[key_]);
         }
 
