@@ -233,5 +233,71 @@ namespace Hand.Fendevio.Tests
                 Assert.Equal("山田太郎", User.Data(main)["X_ZEIRISHINAME"].S);
             }
         }
+
+        [Fact]
+        public void TheOpenListSearchesAndItsPropertiesRenameAReturn()
+        {
+            using (DataFolder data = new DataFolder())
+            using (FormMain main = User.Window())
+            {
+                data.Save("a", "X_Number=1;K01000_T_1_1_3=甲株式会社");
+                Directory.CreateDirectory(Path.Combine(data.Path, "sub"));
+                File.Move(data.Save("b", "X_Number=2;K01000_T_1_1_3=乙株式会社"), Path.Combine(data.Path, "sub", "b.xml"));
+                User.Answer(() => User.Tool(main, "開く"), User.On<FormOpen>(f => User.Tool(f, "検索")), User.On<FormSearch>(f =>
+                {
+                    f.Controls.Find("法人№・法人名・ファイル名", true)[0].Text = "乙";
+                    User.Click(f, "OK");
+                }), User.On<FormOpen>(f =>
+                {
+                    Assert.Equal("乙株式会社", Assert.Single(User.List(f).Rows.Cast<DataRow>())["法人名"]);
+                    User.Select(f, 0);
+                    User.Tool(f, "プロパティ");
+                }), User.On<DialogPropertyEdit>(f =>
+                {
+                    f.Controls.Find("ファイル名", true)[0].Text = "c";
+                    f.Controls.Find("法人名", true)[0].Text = "丙株式会社";
+                    User.Click(f, "OK");
+                }), User.On<FormOpen>(f => f.Close()));
+                Assert.False(File.Exists(Path.Combine(data.Path, "sub", "b.xml")));
+                Assert.Equal("丙株式会社", UserControlDataList.ReadReturn(Path.Combine(data.Path, "sub", "c.xml"))["K01000_T_1_1_3"].S);
+            }
+        }
+
+        [Fact]
+        public void TheCheckedReturnsAreDeletedButNotTheOpenOne()
+        {
+            using (DataFolder data = new DataFolder())
+            using (FormMain main = User.Window())
+            {
+                string[] paths = { data.Save("a", "X_Number=1"), data.Save("b", "X_Number=2"), data.Save("c", "X_Number=3") };
+                Assert.True(main.DataOpen(paths[2]));
+                User.Answer(() => User.Tool(main, "削除"), User.On<FormDelete>(f =>
+                {
+                    User.Click(f, "すべて選択");
+                    User.List(f).Rows[1]["選択"] = false;
+                    User.Tool(f, "削除");
+                }), User.Message("LambdaYes"), User.On<FormDelete>(f => f.Close()));
+                Assert.Equal(new[] { false, true, true }, paths.Select(File.Exists));
+            }
+        }
+
+        [Fact]
+        public void SettingsSavedTakeEffectInTheMainWindow()
+        {
+            ConfigManager config = ConfigManager.GetInstance();
+            bool old = config.Setting.IsDebugMode;
+            using (FormMain main = User.Window())
+            {
+                User.Answer(() => User.Tool(main, "設定"), User.On<FormOptionSetting>(f =>
+                {
+                    ((CheckBox)f.Controls.Find("IsDebugMode", true)[0]).Checked = !old;
+                    User.Click(f, "OK");
+                }));
+                Assert.Equal(!old, config.Setting.IsDebugMode);
+                Assert.Equal(!old, main.Controls.OfType<ToolStrip>().SelectMany(t => t.Items.OfType<ToolStripDropDownItem>()).SelectMany(i => i.DropDownItems.Cast<ToolStripItem>()).First(i => i.Text == "デバッグ画面").Available);
+            }
+            config.Setting.IsDebugMode = old;
+            config.Save();
+        }
     }
 }

@@ -182,7 +182,7 @@ namespace Hand.Fendevio.Lambda
                 table.Controls.Add(boxes[i], 1, i);
             }
             Button ok = new Button { Name = "OK", Text = "OK", DialogResult = DialogResult.OK };
-            Button cancel = new Button { Text = "キャンセル", DialogResult = DialogResult.Cancel };
+            Button cancel = new Button { Text = "キャンセル", AutoSize = true, DialogResult = DialogResult.Cancel };
             FlowLayoutPanel buttons = new FlowLayoutPanel { FlowDirection = FlowDirection.RightToLeft, AutoSize = true, Dock = DockStyle.Fill };
             buttons.Controls.AddRange(new Control[] { cancel, ok });
             table.Controls.Add(buttons, 1, labels_.Length);

@@ -32,7 +32,7 @@ namespace Hand.Fendevio.Lambda
             Copy(ConfigManager.GetInstance().Setting, setting);
             foreach (string[] item in pages) ultraTree1.Nodes.Add(new UltraTreeNode(item[0], item[0]));
             ultraTree1.AfterSelect += (s, e) => ShowPage(pages.First(p => p[0] == e.Node.Name));
-            Button ok = new Button { Name = "OK", Text = "OK", DialogResult = DialogResult.OK }, cancel = new Button { Text = "キャンセル", DialogResult = DialogResult.Cancel };
+            Button ok = new Button { Name = "OK", Text = "OK", DialogResult = DialogResult.OK }, cancel = new Button { Text = "キャンセル", AutoSize = true, DialogResult = DialogResult.Cancel };
             ok.Click += (s, e) =>
             {
                 Copy(setting, ConfigManager.GetInstance().Setting);

@@ -78,6 +78,7 @@ namespace Hand.Fendevio.Lambda
             SystemFilter = new DataListFilter { Dock = DockStyle.Top, DropDownStyle = ComboBoxStyle.DropDownList };
             SystemFilter.FilterItems.Add("すべてのデータ");
             SystemFilter.FilterItems.AddRange(Enum.GetNames(typeof(DataStatusType)));
+            SystemFilter.SelectedIndex = 0;
             SystemFilter.SelectedIndexChanged += (s, e) =>
                 List.DefaultView.RowFilter = SystemFilter.SelectedIndex > 0 ? STATUS + " = '" + SystemFilter.SelectedItem + "'" : "";
             foreach (bool check in new[] { true, false })
@@ -125,9 +126,10 @@ namespace Hand.Fendevio.Lambda
             }
         }
 
-        /// <summary>Lists these returns (the recently opened ones) while there is no CurrentDirectory.</summary>
+        /// <summary>Lists these returns (the recently opened ones, to open) while there is no CurrentDirectory.</summary>
         public void SetRecentFiles(IEnumerable<string> filePaths_)
         {
+            Check.IsUse = IsUseButtonPanel = false;
             recentFiles = filePaths_.ToList();
             RefreshList();
         }
