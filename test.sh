@@ -6,7 +6,7 @@ dotnet build Hojin30.slnx
 # Printing under Mono needs a CUPS printer, even for a preview: start CUPS (no systemd here) and add a
 # PDF printer (cups-pdf writes to ~/PDF) where there is none.
 if command -v cupsd >/dev/null && ! lpstat -r 2>/dev/null | grep -q "is running"; then
-    cupsd
+    cupsd || true
     for i in 1 2 3 4 5 6 7 8 9 10; do lpstat -r 2>/dev/null | grep -q "is running" && break; sleep 1; done
 fi
 if command -v lpadmin >/dev/null && ! lpstat -v PDF >/dev/null 2>&1; then
