@@ -60,6 +60,8 @@ namespace Hand.Fendevio.Lambda
         public bool IsTooltipShow { get; set; } = true;
         /// <summary>ファイルの出力先</summary>
         public string OutputDirectory { get; set; } = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+        /// <summary>データの保存先</summary>
+        public string DataDirectory { get; set; } = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), Application.ProductName);
         /// <summary>最近開いたデータ（新しい順）</summary>
         public List<string> RecentFiles { get; set; } = new List<string>();
     }

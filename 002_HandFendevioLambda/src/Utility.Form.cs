@@ -6,12 +6,6 @@ namespace Hand.Fendevio.Lambda
 {
     public static partial class Utility
     {
-        /// <summary>The form cannot be made smaller than its designed size, as scaled to the screen.</summary>
-        public static void FormMinimumSizeChange(Form form_)
-        {
-            form_.MinimumSize = form_.Size;
-        }
-
         /// <summary>Sizes the form to size_ (given at 96 DPI) scaled to the screen, within the screen's working area.</summary>
         public static void FormSizeChange(Form form_, Size size_)
         {

@@ -1,0 +1,303 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Hand.Fendevio.Hojin30;
+using Hand.Fendevio.Lambda;
+using Xunit;
+using static Hand.Fendevio.Tests.CalculationTests;
+
+namespace Hand.Fendevio.Tests
+{
+    /// <summary>A data folder of saved returns that the settings name while a test runs.</summary>
+    internal sealed class DataFolder : IDisposable
+    {
+        private readonly string old = ConfigManager.GetInstance().Setting.DataDirectory;
+        public readonly string Path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "hojin30-" + Guid.NewGuid());
+
+        public DataFolder()
+        {
+            Directory.CreateDirectory(Path);
+            ConfigManager.GetInstance().Setting.DataDirectory = Path;
+        }
+
+        /// <summary>Saves a return of this edition given its inputs (as NewReturn) under a file name.</summary>
+        public string Save(string name, string inputs)
+        {
+            string path = System.IO.Path.Combine(Path, name + ".xml");
+            NewReturn("", "X_Nendo=2018;X_Version=2.0;" + inputs, false).Save(path);
+            return path;
+        }
+
+        public void Dispose()
+        {
+            ConfigManager.GetInstance().Setting.DataDirectory = old;
+            Directory.Delete(Path, true);
+        }
+    }
+
+    /// <summary>Answers the dialogs that a job shows, in order, as a user would.</summary>
+    internal static class User
+    {
+        /// <summary>Runs the job; each answer acts, once, on the newest open form when it is of its kind.</summary>
+        internal static void Answer(Action job, params Func<Form, bool>[] answers)
+        {
+            Queue<Func<Form, bool>> queue = new Queue<Func<Form, bool>>(answers);
+            Exception failure = null;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+                if (form != null && queue.Count > 0 && queue.Peek()(form)) queue.Dequeue();
+            };
+            answerFailed = e => failure = failure ?? e;
+            timer.Start();
+            try
+            {
+                job();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            if (failure != null) throw failure;
+            Assert.Empty(queue);
+        }
+
+        private static Action<Exception> answerFailed;
+
+        /// <summary>An answer to a form of type T; it runs after the timer's turn, so a dialog it opens runs freely.</summary>
+        internal static Func<Form, bool> On<T>(Action<T> act) where T : Form
+        {
+            return form =>
+            {
+                if (!(form is T)) return false;
+                form.BeginInvoke((Action)(() =>
+                {
+                    try { act((T)form); }
+                    catch (Exception e) { answerFailed(e); form.Close(); }
+                }));
+                return true;
+            };
+        }
+
+        /// <summary>Presses a button of the program's message.</summary>
+        internal static Func<Form, bool> Message(string button)
+        {
+            return form => form.Controls.ContainsKey("textBoxDetail") && On<Form>(f => Click(f, button))(form);
+        }
+
+        internal static void Click(Control owner, string name)
+        {
+            ((Button)owner.Controls.Find(name, true)[0]).PerformClick();
+        }
+
+        /// <summary>Clicks the tool with this text on the form's toolbars or in their menus.</summary>
+        internal static void Tool(Form form, string text)
+        {
+            Func<ToolStripItemCollection, IEnumerable<ToolStripItem>> all = null;
+            all = items => items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem ? all(((ToolStripDropDownItem)i).DropDownItems) : new ToolStripItem[0]));
+            form.Controls.OfType<ToolStrip>().SelectMany(s => all(s.Items)).First(i => i.Text == text).PerformClick();
+        }
+
+        /// <summary>The main window as the program starts it.</summary>
+        internal static FormMain Window()
+        {
+            FormMain form = new FormMain();
+            form.Show();
+            return form;
+        }
+
+        /// <summary>The return open in the main window.</summary>
+        internal static DataManager Data(FormMain form)
+        {
+            return (DataManager)typeof(FormBase).GetField("_dataManager", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        /// <summary>Selects a row of the form's list.</summary>
+        internal static void Select(Control owner, int row)
+        {
+            owner.Controls.OfType<UserControlDataList>().First().Controls.OfType<DataGridView>().First().Rows[row].Selected = true;
+        }
+
+        internal static DataTable List(Control owner)
+        {
+            return owner.Controls.OfType<UserControlDataList>().First().List;
+        }
+    }
+
+    public class FilesTests
+    {
+        [Fact]
+        public void TheOpenDialogListsASavedReturnAndTheOneChosenOpens()
+        {
+            using (DataFolder data = new DataFolder())
+            using (FormMain main = User.Window())
+            {
+                data.Save("b", "X_Number=2");
+                string path = data.Save("a", "X_Number=1;K01000_T_1_1_3=甲株式会社;X_JIGYONENDOFROMyy=30;X_JIGYONENDOFROMmm=4;X_JIGYONENDOFROMdd=1");
+                User.Answer(() => User.Tool(main, "開く"), User.On<FormOpen>(f =>
+                {
+                    DataGridView grid = f.Controls.OfType<UserControlDataList>().First().Controls.OfType<DataGridView>().First();
+                    Assert.Equal(new[] { "甲株式会社", "30.4.1～0.0.0" }, new[] { grid.Rows[0].Cells["法人名"].Value, grid.Rows[0].Cells["事業年度"].Value });
+                    User.Select(f, 0);
+                    User.Tool(f, "開く");
+                }));
+                Assert.Equal(path, User.Data(main).FilePath);
+                Assert.Equal("甲株式会社", User.Data(main)["K01000_T_1_1_3"].S);
+                Assert.Equal("K01000_KIHON", main.ActiveMdiChild.Name);
+            }
+        }
+
+        [Fact]
+        public void AReturnOfTheOlderEditionIsConvertedAsItOpens()
+        {
+            using (DataFolder data = new DataFolder())
+            using (FormMain main = User.Window())
+            {
+                string path = data.Save("a", "X_Nendo=2017;X_Version=1;K01000_T_2_1_20=1;H06260_T_3_2_1=5;MainMenu=H02000 HOJIN;MainMenu=OLD000 HOJIN");
+                DataManager old = UserControlDataList.ReadReturn(path);
+                old.CreateInitDBRows("HTEKIY1", 45);
+                old.Save(path);
+                Assert.True(main.DataOpen(path));
+                DataManager D = User.Data(main);
+                Assert.Equal(new[] { "", "" }, new[] { D["K01000_T_2_1_20"].S, D["H06260_T_3_2_1"].S });
+                Assert.Equal(50, D.T.Tables["HTEKIY1"].Rows.Count);
+                Assert.True(MenuUtility.IsFormSelected(D, "H01011", "HOJIN"));
+                Assert.Empty(D.T.Tables["MainMenu"].Select("ID = 'OLD000'"));
+            }
+        }
+
+        [Fact]
+        public void TwoReturnsAreBackedUpAndOneIsRestored()
+        {
+            using (DataFolder data = new DataFolder())
+            using (FormMain main = User.Window())
+            {
+                string a = data.Save("a", "X_Number=1"), b = data.Save("b", "X_Number=2");
+                User.Answer(() => User.Tool(main, "バックアップ"), User.On<FormBackup>(f => { User.Click(f, "すべて選択"); User.Click(f, "バックアップ"); }),
+                    User.Message("LambdaOK"), User.On<FormBackup>(f => f.Close()));
+                File.Delete(a);
+                File.Delete(b);
+                User.Answer(() => User.Tool(main, "リストア"), User.On<FormBackup>(f =>
+                {
+                    Assert.Equal(2, User.List(f).Rows.Count);
+                    User.List(f).Rows[0]["選択"] = true;
+                    User.Click(f, "リストア");
+                }), User.Message("LambdaOK"), User.On<FormBackup>(f => User.Click(f, "ログ")), User.On<FormBackupLog>(f =>
+                {
+                    Assert.Equal(new object[] { "バックアップ", "バックアップ", "リストア" }, f.Controls.OfType<DataGridView>().First().Rows.Cast<DataGridViewRow>().Skip(f.Controls.OfType<DataGridView>().First().Rows.Count - 3).Select(r => r.Cells[1].Value));
+                    f.Close();
+                }), User.On<FormBackup>(f => f.Close()));
+                Assert.True(File.Exists(a));
+                Assert.False(File.Exists(b));
+                Assert.Equal("1", UserControlDataList.ReadReturn(a)["X_Number"].S);
+            }
+        }
+
+        [Fact]
+        public void AStatusChangedInTheListIsSavedAndShownWhenTheListIsReadAgain()
+        {
+            using (DataFolder data = new DataFolder())
+            using (FormMain main = User.Window())
+            {
+                string path = data.Save("a", "X_Number=1");
+                User.Answer(() => User.Tool(main, "ステータス変更"), User.On<FormStatusEdit>(f => { User.List(f).Rows[0]["ステータス"] = "H_END"; f.Close(); }));
+                UserControlDataList list = new UserControlDataList { CurrentDirectory = data.Path };
+                Assert.Equal("H_END", list.List.Rows[0]["ステータス"]);
+                Assert.Equal("H_END", UserControlDataList.ReadReturn(path)["X_STATUS"].S);
+            }
+        }
+
+        [Fact]
+        public void TheTaxAccountantOfTheBulkChangeReachesEachCheckedReturnAndNewOnes()
+        {
+            using (DataFolder data = new DataFolder())
+            using (FormMain main = User.Window())
+            {
+                string[] paths = { data.Save("a", "X_Number=1"), data.Save("b", "X_Number=2"), data.Save("c", "X_Number=3") };
+                User.Answer(() => User.Tool(main, "税理士基本情報一括変更"), User.On<FormZeirishiIkkatu>(f =>
+                {
+                    User.List(f).Rows[0]["選択"] = User.List(f).Rows[2]["選択"] = true;
+                    User.Click(f, "実行");
+                }), User.On<FormZeirishiMaster>(f =>
+                {
+                    f.Controls.Find("税理士等の氏名", true)[0].Text = "山田太郎";
+                    User.Click(f, "OK");
+                }), User.Message("LambdaOK"), User.On<FormZeirishiIkkatu>(f => f.Close()));
+                Assert.Equal(new[] { "山田太郎", "", "山田太郎" }, paths.Select(p => UserControlDataList.ReadReturn(p)["X_ZEIRISHINAME"].S));
+                User.Tool(main, "新規作成");
+                Assert.Equal("山田太郎", User.Data(main)["X_ZEIRISHINAME"].S);
+            }
+        }
+
+        [Fact]
+        public void TheOpenListSearchesAndItsPropertiesRenameAReturn()
+        {
+            using (DataFolder data = new DataFolder())
+            using (FormMain main = User.Window())
+            {
+                data.Save("a", "X_Number=1;K01000_T_1_1_3=甲株式会社");
+                Directory.CreateDirectory(Path.Combine(data.Path, "sub"));
+                File.Move(data.Save("b", "X_Number=2;K01000_T_1_1_3=乙株式会社"), Path.Combine(data.Path, "sub", "b.xml"));
+                User.Answer(() => User.Tool(main, "開く"), User.On<FormOpen>(f => User.Tool(f, "検索")), User.On<FormSearch>(f =>
+                {
+                    f.Controls.Find("法人№・法人名・ファイル名", true)[0].Text = "乙";
+                    User.Click(f, "OK");
+                }), User.On<FormOpen>(f =>
+                {
+                    Assert.Equal("乙株式会社", Assert.Single(User.List(f).Rows.Cast<DataRow>())["法人名"]);
+                    User.Select(f, 0);
+                    User.Tool(f, "プロパティ");
+                }), User.On<DialogPropertyEdit>(f =>
+                {
+                    f.Controls.Find("ファイル名", true)[0].Text = "c";
+                    f.Controls.Find("法人名", true)[0].Text = "丙株式会社";
+                    User.Click(f, "OK");
+                }), User.On<FormOpen>(f => f.Close()));
+                Assert.False(File.Exists(Path.Combine(data.Path, "sub", "b.xml")));
+                Assert.Equal("丙株式会社", UserControlDataList.ReadReturn(Path.Combine(data.Path, "sub", "c.xml"))["K01000_T_1_1_3"].S);
+            }
+        }
+
+        [Fact]
+        public void TheCheckedReturnsAreDeletedButNotTheOpenOne()
+        {
+            using (DataFolder data = new DataFolder())
+            using (FormMain main = User.Window())
+            {
+                string[] paths = { data.Save("a", "X_Number=1"), data.Save("b", "X_Number=2"), data.Save("c", "X_Number=3") };
+                Assert.True(main.DataOpen(paths[2]));
+                User.Answer(() => User.Tool(main, "削除"), User.On<FormDelete>(f =>
+                {
+                    User.Click(f, "すべて選択");
+                    User.List(f).Rows[1]["選択"] = false;
+                    User.Tool(f, "削除");
+                }), User.Message("LambdaYes"), User.On<FormDelete>(f => f.Close()));
+                Assert.Equal(new[] { false, true, true }, paths.Select(File.Exists));
+            }
+        }
+
+        [Fact]
+        public void SettingsSavedTakeEffectInTheMainWindow()
+        {
+            ConfigManager config = ConfigManager.GetInstance();
+            bool old = config.Setting.IsDebugMode;
+            using (FormMain main = User.Window())
+            {
+                User.Answer(() => User.Tool(main, "設定"), User.On<FormOptionSetting>(f =>
+                {
+                    ((CheckBox)f.Controls.Find("IsDebugMode", true)[0]).Checked = !old;
+                    User.Click(f, "OK");
+                }));
+                Assert.Equal(!old, config.Setting.IsDebugMode);
+                Assert.Equal(!old, main.Controls.OfType<ToolStrip>().SelectMany(t => t.Items.OfType<ToolStripDropDownItem>()).SelectMany(i => i.DropDownItems.Cast<ToolStripItem>()).First(i => i.Text == "デバッグ画面").Available);
+            }
+            config.Setting.IsDebugMode = old;
+            config.Save();
+        }
+    }
+}
