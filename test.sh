@@ -12,4 +12,7 @@ fi
 if command -v lpadmin >/dev/null && ! lpstat -v PDF >/dev/null 2>&1; then
     lpadmin -p PDF -E -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd && lpadmin -d PDF
 fi
-xvfb-run -a mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" bin/tests.dll
+# The runner is put beside the program, so that the tests see its startup folder (Application.StartupPath).
+RUNNER="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48"
+cp "$RUNNER"/xunit.console.exe "$RUNNER"/xunit.console.exe.config "$RUNNER"/xunit.runner.*.dll bin/
+xvfb-run -a mono bin/xunit.console.exe bin/tests.dll
