@@ -177,9 +177,10 @@ namespace Infragistics.Win.UltraWinTabbedMdi
 
 namespace Infragistics.Win.UltraWinDock
 {
-    /// <summary>Settings only; the docking areas, windows and panes are plain panels.</summary>
+    /// <summary>Settings and the form it docks in; the docking areas, windows and panes are plain panels.</summary>
     public class UltraDockManager : Component, ISupportInitialize
     {
+        public ContainerControl HostControl { get; set; }
         public SerializableSettings DefaultGroupSettings { get; } = new SerializableSettings();
         public SerializableSettings DefaultPaneSettings { get; } = new SerializableSettings();
         public NavigatorSettings NavigatorSettings { get; } = new NavigatorSettings();
@@ -195,7 +196,8 @@ namespace Infragistics.Win.UltraWinDock
     }
 
     public class DockablePaneBase : Panel { }
-    public class WindowDockingArea : Panel { }
+    /// <summary>A docked area, the pane of the dockable windows in it.</summary>
+    public class WindowDockingArea : DockablePaneBase { }
     public class DockableWindow : Panel { }
     public class UnpinnedTabArea : Panel { }
 
