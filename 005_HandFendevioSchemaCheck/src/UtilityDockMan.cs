@@ -13,7 +13,7 @@ namespace Hand.Fendevio.SchemaCheck
             GetSchemaCheckDockAreaPane(dockManager_).Visible = open_;
         }
 
-        /// <summary>The docking area that holds the error list.</summary>
+        /// <summary>The docked pane that holds the error list.</summary>
         public static DockablePaneBase GetSchemaCheckDockAreaPane(UltraDockManager dockManager_)
         {
             Control control = ErrorList(dockManager_.HostControl);

@@ -196,9 +196,9 @@ namespace Infragistics.Win.UltraWinDock
     }
 
     public class DockablePaneBase : Panel { }
-    /// <summary>A docked area, the pane of the dockable windows in it.</summary>
-    public class WindowDockingArea : DockablePaneBase { }
-    public class DockableWindow : Panel { }
+    public class WindowDockingArea : Panel { }
+    /// <summary>A docked window, its own pane.</summary>
+    public class DockableWindow : DockablePaneBase { }
     public class UnpinnedTabArea : Panel { }
 
     /// <summary>Where an unpinned pane flies out; hidden, as no pane flies out.</summary>
