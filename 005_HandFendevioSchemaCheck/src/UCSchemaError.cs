@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -62,8 +63,10 @@ namespace Hand.Fendevio.SchemaCheck
                 {
                     Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
                     RowHeadersVisible = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, ShowCellToolTips = isTooltip,
+                    BackgroundColor = SystemColors.Window,
                 };
                 foreach (string column in columns) grid.Columns.Add(column, column);
+                grid.Columns[columns.Length - 1].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
                 grid.CellDoubleClick += (s, e) =>
                 {
                     if (e.RowIndex < 0) return;
