@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
@@ -235,14 +235,20 @@ namespace Hand.Fendevio.Lambda
         {
             string column;
             DataRow row = Cell(fieldNo_, true, out column);
-            DataColumn dataColumn = row.Table.Columns[column];
+            SetValue(row, column, value_, invoke_ ? fieldNo_.Split('_')[0] : null);
+        }
+
+        /// <summary>Writes a column of a row; a change runs the calculations of formId_ (none for null) as an entry does.</summary>
+        internal void SetValue(DataRow row_, string column_, object value_, string formId_)
+        {
+            DataColumn dataColumn = row_.Table.Columns[column_];
             object value = dataColumn.DataType == typeof(string) ? Convert.ToString(value_, CultureInfo.InvariantCulture)
                 : value_ as string == "" ? dataColumn.DefaultValue : Convert.ChangeType(value_, dataColumn.DataType, CultureInfo.InvariantCulture);
-            if (value.Equals(row[column])) return;
-            row[column] = value;
+            if (value.Equals(row_[column_])) return;
+            row_[column_] = value;
             Modified = true;
-            if (invoke_ && InvokeEvent && ConfigManager.GetInstance().Setting.IsRealTimeCalc)
-                Calculate(AllCalculate ? null : fieldNo_.Split('_')[0], EventArgs.Empty);
+            if (formId_ != null && InvokeEvent && ConfigManager.GetInstance().Setting.IsRealTimeCalc)
+                Calculate(AllCalculate ? null : formId_, EventArgs.Empty);
         }
 
         internal FieldAttribute GetAttribute(string fieldNo_)
@@ -267,9 +273,12 @@ namespace Hand.Fendevio.Lambda
             return decimal.TryParse(text, NumberStyles.Any, CultureInfo.InvariantCulture, out value) ? value : 0;
         }
 
-        // The row and column that hold a field; a detail key names the first row of its table.
+        // The row and column that hold a field; a detail key names the first row of its table. With no
+        // return open there is none to read.
         private DataRow Cell(string fieldNo_, bool create_, out string column_)
         {
+            column_ = "VALUE";
+            if (!create_ && !IsDataAlive) return null;
             int detail = fieldNo_.IndexOf("_D_", StringComparison.Ordinal);
             if (detail > 0)
             {
@@ -279,7 +288,6 @@ namespace Hand.Fendevio.Lambda
                 if (create_) CreateInitDBRows(table.TableName, 1);
                 return table.Select("", "VIEWIDX").FirstOrDefault();
             }
-            column_ = "VALUE";
             DataTable hash = Table(HASH);
             DataRow row = hash.Rows.Find(fieldNo_);
             if (row != null || !create_) return row;
