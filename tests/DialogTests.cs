@@ -58,7 +58,7 @@ namespace Hand.Fendevio.Tests
         }
 
         /// <summary>Clicks the enabled tool of this text on the window's toolbars or their menus.</summary>
-        private static void Tool(FormMain form, string text)
+        internal static void Tool(FormMain form, string text)
         {
             IEnumerable<ToolStripItem> Items(ToolStripItemCollection items) => items.Cast<ToolStripItem>()
                 .SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem ? Items(((ToolStripDropDownItem)i).DropDownItems) : new ToolStripItem[0]));

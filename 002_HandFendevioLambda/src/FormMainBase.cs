@@ -101,6 +101,7 @@ namespace Hand.Fendevio.Lambda
             dockableWindow1.Controls.Add(panel2);
             Controls.AddRange(new Control[] { UCDataListRecentOpen, dockableWindow1, windowDockingArea2, _FormMainBaseUnpinnedTabAreaLeft,
                 _FormMainBaseUnpinnedTabAreaRight, _FormMainBaseUnpinnedTabAreaTop, _FormMainBaseUnpinnedTabAreaBottom, _FormMainBaseAutoHideControl });
+            ultraDockManager1.HostControl = this;
             for (int i = 0; i < menuGroups.GetLength(0); i++) TreeTyohyo.Nodes.Add(new UltraTreeNode(menuGroups[i, 1], menuGroups[i, 1]));
             TreeTyohyo.NodeMouseClick += (s, e) => { if (e.Node.Name.Contains("_")) TyouhyouShow(e.Node.Name, e.Node.Text); };
             UCDataListRecentOpen.DataFileOpen += path => DataOpen(path);
