@@ -3,8 +3,10 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Hand.Fendevio.Hojin30;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.SchemaCheck;
+using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
 using Xunit;
 
@@ -19,27 +21,16 @@ namespace Hand.Fendevio.Tests
         private SchemaErrorClass[] errors;
         private bool isReCalc;
 
-        /// <summary>
-        /// A new return, the map beside the program and a menu tree of forms (key ID_KUBUN), checked
-        /// with handlers wired as FormMain wires its own: C06002's rows are the submission targets
-        /// (C060001), each taking the single values of 別表一 (H01010), and only the first office of
-        /// CJIGYO must give C6.
-        /// </summary>
+        /// <summary>A new return, the map beside the program and a menu tree of forms (key ID_KUBUN), checked with plain handlers.</summary>
         public SchemaCheckTests()
         {
             D.NewData();
             schema = SchemaUtility.GetSchemaCheckClass(D);
             check = new SchemaIkkatsuCheck(schema, D, tree);
             check.TyohyoKobetuCheck += (string id, string kubun, ref STargets target) => true;
-            check.GetSeqRows += id => D.T.Tables.Cast<DataTable>().Where(t => t.TableName.StartsWith(id == "C06002" ? "C06000" : id))
-                .ToDictionary(t => t.TableName, t => t.Select("", "VIEWIDX"));
+            check.GetSeqRows += id => D.T.Tables.Cast<DataTable>().Where(t => t.TableName.StartsWith(id)).ToDictionary(t => t.TableName, t => t.Select("", "VIEWIDX"));
             check.GetDatas += (id, row) => new Dictionary<string, DataRow> { { row.Table.TableName, row } };
-            check.RowKobetuCheck += (string id, DataRow row, string fields, ref STargets target, bool isIkkatu) =>
-                id != "C06002" || fields.Contains("_D_") || fields.Contains("H01010");
-            check.ChangeDetailItem += (ref Detail detail, DataRow row) =>
-            {
-                if (detail.Fields == "CJIGYO_D_1_C6") detail.Required = (int)row["VIEWIDX"] == 1 ? STargets.DualRequired : STargets.DualOptional;
-            };
+            check.RowKobetuCheck += (string id, DataRow row, string fields, ref STargets target, bool isIkkatu) => true;
             check.AfterExecute += (reCalc, list) =>
             {
                 isReCalc = reCalc;
@@ -54,7 +45,7 @@ namespace Hand.Fendevio.Tests
             foreach (string key in keys) group.Nodes.Add(new UltraTreeNode(key, key.Split('_')[0]));
         }
 
-        private DataRow AddRow(string table, string values)
+        internal static DataRow AddRow(DataManager D, string table, string values)
         {
             DataTable dataTable = D.T.Tables[table];
             D.CreateInitDBRows(table, dataTable.Rows.Count + 1);
@@ -63,42 +54,18 @@ namespace Hand.Fendevio.Tests
             return row;
         }
 
-        private string[] Found()
-        {
-            return errors.Select(e => e.FieldNo + "@" + e.ViewIdx).ToArray();
-        }
-
         [Fact]
-        public void MissingRequiredFieldIsListedAndFillingItClearsIt()
+        public void RowsTheScreenAddsAreCheckedAndTheProgramToldToRecalculate()
         {
-            Assert.Equal("SchemaMap.txt,1.0", SchemaUtility.GetSchemaFileVersion(D));
-            Menu("K01000_KIHON");
-            foreach (string key in new[] { "19", "27", "28", "31", "32", "33" }) D["K01000_T_1_1_" + key].SS = "1";
-            check.Execute(new[] { "法人税" });
-            SchemaErrorClass error = Assert.Single(errors);
-            Assert.Equal(new object[] { "法人税", "K01000", "KIHON", "事業年度（自）", "K01000_T_1_1_29", 0 },
-                new object[] { error.Page, error.ID, error.Kubun, error.Item, error.FieldNo, error.ViewIdx });
-            Assert.False(isReCalc);
-
-            D["K01000_T_1_1_29"].SS = "1";
-            check.Execute(new[] { "法人税" });
-            Assert.Empty(errors);
-        }
-
-        [Fact]
-        public void RowsAreCheckedEachAsTheProgramSays()
-        {
-            Menu("CJIGYO_TIHOU", "C06002_TIHOU");
-            AddRow("CJIGYO1", "C4=東京都;C5=千代田区;C22=131016");
-            DataRow[] targets = { AddRow("C060001", "C2=東京都;C401=都税事務所"), AddRow("C060001", "C401=府税事務所") };
+            Menu("CJIGYO_TIHOU");
+            AddRow(D, "CJIGYO1", "C4=東京都;C5=千代田区;C6=本店;C22=131016");
             check.GetForm += id =>
             {
-                if (id == "CJIGYO") D.CreateInitDBRows("CJIGYO1", 2);
+                D.CreateInitDBRows("CJIGYO1", 2);
                 return null;
             };
             check.Execute(new[] { "地方税" });
-            Assert.Equal(new[] { "CJIGYO_D_1_C4@2", "CJIGYO_D_1_C5@2", "CJIGYO_D_1_C6@1", "CJIGYO_D_1_C22@2", "C06000_D_1_C2@2", "H01010_T_1_1_1@0", "H01010_T_1_1_1@0" }, Found());
-            Assert.Equal(targets, errors.Skip(5).Select(e => e.Row));
+            Assert.Equal(new[] { "CJIGYO_D_1_C4@2", "CJIGYO_D_1_C5@2", "CJIGYO_D_1_C22@2" }, errors.Select(e => e.FieldNo + "@" + e.ViewIdx));
             Assert.True(isReCalc);
         }
 
@@ -119,7 +86,7 @@ namespace Hand.Fendevio.Tests
             Assert.False(LocalTaxOffered());
             D["K01000_T_1_1_40"].SS = "1";
             Assert.True(LocalTaxOffered());
-            DataRow office = AddRow("CJIGYO1", "C4=東京都");
+            DataRow office = AddRow(D, "CJIGYO1", "C4=東京都");
             Assert.False(LocalTaxOffered());
 
             using (FormSchemaCheck form = new FormSchemaCheck(schema, D, check))
@@ -134,27 +101,77 @@ namespace Hand.Fendevio.Tests
             Assert.True(LocalTaxOffered());
         }
 
-        [Fact]
-        public void ErrorJumpOpensItsFormAtItsField()
+        /// <summary>
+        /// Runs 電子申告チェック from the window's menu, starts the check in its dialog and closes the
+        /// message that ends it, which it returns (a timer each: a timer does not tick while its
+        /// handler waits on a dialog).
+        /// </summary>
+        private static string CheckFromMenu(FormMain form)
         {
-            Menu("CJIGYO_TIHOU");
-            AddRow("CJIGYO1", "C4=東京都;C5=千代田区;C6=本店;C22=131016");
-            AddRow("CJIGYO1", "C4=大阪府;C5=大阪市");
-            check.Execute(new[] { "地方税" });
-            List<object> opened = new List<object>();
-            using (UCSchemaError list = new UCSchemaError())
+            string message = null;
+            using (Timer dialog = new Timer { Interval = 50 })
+            using (Timer box = new Timer { Interval = 50 })
             {
-                list.SetTabPageSetting(schema.ErrorTabPages.ToArray());
-                list.SetCellValue += (column, id, row) => (string)row[column == "都道府県名" ? "C4" : "C5"];
-                list.TyohyoOpen += (id, kubun, text, fieldNo, viewIdx) => opened.AddRange(new object[] { id, kubun, text, fieldNo, viewIdx });
-                list.SetErrorList(errors);
-                TabPage page = list.Controls.OfType<TabControl>().Single().SelectedTab;
-                DataGridView grid = (DataGridView)page.Controls[0];
-                Assert.Equal("地方税（1件）", page.Text);
-                Assert.Equal(new object[] { "CJIGYO", "大阪府", "大阪市", "地方公共団体コード" }, grid.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value));
-                typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, 0) });
+                dialog.Tick += (s, e) => Application.OpenForms.OfType<FormSchemaCheck>().Select(f => (Button)f.AcceptButton).FirstOrDefault()?.PerformClick();
+                box.Tick += (s, e) =>
+                {
+                    Form shown = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Controls.ContainsKey("labelMain"));
+                    if (shown == null) return;
+                    message = shown.Controls["labelMain"].Text;
+                    ((Button)shown.AcceptButton).PerformClick();
+                };
+                dialog.Start();
+                box.Start();
+                DialogTests.Tool(form, "電子申告チェック");
             }
-            Assert.Equal(new object[] { "CJIGYO", "TIHOU", "CJIGYO", "CJIGYO_D_1_C22", 2 }, opened);
+            return message;
+        }
+
+        private static void Jump(UCSchemaError list, string fieldNo)
+        {
+            DataGridView grid = list.Controls.OfType<TabControl>().Single().TabPages.Cast<TabPage>().Select(t => (DataGridView)t.Controls[0])
+                .Single(g => g.Rows.Cast<DataGridViewRow>().Any(r => ((SchemaErrorClass)r.Tag).FieldNo == fieldNo));
+            int row = grid.Rows.Cast<DataGridViewRow>().First(r => ((SchemaErrorClass)r.Tag).FieldNo == fieldNo).Index;
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) });
+        }
+
+        [Fact]
+        public void CheckFromTheMenuListsTheErrorsAndTheirJumpOpensTheFormAtTheField()
+        {
+            using (FormMain form = MainWindowTests.NewReturn())
+            {
+                DataManager D = MainWindowTests.Field<DataManager>(form, "_dataManager");
+                Control pane = MainWindowTests.Field<Control>(form, "dockableWindow1");
+                UCSchemaError list = MainWindowTests.Field<UCSchemaError>(form, "ucSchemaError");
+                Assert.True(MainWindowTests.Field<UltraToolbarsManager>(form, "Toolbars").Tools["DCHECK_DENSHI"].SharedProps.Visible);
+                D["K01000_T_1_1_40"].SS = "1";
+                AddRow(D, "CJIGYO1", "C4=東京都;C5=千代田区;C22=131016");
+                AddRow(D, "CJIGYO1", "C4=大阪府;C22=271004");
+                AddRow(D, "C060001", "C1=13;C2=東京都;C401=都税事務所");
+
+                Assert.Equal("エラーがあります。\r\n一覧からエラーの項目を確認してください。", CheckFromMenu(form));
+                Assert.True(pane.Visible);
+                Assert.Equal(new[] { "K01000_T_1_1_19@0", "K01000_T_1_1_27@0", "K01000_T_1_1_31@0", "H01010_T_1_1_1@0", "CJIGYO_D_1_C5@2", "CJIGYO_D_1_C6@1", "H01010_T_1_1_1@0" },
+                    list.Controls.OfType<TabControl>().Single().TabPages.Cast<TabPage>().SelectMany(t => ((DataGridView)t.Controls[0]).Rows.Cast<DataGridViewRow>())
+                        .Select(r => (SchemaErrorClass)r.Tag).Select(e => e.FieldNo + "@" + e.ViewIdx));
+
+                Jump(list, "CJIGYO_D_1_C5");
+                FormMDIBase screen = (FormMDIBase)form.ActiveMdiChild;
+                Assert.Equal("CJIGYO_TIHOU", screen.Name);
+                Assert.Equal("CJIGYO_D_1_C5", screen.GetActiveFldNo());
+                Assert.Equal(2, screen.GetActiveRow()["VIEWIDX"]);
+                Jump(list, "K01000_T_1_1_27");
+                Assert.Equal("K01000_KIHON", form.ActiveMdiChild.Name);
+                Assert.Equal("K01000_T_1_1_27", ((FormMDIBase)form.ActiveMdiChild).GetActiveFldNo());
+
+                D["K01000_T_1_1_19"].SS = "0";
+                foreach (string key in new[] { "K01000_T_1_1_27", "K01000_T_1_1_28", "K01000_T_1_1_29", "K01000_T_1_1_31", "K01000_T_1_1_32", "K01000_T_1_1_33", "H01010_T_1_1_1" })
+                    D[key].SS = "1";
+                D.T.Tables["CJIGYO1"].Rows[0]["C6"] = "本店";
+                D.T.Tables["CJIGYO1"].Rows[1]["C5"] = "大阪市";
+                Assert.Equal("エラーはありませんでした。", CheckFromMenu(form));
+                Assert.False(pane.Visible);
+            }
         }
     }
 }
