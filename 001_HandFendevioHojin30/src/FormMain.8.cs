@@ -12,6 +12,7 @@ using Hand.Fendevio.Lambda;
 using Hand.Fendevio.SchemaCheck;
 using Hand.Fendevio.FendevioCommon2;
 using System.ComponentModel;
+using Hand.Fendevio.GenkaData24;
 using Hand.Fendevio.FendevioShared30;
 
 namespace Hand.Fendevio.Hojin30
