@@ -145,13 +145,14 @@ namespace Hand.Fendevio.Tests
                 UCSchemaError list = MainWindowTests.Field<UCSchemaError>(form, "ucSchemaError");
                 Assert.True(MainWindowTests.Field<UltraToolbarsManager>(form, "Toolbars").Tools["DCHECK_DENSHI"].SharedProps.Visible);
                 D["K01000_T_1_1_40"].SS = "1";
+                D["K01000_T_1_1_27"].SS = "0";
                 AddRow(D, "CJIGYO1", "C4=東京都;C5=千代田区;C22=131016");
                 AddRow(D, "CJIGYO1", "C4=大阪府;C22=271004");
                 AddRow(D, "C060001", "C1=13;C2=東京都;C401=都税事務所");
 
                 Assert.Equal("エラーがあります。\r\n一覧からエラーの項目を確認してください。", CheckFromMenu(form));
                 Assert.True(pane.Visible);
-                Assert.Equal(new[] { "K01000_T_1_1_19@0", "K01000_T_1_1_27@0", "K01000_T_1_1_31@0", "H01010_T_1_1_1@0", "CJIGYO_D_1_C5@2", "CJIGYO_D_1_C6@1", "H01010_T_1_1_1@0" },
+                Assert.Equal(new[] { "K01000_T_1_1_27@0", "K01000_T_1_1_31@0", "H01010_T_1_1_1@0", "CJIGYO_D_1_C5@2", "CJIGYO_D_1_C6@1", "H01010_T_1_1_1@0" },
                     list.Controls.OfType<TabControl>().Single().TabPages.Cast<TabPage>().SelectMany(t => ((DataGridView)t.Controls[0]).Rows.Cast<DataGridViewRow>())
                         .Select(r => (SchemaErrorClass)r.Tag).Select(e => e.FieldNo + "@" + e.ViewIdx));
 
@@ -164,7 +165,6 @@ namespace Hand.Fendevio.Tests
                 Assert.Equal("K01000_KIHON", form.ActiveMdiChild.Name);
                 Assert.Equal("K01000_T_1_1_27", ((FormMDIBase)form.ActiveMdiChild).GetActiveFldNo());
 
-                D["K01000_T_1_1_19"].SS = "0";
                 foreach (string key in new[] { "K01000_T_1_1_27", "K01000_T_1_1_28", "K01000_T_1_1_29", "K01000_T_1_1_31", "K01000_T_1_1_32", "K01000_T_1_1_33", "H01010_T_1_1_1" })
                     D[key].SS = "1";
                 D.T.Tables["CJIGYO1"].Rows[0]["C6"] = "本店";

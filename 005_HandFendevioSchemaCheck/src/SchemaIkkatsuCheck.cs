@@ -89,11 +89,11 @@ namespace Hand.Fendevio.SchemaCheck
                         }
                     }
 
-                    // A required item with an empty field is an error at its first empty field.
+                    // A required item with a field not filled is an error at its first such field.
                     void Check(Detail detail_, DataRow row_, Dictionary<string, DataRow> datas_)
                     {
                         if (detail_.Required != STargets.Required && detail_.Required != STargets.DualRequired) return;
-                        string empty = detail_.Fields.Split(';').FirstOrDefault(f => f != "" && SchemaUtility.Value(D, f, datas_) == "");
+                        string empty = detail_.Fields.Split(';').FirstOrDefault(f => f != "" && !SchemaUtility.IsFilled(SchemaUtility.Value(D, f, datas_)));
                         if (empty != null)
                             errors.Add(new SchemaErrorClass
                             {
