@@ -177,9 +177,10 @@ namespace Infragistics.Win.UltraWinTabbedMdi
 
 namespace Infragistics.Win.UltraWinDock
 {
-    /// <summary>Settings only; the docking areas, windows and panes are plain panels.</summary>
+    /// <summary>Settings and the form it docks in; the docking areas, windows and panes are plain panels.</summary>
     public class UltraDockManager : Component, ISupportInitialize
     {
+        public ContainerControl HostControl { get; set; }
         public SerializableSettings DefaultGroupSettings { get; } = new SerializableSettings();
         public SerializableSettings DefaultPaneSettings { get; } = new SerializableSettings();
         public NavigatorSettings NavigatorSettings { get; } = new NavigatorSettings();
@@ -196,7 +197,8 @@ namespace Infragistics.Win.UltraWinDock
 
     public class DockablePaneBase : Panel { }
     public class WindowDockingArea : Panel { }
-    public class DockableWindow : Panel { }
+    /// <summary>A docked window, its own pane.</summary>
+    public class DockableWindow : DockablePaneBase { }
     public class UnpinnedTabArea : Panel { }
 
     /// <summary>Where an unpinned pane flies out; hidden, as no pane flies out.</summary>
