@@ -179,7 +179,8 @@ namespace Hand.Fendevio.Tests
             {
                 string a = data.Save("a", "X_Number=1"), b = data.Save("b", "X_Number=2");
                 User.Answer(() => User.Tool(main, "バックアップ"), User.On<FormBackup>(f => { User.Click(f, "すべて選択"); User.Click(f, "バックアップ"); }),
-                    User.Message("LambdaOK"), User.On<FormBackup>(f => f.Close()));
+                    f => f.Controls.ContainsKey("textBoxDetail") && User.On<Form>(m => { Assert.Equal("2件のデータをバックアップしました。", m.Controls["labelMain"].Text); User.Click(m, "LambdaOK"); })(f),
+                    User.On<FormBackup>(f => f.Close()));
                 File.Delete(a);
                 File.Delete(b);
                 User.Answer(() => User.Tool(main, "リストア"), User.On<FormBackup>(f =>
@@ -250,6 +251,7 @@ namespace Hand.Fendevio.Tests
                 }), User.On<FormOpen>(f =>
                 {
                     Assert.Equal("乙株式会社", Assert.Single(User.List(f).Rows.Cast<DataRow>())["法人名"]);
+                    Assert.Equal(Path.Combine("sub", "b"), User.List(f).Rows[0]["ファイル名"]);
                     User.Select(f, 0);
                     User.Tool(f, "プロパティ");
                 }), User.On<DialogPropertyEdit>(f =>

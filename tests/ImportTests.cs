@@ -166,10 +166,16 @@ namespace Hand.Fendevio.Tests
                 Run<FormXBRLImport>(() => Tool(form, "テキストファイルの出力"), f =>
                 {
                     f.Controls["textBoxFile"].Text = path;
+                    Click(f, "buttonRead");
+                    DataGridView grid = (DataGridView)f.Controls["grid"];
+                    grid.CurrentCell = grid[0, 1];
+                    grid.BeginEdit(true);
+                    ((ComboBox)grid.EditingControl).SelectedIndex = 2;
                     Click(f, "buttonOK");
                 });
                 Assert.Equal(new object[] { "CashAndDeposits", "1500000", "1200000", "", "" }, D.T.Tables["XBRLBS"].Rows.Cast<DataRow>().Single().ItemArray);
-                Assert.Equal(new object[] { "NetSales", "9000000", "", "", "" }, D.T.Tables["XBRLPL"].Rows.Cast<DataRow>().Single().ItemArray);
+                Assert.Equal(new object[] { "NetSales", "9000000", "", "", "" }, D.T.Tables["XBRLSC"].Rows.Cast<DataRow>().Single().ItemArray);
+                Assert.Empty(D.T.Tables["XBRLPL"].Rows);
                 Assert.Equal("DZAIMU_DENSHI", form.ActiveMdiChild.Name);
                 DataGridView shownBS = form.ActiveMdiChild.Controls.Find("XBRLBS", true).OfType<DataGridView>().Single();
                 Assert.Equal(new object[] { "CashAndDeposits", "1500000", "1200000" }, shownBS.Rows[0].Cells.Cast<DataGridViewCell>().Take(3).Select(c => c.Value));

@@ -153,6 +153,21 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
+        public void TheBasicInformationTakesThePeriodAndSchedule1TheDataOfItsForm()
+        {
+            using (FormMain form = MainWindowTests.NewReturn())
+            {
+                DataManager D = MainWindowTests.Field<DataManager>(form, "_dataManager");
+                DataGridView x = (DataGridView)Open(form, "K01000_KIHON").Controls.Find("X_Ban", true).Single();
+                Type(x.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "JIGYONENDOFROMyy").Cells[1], "30");
+                Type(Shown(Open(form, "H01011_HOJIN"), "H01010_T_1_1_2"), "5000000");
+                Assert.Equal(30, D["X_JIGYONENDOFROMyy"].I);
+                Assert.Equal(5000000, D["H01010_T_1_1_2"].C);
+                D.Modified = false;
+            }
+        }
+
+        [Fact]
         public void AMemoTypedIsKeptInTheReturn()
         {
             using (FormMain form = MainWindowTests.NewReturn())

@@ -8,6 +8,7 @@ namespace Hand.Fendevio.Hojin30
         public FormKurikoshi()
         {
             this.userControlDataList1.Check.IsUse = false;
+            this.userControlDataList1.IsUseButtonPanel = false;
             this.userControlDataList1.HojinKubun.IsUse = true;
             this.ultraToolbarsManager1.Tools["Open"].SharedProps.Caption = "実行";
         }

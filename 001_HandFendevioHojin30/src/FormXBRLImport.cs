@@ -130,7 +130,8 @@ namespace Hand.Fendevio.Hojin30
             foreach (KeyValuePair<string, string> statement in statements) D.T.Tables[statement.Key].Rows.Clear();
             foreach (DataRow item in items.Rows)
             {
-                DataRow row = D.T.Tables[(string)item["TABLE"]].NewRow();
+                // Under Mono the statement chosen in the grid comes back as its name, not its table.
+                DataRow row = D.T.Tables[statements.First(s => s.Key == (string)item["TABLE"] || s.Value == (string)item["TABLE"]).Key].NewRow();
                 foreach (string column in new[] { "ID", "Value", "PrevValue" }) row[column] = item[column];
                 row.Table.Rows.Add(row);
             }

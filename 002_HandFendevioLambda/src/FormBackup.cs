@@ -73,7 +73,7 @@ namespace Hand.Fendevio.Lambda
                 File.Copy(file, copy, true);
                 FormBackupLog.Write(Text, file, copy);
             }
-            messageManager.MessageShow("M202", Text, files.Count.ToString());
+            messageManager.MessageShow("M202", new[] { Text, files.Count.ToString() });
             list.RefreshList();
         }
     }

@@ -311,7 +311,7 @@ namespace Hand.Fendevio.Lambda
             List<Rows> parts = new List<Rows>();
             foreach (string id in FormIds)
             {
-                foreach (var block in DataManager.GetFields(id).GroupBy(f => string.Join("_", f.Key.Split('_').Take(3))))
+                foreach (var block in DataManager.GetFields(id).GroupBy(f => string.Join("_", f.Key.Split('_').Take(id == "X" ? 1 : 3))))
                     parts.Add(NewRows(block.Select(f => new Cell { FieldNo = f.Key, ValueType = TypeOf(f.Value) }), new[] { "", "項目", "値" }));
                 foreach (DataTable table in D.T.Tables)
                 {

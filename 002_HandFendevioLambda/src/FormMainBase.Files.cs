@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Hand.Fendevio.Lambda
@@ -47,6 +48,7 @@ namespace Hand.Fendevio.Lambda
         {
             if (form_.ShowDialog(this) != DialogResult.OK) return;
             foreach (string key in debugTools) Toolbars.Tools[key].SharedProps.Visible = configManager.Setting.IsDebugMode;
+            foreach (FormMDIBase child in MdiChildren.OfType<FormMDIBase>()) child.CalcColor = configManager.Setting.ColorIndex;
             SetTooltipEnabled();
         }
 
@@ -75,7 +77,7 @@ namespace Hand.Fendevio.Lambda
             }
             catch (Exception ex)
             {
-                if (!(ex is LambdaCancelException)) messageManagerLambda.MessageShow("M204", title_, ex.Message);
+                if (!(ex is LambdaCancelException)) messageManagerLambda.MessageShow("M204", new[] { title_, ex.Message });
             }
             _dataManager.Modified = false;
             DataOpen(path);

@@ -422,7 +422,7 @@ namespace Hand.Fendevio.Lambda
             catch (Exception ex)
             {
                 _dataManager.T.Tables.Clear();
-                messageManagerLambda.MessageShow("M102", filePath_, ex.Message);
+                messageManagerLambda.MessageShow("M102", new[] { filePath_, ex.Message });
                 return false;
             }
             DataLoaded();
@@ -444,7 +444,8 @@ namespace Hand.Fendevio.Lambda
             if (!_dataManager.IsDataAlive || !BeforeSaveValidate()) return false;
             string path = _dataManager.FilePath;
             if (saveAs_ || path == "")
-                using (SaveFileDialog dialog = new SaveFileDialog { Filter = DataFileFilter, FileName = Path.GetFileName(path) })
+                using (SaveFileDialog dialog = new SaveFileDialog { Filter = DataFileFilter, FileName = Path.GetFileName(path),
+                    InitialDirectory = path == "" ? Directory.CreateDirectory(configManager.Setting.DataDirectory).FullName : Path.GetDirectoryName(path) })
                 {
                     if (dialog.ShowDialog(this) != DialogResult.OK) return false;
                     path = dialog.FileName;

@@ -29,6 +29,7 @@ namespace Hand.Fendevio.Lambda
             StartPosition = FormStartPosition.CenterParent;
             ShowInTaskbar = false;
             KeyPreview = true;
+            Size = new System.Drawing.Size(900, 600);
             Controls.AddRange(new Control[] { userControlDataList1, userControlFolderTree });
             userControlDataList1.BringToFront();
             ultraToolbarsManager1.Toolbars.Add(toolbar);
@@ -154,7 +155,7 @@ namespace Hand.Fendevio.Lambda
             {
                 if (e.Tool.Key != "削除") return;
                 List<string> files = userControlDataList1.SelectedFiles.Where(f => !userControlDataList1.IsOpen(f)).ToList();
-                if (files.Count == 0 || MessageMan.MessageShow("M201", files.Count.ToString()) != "LambdaYes") return;
+                if (files.Count == 0 || MessageMan.MessageShow("M201", new[] { files.Count.ToString() }) != "LambdaYes") return;
                 files.ForEach(File.Delete);
                 userControlDataList1.RefreshList();
             };

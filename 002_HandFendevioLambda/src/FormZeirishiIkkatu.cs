@@ -35,7 +35,7 @@ namespace Hand.Fendevio.Lambda
                     if (master.ShowDialog(this) != DialogResult.OK) return;
                     foreach (string file in files) list.Change(file, master.Apply);
                 }
-                messageManager_.MessageShow("M203", files.Count.ToString());
+                messageManager_.MessageShow("M203", new[] { files.Count.ToString() });
                 list.RefreshList();
             };
             panel.Controls.AddRange(new Control[] { execute, search });

@@ -146,7 +146,9 @@ namespace Hand.Fendevio.Lambda
                 if (D == null) continue;
                 DataRow row = List.NewRow();
                 row[CHECK] = false;
-                row[NAME] = Path.GetFileNameWithoutExtension(path);
+                // A return of a subfolder is named with its folder, so that it is told from one of the same name.
+                string folder = Directory.Exists(currentDirectory) ? currentDirectory.TrimEnd(Path.DirectorySeparatorChar) : Path.GetDirectoryName(path);
+                row[NAME] = Path.ChangeExtension(path, null).Substring(folder.Length + 1);
                 row[FILE] = path;
                 row["更新日時"] = File.GetLastWriteTime(path).ToString("yyyy/MM/dd HH:mm");
                 foreach (string[] property in properties) row[property[0]] = property[1] != null ? D[property[1]].S : D["X_JIGYONENDOFROMyy"].I == 0 ? ""
