@@ -158,7 +158,9 @@ namespace Hand.Fendevio.Tests
             using (FormMain form = MainWindowTests.NewReturn())
             {
                 DataManager D = MainWindowTests.Field<DataManager>(form, "_dataManager");
-                DataGridView x = (DataGridView)Open(form, "K01000_KIHON").Controls.Find("X_Ban", true).Single();
+                FormMDIBase basic = Open(form, "K01000_KIHON");
+                DataGridView x = (DataGridView)basic.Controls.Find("X_Ban", true).Single();
+                Assert.True(x.Bottom <= basic.DisplayRectangle.Bottom);
                 Type(x.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "JIGYONENDOFROMyy").Cells[1], "30");
                 Type(Shown(Open(form, "H01011_HOJIN"), "H01010_T_1_1_2"), "5000000");
                 Assert.Equal(30, D["X_JIGYONENDOFROMyy"].I);

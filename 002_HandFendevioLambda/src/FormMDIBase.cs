@@ -370,7 +370,11 @@ namespace Hand.Fendevio.Lambda
                     gridCell.Style.Alignment = cell.ValueType == ValueType.String ? DataGridViewContentAlignment.MiddleLeft : DataGridViewContentAlignment.MiddleRight;
                 }
             }
-            if (rows_.Dock == DockStyle.Top) rows_.Height = rows_.ColumnHeadersHeight + rows_.RowTemplate.Height * Math.Min(count, 12) + 3;
+            Func<Rows, int> height = r => r.ColumnHeadersHeight + r.RowTemplate.Height * Math.Min(r.RowCount, 12) + 3;
+            if (rows_.Dock == DockStyle.Top) rows_.Height = height(rows_);
+            // The parts take the room they need, the host scrolls to the last one.
+            ScrollableControl host = rows_.Parent as ScrollableControl;
+            if (rows_.Dock != DockStyle.None && host != null && !(host is RowList)) host.AutoScrollMinSize = new Size(0, host.Controls.OfType<Rows>().Sum(height));
             if (rows_.Parent is RowList) FillEditors(rows_.Parent);
         }
 
