@@ -170,6 +170,18 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
+        public void TheFirstRecordTypedOnARecordScreenIsListed()
+        {
+            DataManager D = NewReturn("", "");
+            using (Table_C20000 screen = Show(new Table_C20000(D)))
+            {
+                Type(Shown(screen, "C20000_D_1_C2"), "渋谷区");
+                Assert.Equal("渋谷区", screen.dataGridView1.Rows[0].Cells["JigyoshoMei"].Value);
+                Assert.Equal(1, screen.ViewIdx);
+            }
+        }
+
+        [Fact]
         public void AMemoTypedIsKeptInTheReturn()
         {
             using (FormMain form = MainWindowTests.NewReturn())

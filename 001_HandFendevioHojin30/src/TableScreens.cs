@@ -51,7 +51,7 @@ namespace Hand.Fendevio.Hojin30
         {
             get
             {
-                if (dataGridView1 != null) return dataGridView1.CurrentRow == null ? 1 : (int)dataGridView1.CurrentRow.Cells["Idx"].Value;
+                if (dataGridView1 != null) return dataGridView1.CurrentRow?.Cells["Idx"].Value as int? ?? 1;
                 DataRow row = GetActiveRow();
                 return row == null ? 1 : (int)row["VIEWIDX"];
             }
