@@ -275,8 +275,15 @@ namespace Hand.Fendevio.Tests
                 Assert.True(main.DataOpen(paths[2]));
                 User.Answer(() => User.Tool(main, "削除"), User.On<FormDelete>(f =>
                 {
-                    User.Click(f, "すべて選択");
-                    User.List(f).Rows[1]["選択"] = false;
+                    // Ticked as a user does; the last tick is still being edited when the tool is clicked.
+                    DataGridView grid = f.Controls.OfType<UserControlDataList>().First().Controls.OfType<DataGridView>().First();
+                    foreach (int row in new[] { 2, 0 })
+                    {
+                        grid.CurrentCell = grid["選択", row];
+                        grid.BeginEdit(false);
+                        ((IDataGridViewEditingCell)grid.CurrentCell).EditingCellFormattedValue = true;
+                        grid.NotifyCurrentCellDirty(true);
+                    }
                     User.Tool(f, "削除");
                 }), User.Message("LambdaYes"), User.On<FormDelete>(f => f.Close()));
                 Assert.Equal(new[] { false, true, true }, paths.Select(File.Exists));

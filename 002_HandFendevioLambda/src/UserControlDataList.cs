@@ -120,6 +120,8 @@ namespace Hand.Fendevio.Lambda
         {
             get
             {
+                // A check just ticked is still being edited while a tool of the toolbar is clicked.
+                grid.EndEdit();
                 IEnumerable<DataRowView> rows = Check.IsUse ? List.DefaultView.Cast<DataRowView>().Where(r => (bool)r[CHECK])
                     : grid.SelectedRows.Cast<DataGridViewRow>().Select(r => (DataRowView)r.DataBoundItem);
                 return rows.Select(r => (string)r[FILE]).ToList();
