@@ -232,6 +232,7 @@ namespace Hand.Fendevio.Tests
             {
                 Type(Shown(screen, "H06290_T_3_1_1"), "七百");
                 Type(Shown(screen, "H06290_T_2_4_2"), "1.5");
+                Type(Shown(screen, "H06290_T_2_4_2"), "99999999999");
                 Assert.Equal("700", Shown(screen, "H06290_T_3_1_1").Value);
                 Assert.Equal("0", Shown(screen, "H06290_T_2_4_2").Value);
                 Assert.Equal(700, D["H06290_T_3_1_1"].C);

@@ -436,7 +436,7 @@ namespace Hand.Fendevio.Lambda
             if (cell_.ValueType == ValueType.String || text_ == "") return true;
             if (!decimal.TryParse(text_.Normalize(NormalizationForm.FormKC), NumberStyles.Number, CultureInfo.InvariantCulture, out number)) return false;
             value_ = number;
-            return cell_.ValueType == ValueType.Decimal || number == decimal.Truncate(number);
+            return cell_.ValueType == ValueType.Decimal || number == decimal.Truncate(number) && Math.Abs(number) <= int.MaxValue;
         }
 
         private string ValueText(Cell cell_, DataRow row_)
