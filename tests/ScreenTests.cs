@@ -81,7 +81,11 @@ namespace Hand.Fendevio.Tests
                 Edit(form, "行を下へ移動");
                 Assert.Equal(new[] { 100m, 200m, 50m }, D.T.Tables["H061701"].Select("", "VIEWIDX").Select(r => (decimal)r["C7"]));
                 Assert.Equal("350", Shown(screen, "H06170_T_2_1_1").Value);
+                DataGridView grid = Shown(screen, "H06170_D_1_C7").DataGridView;
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "7";
                 Edit(form, "行の削除");
+                grid.EndEdit();
                 Assert.Equal(new[] { 1, 2 }, D.T.Tables["H061701"].Select("", "VIEWIDX").Select(r => (int)r["VIEWIDX"]));
                 Assert.Equal(new[] { 100m, 200m }, D.T.Tables["H061701"].Select("", "VIEWIDX").Select(r => (decimal)r["C7"]));
                 Assert.Equal("300", Shown(screen, "H06170_T_2_1_1").Value);

@@ -173,7 +173,12 @@ namespace Hand.Fendevio.Lambda
             if (row >= 0)
             {
                 FormMDIBase mdi = ActiveMdiChild as FormMDIBase;
-                if (mdi != null) RowEdit(mdi, rowEdits[row]);
+                if (mdi == null) return;
+                // An entry still being typed is taken first, or it lands on the row that takes its place.
+                Control focused = mdi;
+                while (focused is ContainerControl && ((ContainerControl)focused).ActiveControl != null) focused = ((ContainerControl)focused).ActiveControl;
+                (focused as IDataGridViewEditingControl)?.EditingControlDataGridView.EndEdit();
+                RowEdit(mdi, rowEdits[row]);
                 return;
             }
             switch (e.Tool.Key)
