@@ -169,16 +169,15 @@ namespace Hand.Fendevio.Lambda
         /// <summary>The framework's part of a tool click; the product's handler calls it first.</summary>
         protected void ultraToolbarsManager1_ToolClick(object sender, ToolClickEventArgs e)
         {
+            // An entry still being typed is taken first: it is saved, and a row edit does not put it on another row.
+            FormMDIBase mdi = ActiveMdiChild as FormMDIBase;
+            Control focused = mdi;
+            while (focused is ContainerControl && ((ContainerControl)focused).ActiveControl != null) focused = ((ContainerControl)focused).ActiveControl;
+            (focused as IDataGridViewEditingControl)?.EditingControlDataGridView.EndEdit();
             int row = Array.IndexOf(rowTools, e.Tool.Key);
             if (row >= 0)
             {
-                FormMDIBase mdi = ActiveMdiChild as FormMDIBase;
-                if (mdi == null) return;
-                // An entry still being typed is taken first, or it lands on the row that takes its place.
-                Control focused = mdi;
-                while (focused is ContainerControl && ((ContainerControl)focused).ActiveControl != null) focused = ((ContainerControl)focused).ActiveControl;
-                (focused as IDataGridViewEditingControl)?.EditingControlDataGridView.EndEdit();
-                RowEdit(mdi, rowEdits[row]);
+                if (mdi != null) RowEdit(mdi, rowEdits[row]);
                 return;
             }
             switch (e.Tool.Key)
