@@ -796,6 +796,7 @@ namespace Hand.Fendevio.Hojin30
 			{
 				// Filter対象FormIDに拠らず 何時でも使用したいツールはここ。
 				MenuEnableSetSub("あて名印刷", val);
+				MenuEnableSetSub("ＤＢデータ作成", val);
 
 				// Filter対象FormIDに限定して 使用可能にしたい場合はここに記述（ファイル送り＝親およびFormはActiveのものに限る）
 				//ここから
@@ -811,12 +812,12 @@ namespace Hand.Fendevio.Hojin30
 				MenuEnableSetSub("減価償却データ連動", _dataManager["X_SHINKOKUKBNkubunCD"].I != 27 && _dataManager["X_STATUS"].S != Lambda.DataStatusType.H_END.ToString() && !_dataManager.IsReadOnly && val);
 				MenuEnableSetSub("テキストファイルの出力", _dataManager["X_SHINKOKUKBNkubunCD"].I != 27 && _dataManager["X_STATUS"].S != Lambda.DataStatusType.H_END.ToString() && !_dataManager.IsReadOnly && val);
 
-				// val is reused here: the next two tools depend only on X_SHINKOKUKBNkubunCD not
-				// being 27, not on IsDataAlive.
+				// val is reused here: 帳票メニューの設定 depends only on X_SHINKOKUKBNkubunCD not being
+				// 27; OCR印刷 needs an open return too.
 				val = (_dataManager["X_SHINKOKUKBNkubunCD"].I != 27);
 				MenuEnableSetSub("帳票メニューの設定", val);
 
-				MenuEnableSetSub("OCR印刷", val);
+				MenuEnableSetSub("OCR印刷", val && _dataManager.IsDataAlive);
 				//ここまで
 				val = (ActiveMdiChild != null && GetProcessSelectToolEnable("処理選択", ActiveMdiChild.Name));
 				MenuEnableSetSub("処理選択",  val);

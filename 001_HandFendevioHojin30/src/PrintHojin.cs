@@ -48,9 +48,20 @@ namespace Hand.Fendevio.Hojin30
             Type type = Type.GetType(typeof(PrintHojin).Namespace + ".Print" + id_);
             if (type != null && typeof(PrintClass).IsAssignableFrom(type)) return (PrintClass)Activator.CreateInstance(type, id_, dm_);
             if (id_.StartsWith("HT") && dm_.T.Tables.Contains(id_ + "1")) return new PrintTokubetsu(id_, dm_);
-            PrintClass print = new PrintClass(id_, dm_);
+            PrintClass print = id_ == "C06002" || id_ == "C07001" || id_ == "C20000" || id_ == "C20300" ? new PrintShown(id_, dm_) : new PrintClass(id_, dm_);
             print.DrawClasses.Add(new HojinDrawClass(id_, PRINTDATADLL, dm_));
             return print;
+        }
+
+        /// <summary>A form of a prefecture (C06000_T_1_1_9) or city (C20000_T_1_1_10) each: 印字設定 1 prints the one shown on screen only, else all.</summary>
+        private class PrintShown : PrintClass
+        {
+            public PrintShown(string id_, DataManager dm_) : base(id_, dm_) { }
+
+            public override void SetSelectedItems(int viewIdx_)
+            {
+                if (DataManager[ID.StartsWith("C20") ? "C20000_T_1_1_10" : "C06000_T_1_1_9"].S == "1") base.SetSelectedItems(viewIdx_);
+            }
         }
 
         public void Hakushi()

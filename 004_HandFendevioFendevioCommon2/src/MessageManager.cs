@@ -84,7 +84,7 @@ namespace Hand.Fendevio.FendevioCommon2
     internal class MessageDialog : Form
     {
         private readonly PictureBox icon = new PictureBox { Location = new Point(12, 12), Size = new Size(32, 32) };
-        private readonly Label main = new Label { Name = "labelMain", Location = new Point(56, 12), AutoSize = true, MaximumSize = new Size(420, 0) };
+        private readonly Label main = new Label { Name = "labelMain", Location = new Point(56, 12) };
         private readonly TextBox detail = new TextBox { Name = "textBoxDetail", Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical, Size = new Size(460, 90) };
         private readonly Label source = new Label { Name = "labelSource", AutoSize = true, ForeColor = Color.Gray };
         private readonly FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 40 };
@@ -104,11 +104,12 @@ namespace Hand.Fendevio.FendevioCommon2
         {
             icon.Image = IconOf(iconType).ToBitmap();
             main.Text = mainText;
-            int y = Math.Max(main.PreferredHeight, 32) + 24;
+            main.Size = main.GetPreferredSize(new Size(420, 0));
+            int y = Math.Max(main.Height, 32) + 24;
             detail.Visible = !string.IsNullOrEmpty(detailText);
             detail.Text = detailText;
             detail.Location = new Point(12, y);
-            if (detail.Visible) y += detail.Height + 6;
+            if (!string.IsNullOrEmpty(detailText)) y += detail.Height + 6;
             source.Text = sourceText;
             source.Location = new Point(12, y);
             ClientSize = new Size(490, y + source.PreferredHeight + buttons.Height + 6);

@@ -29,6 +29,8 @@ namespace Hand.Fendevio.Lambda.Print
             PreviewControl.Document = Document;
             Controls.AddRange(new Control[] { PreviewControl, bar });
             Shown += (s, e) => Turn(0);
+            // Pages drawn anew (a form rebuilt after 印字設定) may be fewer: the page number follows.
+            Document.EndPrint += (s, e) => { if (IsHandleCreated) BeginInvoke((MethodInvoker)(() => Turn(0))); };
         }
 
         public string ID { get; set; }

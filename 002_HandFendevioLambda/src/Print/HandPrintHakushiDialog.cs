@@ -86,12 +86,15 @@ namespace Hand.Fendevio.Lambda.Print
             panel2 = new Panel { Dock = DockStyle.Bottom, Height = 50 };
             panel2.Controls.AddRange(new Control[] { buttonTeishutsuSelect, buttonHikaeSelect, buttonAllSelect, buttonHelp, buttonPrintOut, buttonClose });
             panel2.Layout += (s, e) => { buttonClose.Location = new Point(panel2.Width - 108, 10); buttonPrintOut.Location = new Point(panel2.Width - 214, 10); };
+            buttonAllSelect.Click += (s, e) => SelectAll((HandDataGridView)tabPrintList.SelectedTab.TabPage.Controls[0]);
             buttonPrintOut.Click += (s, e) => { if (OnPrintOut() > 0) DialogResult = DialogResult.OK; };
             CancelButton = buttonClose;
             panel4 = new Panel { Dock = DockStyle.Top, Height = 24 };
             panel4.Controls.Add(new Label { Text = "印刷する帳票の提出用・控用を選択してください", Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleLeft });
 
             ClientSize = new Size(764, 543);
+            // Wide enough that each grid shows all its columns, 提出用 and 控用 last.
+            MinimumSize = new Size(1000, 0);
             Controls.AddRange(new Control[] { tabPrintList, panel4, tabPrint, panel2 });
         }
 
@@ -148,6 +151,16 @@ namespace Hand.Fendevio.Lambda.Print
         protected virtual bool IsRange(string ID_)
         {
             return false;
+        }
+
+        // 全選択: ticks 提出用 and 控用 of every form with input on the tab, or clears them again (the grid's Tag keeps which).
+        private void SelectAll(HandDataGridView grid_)
+        {
+            bool select = grid_.Tag == null;
+            foreach (DataGridViewRow row in grid_.Rows)
+                if (FendevioShared30.FendevioShared.IsSelect(DataManager, (string)row.Cells[(int)Index.Print.ID].Value))
+                    row.Cells[(int)Index.Print.Teishutsu].Value = row.Cells[(int)Index.Print.Hikae].Value = select;
+            grid_.Tag = select ? "True" : null;
         }
 
         private void Grid_CellContentClick(object sender, DataGridViewCellEventArgs e)
