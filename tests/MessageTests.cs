@@ -14,6 +14,7 @@ namespace Hand.Fendevio.Tests
         {
             MessageManager manager = LambdaMessages.Create();
             string shown = null;
+            bool fits = false;
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
@@ -21,11 +22,13 @@ namespace Hand.Fendevio.Tests
                 if (dialog == null) return;
                 timer.Stop();
                 shown = dialog.Controls["textBoxDetail"].Text;
+                fits = dialog.Controls["textBoxDetail"].Bottom <= dialog.Controls.OfType<FlowLayoutPanel>().Single().Top;
                 ((Button)dialog.Controls.Find("LambdaOK", true)[0]).PerformClick();
             };
             timer.Start();
             Assert.Equal("LambdaOK", manager.MessageShow("M126", new[] { "スキーマファイルがありません" }));
             Assert.Equal("スキーマファイルがありません", shown);
+            Assert.True(fits);
         }
 
         [Fact]

@@ -114,6 +114,36 @@ namespace Hand.Fendevio.Tests
             Assert.Equal(1, Load("C06007", D, p => { p.SetSelectedItems(2); p.SetSelectedItems(-1); }).PageCount);
         }
 
+        // 印字設定: a prefecture's form prints every prefecture, or (1) the one shown on screen; 別表一 prints its attachments.
+        [Fact]
+        public void PrintSettingsDecideWhatTheirFormsPrint()
+        {
+            DataManager D = WithRows(NewReturn("", "H01010_T_5_1_2=1", false), "C060001", 3, i => i);
+            Assert.Equal(3, Load("C06002", D, p => p.SetSelectedItems(2)).PageCount);
+            D["C06000_T_1_1_9"].SS = "1";
+            Assert.Equal(1, Load("C06002", D, p => p.SetSelectedItems(2)).PageCount);
+            Assert.Contains("H01011/1 H01010_T_5_1_2#0=1", Printed(Load("H01011", D, p => { })));
+        }
+
+        [Fact]
+        public void SelectAllTicksBothCopiesOfTheFormsWithInputAndClearsThemAgain()
+        {
+            DataManager D = WithRows(NewReturn("", "MainMenu=H06201 HOJIN;MainMenu=H08000 HOJIN", false), "H080001", 1, i => i);
+            using (PrintHakushiDialog dialog = new PrintHakushiDialog { DataManager = D })
+            {
+                dialog.Show();
+                Application.DoEvents();
+                HandDataGridView grid = All(dialog).OfType<HandDataGridView>().ElementAt(1);
+                Button all = All(dialog).OfType<Button>().First(b => b.Text == "全選択");
+                Func<IEnumerable<string>> ticked = () => grid.Rows.Cast<DataGridViewRow>()
+                    .Where(r => true.Equals(r.Cells[(int)Index.Print.Teishutsu].Value) && true.Equals(r.Cells[(int)Index.Print.Hikae].Value)).Select(r => (string)r.Cells[(int)Index.Print.ID].Value);
+                all.PerformClick();
+                Assert.Equal(new[] { "H08000" }, ticked());
+                all.PerformClick();
+                Assert.Empty(ticked());
+            }
+        }
+
         [Fact]
         public void TheDataListAndAFormWithoutLayoutPrintEveryRowOnceAsListings()
         {
@@ -180,6 +210,7 @@ namespace Hand.Fendevio.Tests
             using (FormMain form = new FormMain())
             {
                 form.Show();
+                Assert.DoesNotContain(All(form).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>().SelectMany(Items)), i => (i.Text == "OCR印刷" || i.Text == "ＤＢデータ作成") && i.Enabled);
                 Click(form, "新規作成");
                 DataManager D = WithRows((DataManager)typeof(FormMainBase).GetField("_dataManager", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form), "H080001", 3, i => i * 100);
                 Click(form, "法人税別表8");
