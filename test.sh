@@ -15,4 +15,6 @@ fi
 # The runner is put beside the program, so that the tests see its startup folder (Application.StartupPath).
 RUNNER="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48"
 cp "$RUNNER"/xunit.console.exe "$RUNNER"/xunit.console.exe.config "$RUNNER"/xunit.runner.*.dll bin/
+# The tests keep the program's settings in a folder of their own, not in the user's.
+export XDG_CONFIG_HOME="$(mktemp -d)"
 xvfb-run -a mono bin/xunit.console.exe bin/tests.dll
