@@ -118,7 +118,7 @@ namespace Hand.Fendevio.Hojin30
     public class Table_HT0058 : FormMDIBase { public Table_HT0058(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_K01000 : FormMDIBase { public Table_K01000(DataManager dataManager_) : base(dataManager_) { FormIds = new[] { "K01000", "X" }; } }
     public class Table_KYOTEI : FormMDIBase { public Table_KYOTEI(DataManager dataManager_) : base(dataManager_) { FormIds = new[] { "KYOTEI", "K01000", "X" }; } }
-    public class Table_KZDAIS : FormMDIBase { public Table_KZDAIS(DataManager dataManager_) : base(dataManager_) { } }
+    public class Table_KZDAIS : FormMDIBase { public Table_KZDAIS(DataManager dataManager_) : base(dataManager_) { FormIds = new[] { "KZDAIS", "KZDAIR" }; } }
     public class Table_LFUKEN : FormMDIBase { public Table_LFUKEN(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_LITRAN : FormMDIBase { public Table_LITRAN(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_LKURIC : FormMDIBase { public Table_LKURIC(DataManager dataManager_) : base(dataManager_) { } }
