@@ -3,7 +3,8 @@ using Hand.Fendevio.Lambda;
 namespace Hand.Fendevio.Hojin30
 {
     // The entry screens that show their forms as FormMDIBase lays them out (FormMain.GetMdiChildInstance opens them).
-    // Some show the data of another form (FormMain.TyohyoOpen, the processing dialogs), 基本情報 also the return's own fields (X).
+    // Some show the data of another form (FormMain.TyohyoOpen, the processing dialogs, the forms deleted with the menu),
+    // 基本情報 also the return's own fields (X).
     public class Table_C06003 : FormMDIBase { public Table_C06003(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_C06100 : FormMDIBase { public Table_C06100(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_C06110 : FormMDIBase { public Table_C06110(DataManager dataManager_) : base(dataManager_) { } }
@@ -56,16 +57,16 @@ namespace Hand.Fendevio.Hojin30
     public class Table_H06170 : FormMDIBase { public Table_H06170(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_H06200 : FormMDIBase { public Table_H06200(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_H06201 : FormMDIBase { public Table_H06201(DataManager dataManager_) : base(dataManager_) { } }
-    public class Table_H06202 : FormMDIBase { public Table_H06202(DataManager dataManager_) : base(dataManager_) { } }
+    public class Table_H06202 : FormMDIBase { public Table_H06202(DataManager dataManager_) : base(dataManager_) { FormIds = new[] { "H06202", "H06200" }; } }
     public class Table_H06250 : FormMDIBase { public Table_H06250(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_H06256 : FormMDIBase { public Table_H06256(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_H06261 : FormMDIBase { public Table_H06261(DataManager dataManager_) : base(dataManager_) { FormIds = new[] { "H06261", "H06260" }; } }
-    public class Table_H06262 : FormMDIBase { public Table_H06262(DataManager dataManager_) : base(dataManager_) { } }
+    public class Table_H06262 : FormMDIBase { public Table_H06262(DataManager dataManager_) : base(dataManager_) { FormIds = new[] { "H06262", "H06260" }; } }
     public class Table_H06290 : FormMDIBase { public Table_H06290(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_H06340 : FormMDIBase { public Table_H06340(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_H06350 : FormMDIBase { public Table_H06350(DataManager dataManager_) : base(dataManager_) { FormIds = new[] { "H06350", "H06310" }; } }
     public class Table_H06370 : FormMDIBase { public Table_H06370(DataManager dataManager_) : base(dataManager_) { FormIds = new[] { "H06370", "H06320" }; } }
-    public class Table_H06380 : FormMDIBase { public Table_H06380(DataManager dataManager_) : base(dataManager_) { } }
+    public class Table_H06380 : FormMDIBase { public Table_H06380(DataManager dataManager_) : base(dataManager_) { FormIds = new[] { "H06380", "H06330" }; } }
     public class Table_H06490 : FormMDIBase { public Table_H06490(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_H06510 : FormMDIBase { public Table_H06510(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_H06520 : FormMDIBase { public Table_H06520(DataManager dataManager_) : base(dataManager_) { } }
