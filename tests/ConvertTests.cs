@@ -31,7 +31,7 @@ namespace Hand.Fendevio.Tests
             using (FormMain main = User.Window())
             {
                 string path = data.Save("a", inputs);
-                User.Answer(() => User.Tool(main, job), User.On<FormKurikoshi>(f => { User.Select(f, 0); User.Tool(f, "実行"); }), User.On<DialogPropertyEdit>(f => User.Click(f, "OK")));
+                User.Answer(() => MainWindowTests.Click(main, job), User.On<FormKurikoshi>(f => { User.Select(f, 0); MainWindowTests.Click(f, "実行"); }), User.On<DialogPropertyEdit>(f => User.Click(f, "OK")));
                 DataManager D = User.Data(main);
                 Assert.Equal(Path.Combine(data.Path, "a_" + title + ".xml"), D.FilePath);
                 Assert.Equal("1", UserControlDataList.ReadReturn(path)["X_Number"].S);

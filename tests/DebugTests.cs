@@ -18,14 +18,6 @@ namespace Hand.Fendevio.Tests
             return (T)form.Controls.Find(name, true)[0];
         }
 
-        /// <summary>Clicks a tool of the main window's menus and toolbars, as the user does.</summary>
-        private static void ClickTool(FormMain main, string text)
-        {
-            Func<ToolStripItemCollection, IEnumerable<ToolStripItem>> all = null;
-            all = items => items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem ? all(((ToolStripDropDownItem)i).DropDownItems) : new ToolStripItem[0]));
-            main.Controls.OfType<ToolStrip>().SelectMany(s => all(s.Items)).First(i => i.Text == text).PerformClick();
-        }
-
         [Fact]
         public void TheDebugScreenShowsAValueOfTheReturnAndRedrawsItOnRequest()
         {
@@ -35,8 +27,8 @@ namespace Hand.Fendevio.Tests
                 using (FormMain main = new FormMain())
                 {
                     main.Show();
-                    ClickTool(main, "新規作成");
-                    ClickTool(main, "デバッグ画面");
+                    MainWindowTests.Click(main, "新規作成");
+                    MainWindowTests.Click(main, "デバッグ画面");
                     using (FormDebug form = Application.OpenForms.OfType<FormDebug>().Single())
                     {
                         DataManager D = (DataManager)typeof(FormBase).GetField("_dataManager", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);

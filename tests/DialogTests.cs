@@ -57,14 +57,6 @@ namespace Hand.Fendevio.Tests
             }
         }
 
-        /// <summary>Clicks the enabled tool of this text on the window's toolbars or their menus.</summary>
-        internal static void Tool(FormMain form, string text)
-        {
-            IEnumerable<ToolStripItem> Items(ToolStripItemCollection items) => items.Cast<ToolStripItem>()
-                .SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem ? Items(((ToolStripDropDownItem)i).DropDownItems) : new ToolStripItem[0]));
-            form.Controls.OfType<ToolStrip>().SelectMany(s => Items(s.Items)).First(i => i.Text == text && i.Enabled).PerformClick();
-        }
-
         private static Control Find(Control parent, string text)
         {
             foreach (Control control in parent.Controls)
@@ -206,16 +198,16 @@ namespace Hand.Fendevio.Tests
                 using (FormMain form = MainWindowTests.NewReturn())
                 {
                     DataManager D = MainWindowTests.Field<DataManager>(form, "_dataManager");
-                    Press(() => Tool(form, "印字設定"), "印字しない", "OK");
+                    Press(() => MainWindowTests.Click(form, "印字設定"), "印字しない", "OK");
                     Assert.Equal("1", D["K01000_T_4_1_1"].S);
 
                     form.TyouhyouShow("H06290_HOJIN", "別表六（二十九）");
-                    Press(() => Tool(form, "処理選択"), "判定しない", "OK");
+                    Press(() => MainWindowTests.Click(form, "処理選択"), "判定しない", "OK");
                     Assert.Equal("非該当", D["H06290_T_1_1_10"].S);
 
                     AddRow(D, "CJIGYO1", "C4=大阪府");
                     AddRow(D, "C060001", "C2=大阪府;C34=12000");
-                    Press(() => Tool(form, "納付書伝送ファイル作成"), "OK", "OK");
+                    Press(() => MainWindowTests.Click(form, "納付書伝送ファイル作成"), "OK", "OK");
                     Assert.Contains("都道府県,大阪府,,12000", File.ReadAllLines(Path.Combine(folder, Dialog_NoufushoDenso.FILENAME)));
                     D.Modified = false;
                 }

@@ -95,14 +95,6 @@ namespace Hand.Fendevio.Tests
             ((Button)owner.Controls.Find(name, true)[0]).PerformClick();
         }
 
-        /// <summary>Clicks the tool with this text on the form's toolbars or in their menus.</summary>
-        internal static void Tool(Form form, string text)
-        {
-            Func<ToolStripItemCollection, IEnumerable<ToolStripItem>> all = null;
-            all = items => items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem ? all(((ToolStripDropDownItem)i).DropDownItems) : new ToolStripItem[0]));
-            form.Controls.OfType<ToolStrip>().SelectMany(s => all(s.Items)).First(i => i.Text == text).PerformClick();
-        }
-
         /// <summary>The main window as the program starts it.</summary>
         internal static FormMain Window()
         {
@@ -114,7 +106,7 @@ namespace Hand.Fendevio.Tests
         /// <summary>The return open in the main window.</summary>
         internal static DataManager Data(FormMain form)
         {
-            return (DataManager)typeof(FormBase).GetField("_dataManager", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            return MainWindowTests.Field<DataManager>(form, "_dataManager");
         }
 
         /// <summary>Selects a row of the form's list.</summary>
@@ -139,12 +131,12 @@ namespace Hand.Fendevio.Tests
             {
                 data.Save("b", "X_Number=2");
                 string path = data.Save("a", "X_Number=1;K01000_T_1_1_3=甲株式会社;X_JIGYONENDOFROMyy=30;X_JIGYONENDOFROMmm=4;X_JIGYONENDOFROMdd=1");
-                User.Answer(() => User.Tool(main, "開く"), User.On<FormOpen>(f =>
+                User.Answer(() => MainWindowTests.Click(main, "開く"), User.On<FormOpen>(f =>
                 {
                     DataGridView grid = f.Controls.OfType<UserControlDataList>().First().Controls.OfType<DataGridView>().First();
                     Assert.Equal(new[] { "甲株式会社", "30.4.1～0.0.0" }, new[] { grid.Rows[0].Cells["法人名"].Value, grid.Rows[0].Cells["事業年度"].Value });
                     User.Select(f, 0);
-                    User.Tool(f, "開く");
+                    MainWindowTests.Click(f, "開く");
                 }));
                 Assert.Equal(path, User.Data(main).FilePath);
                 Assert.Equal("甲株式会社", User.Data(main)["K01000_T_1_1_3"].S);
@@ -178,12 +170,12 @@ namespace Hand.Fendevio.Tests
             using (FormMain main = User.Window())
             {
                 string a = data.Save("a", "X_Number=1"), b = data.Save("b", "X_Number=2");
-                User.Answer(() => User.Tool(main, "バックアップ"), User.On<FormBackup>(f => { User.Click(f, "すべて選択"); User.Click(f, "バックアップ"); }),
+                User.Answer(() => MainWindowTests.Click(main, "バックアップ"), User.On<FormBackup>(f => { User.Click(f, "すべて選択"); User.Click(f, "バックアップ"); }),
                     f => f.Controls.ContainsKey("textBoxDetail") && User.On<Form>(m => { Assert.Equal("2件のデータをバックアップしました。", m.Controls["labelMain"].Text); User.Click(m, "LambdaOK"); })(f),
                     User.On<FormBackup>(f => f.Close()));
                 File.Delete(a);
                 File.Delete(b);
-                User.Answer(() => User.Tool(main, "リストア"), User.On<FormBackup>(f =>
+                User.Answer(() => MainWindowTests.Click(main, "リストア"), User.On<FormBackup>(f =>
                 {
                     Assert.Equal(2, User.List(f).Rows.Count);
                     User.List(f).Rows[0]["選択"] = true;
@@ -206,7 +198,7 @@ namespace Hand.Fendevio.Tests
             using (FormMain main = User.Window())
             {
                 string path = data.Save("a", "X_Number=1");
-                User.Answer(() => User.Tool(main, "ステータス変更"), User.On<FormStatusEdit>(f => { User.List(f).Rows[0]["ステータス"] = "H_END"; f.Close(); }));
+                User.Answer(() => MainWindowTests.Click(main, "ステータス変更"), User.On<FormStatusEdit>(f => { User.List(f).Rows[0]["ステータス"] = "H_END"; f.Close(); }));
                 UserControlDataList list = new UserControlDataList { CurrentDirectory = data.Path };
                 Assert.Equal("H_END", list.List.Rows[0]["ステータス"]);
                 Assert.Equal("H_END", UserControlDataList.ReadReturn(path)["X_STATUS"].S);
@@ -220,7 +212,7 @@ namespace Hand.Fendevio.Tests
             using (FormMain main = User.Window())
             {
                 string[] paths = { data.Save("a", "X_Number=1"), data.Save("b", "X_Number=2"), data.Save("c", "X_Number=3") };
-                User.Answer(() => User.Tool(main, "税理士基本情報一括変更"), User.On<FormZeirishiIkkatu>(f =>
+                User.Answer(() => MainWindowTests.Click(main, "税理士基本情報一括変更"), User.On<FormZeirishiIkkatu>(f =>
                 {
                     User.List(f).Rows[0]["選択"] = User.List(f).Rows[2]["選択"] = true;
                     User.Click(f, "実行");
@@ -230,7 +222,7 @@ namespace Hand.Fendevio.Tests
                     User.Click(f, "OK");
                 }), User.Message("LambdaOK"), User.On<FormZeirishiIkkatu>(f => f.Close()));
                 Assert.Equal(new[] { "山田太郎", "", "山田太郎" }, paths.Select(p => UserControlDataList.ReadReturn(p)["X_ZEIRISHINAME"].S));
-                User.Tool(main, "新規作成");
+                MainWindowTests.Click(main, "新規作成");
                 Assert.Equal("山田太郎", User.Data(main)["X_ZEIRISHINAME"].S);
             }
         }
@@ -244,7 +236,7 @@ namespace Hand.Fendevio.Tests
                 data.Save("a", "X_Number=1;K01000_T_1_1_3=甲株式会社");
                 Directory.CreateDirectory(Path.Combine(data.Path, "sub"));
                 File.Move(data.Save("b", "X_Number=2;K01000_T_1_1_3=乙株式会社"), Path.Combine(data.Path, "sub", "b.xml"));
-                User.Answer(() => User.Tool(main, "開く"), User.On<FormOpen>(f => User.Tool(f, "検索")), User.On<FormSearch>(f =>
+                User.Answer(() => MainWindowTests.Click(main, "開く"), User.On<FormOpen>(f => MainWindowTests.Click(f, "検索")), User.On<FormSearch>(f =>
                 {
                     f.Controls.Find("法人№・法人名・ファイル名", true)[0].Text = "乙";
                     User.Click(f, "OK");
@@ -253,7 +245,7 @@ namespace Hand.Fendevio.Tests
                     Assert.Equal("乙株式会社", Assert.Single(User.List(f).Rows.Cast<DataRow>())["法人名"]);
                     Assert.Equal(Path.Combine("sub", "b"), User.List(f).Rows[0]["ファイル名"]);
                     User.Select(f, 0);
-                    User.Tool(f, "プロパティ");
+                    MainWindowTests.Click(f, "プロパティ");
                 }), User.On<DialogPropertyEdit>(f =>
                 {
                     f.Controls.Find("ファイル名", true)[0].Text = "c";
@@ -273,7 +265,7 @@ namespace Hand.Fendevio.Tests
             {
                 string[] paths = { data.Save("a", "X_Number=1"), data.Save("b", "X_Number=2"), data.Save("c", "X_Number=3") };
                 Assert.True(main.DataOpen(paths[2]));
-                User.Answer(() => User.Tool(main, "削除"), User.On<FormDelete>(f =>
+                User.Answer(() => MainWindowTests.Click(main, "削除"), User.On<FormDelete>(f =>
                 {
                     // Ticked as a user does; the last tick is still being edited when the tool is clicked.
                     DataGridView grid = f.Controls.OfType<UserControlDataList>().First().Controls.OfType<DataGridView>().First();
@@ -284,7 +276,7 @@ namespace Hand.Fendevio.Tests
                         ((IDataGridViewEditingCell)grid.CurrentCell).EditingCellFormattedValue = true;
                         grid.NotifyCurrentCellDirty(true);
                     }
-                    User.Tool(f, "削除");
+                    MainWindowTests.Click(f, "削除");
                 }), User.Message("LambdaYes"), User.On<FormDelete>(f => f.Close()));
                 Assert.Equal(new[] { false, true, true }, paths.Select(File.Exists));
             }
@@ -297,7 +289,7 @@ namespace Hand.Fendevio.Tests
             bool old = config.Setting.IsDebugMode;
             using (FormMain main = User.Window())
             {
-                User.Answer(() => User.Tool(main, "設定"), User.On<FormOptionSetting>(f =>
+                User.Answer(() => MainWindowTests.Click(main, "設定"), User.On<FormOptionSetting>(f =>
                 {
                     ((CheckBox)f.Controls.Find("IsDebugMode", true)[0]).Checked = !old;
                     User.Click(f, "OK");

@@ -72,19 +72,6 @@ namespace Hand.Fendevio.Tests
             return result;
         }
 
-        /// <summary>Clicks the tool with this text in the main window's toolbars and their menus.</summary>
-        private static void Tool(FormMain form_, string text_)
-        {
-            Func<IEnumerable<ToolStripItem>, IEnumerable<ToolStripItem>> all = null;
-            all = items => items.SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem ? all(((ToolStripDropDownItem)i).DropDownItems.Cast<ToolStripItem>()) : new ToolStripItem[0]));
-            all(form_.Controls.OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>())).First(i => i.Text == text_).PerformClick();
-        }
-
-        private static void Click(Form form_, string button_)
-        {
-            ((Button)form_.Controls.Find(button_, true)[0]).PerformClick();
-        }
-
         [Fact]
         public void AFormSwitchedOffInTheMenuEditorLeavesTheTreeAndLosesItsData()
         {
@@ -93,11 +80,11 @@ namespace Hand.Fendevio.Tests
                 DataManager D = MainWindowTests.Field<DataManager>(form, "_dataManager");
                 D["H16070_T_1_1_1"].SS = "100";
                 D["H16080_T_1_1_2"].SS = "200";
-                Run<FormMenuEdit>(() => Tool(form, "帳票メニューの設定"), f =>
+                Run<FormMenuEdit>(() => MainWindowTests.Click(form, "帳票メニューの設定"), f =>
                 {
                     DataGridView grid = f.Controls.Find("HOJIN", true).OfType<DataGridView>().First();
                     grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[1].Value == "法人税別表16(7)").Cells[0].Value = false;
-                    Click(f, "buttonOK");
+                    User.Click(f, "buttonOK");
                 });
                 Assert.Equal(new[] { "HOJIN021" }, shown);
                 Assert.False(MainWindowTests.Field<UltraTree>(form, "TreeTyohyo").Nodes["法人税"].Nodes["H16070_HOJIN"].Visible);
@@ -115,8 +102,8 @@ namespace Hand.Fendevio.Tests
             {
                 Assert.Equal(DialogResult.OK, Show(form, f =>
                 {
-                    Click(f, "buttonDown");
-                    Click(f, "buttonOK");
+                    User.Click(f, "buttonDown");
+                    User.Click(f, "buttonOK");
                 }));
                 Assert.Empty(shown);
                 Assert.True(form.IsHOJINChange);
@@ -133,8 +120,8 @@ namespace Hand.Fendevio.Tests
                 Assert.Equal(DialogResult.Cancel, Show(form, f =>
                 {
                     f.Controls.Find("HOJIN", true).OfType<DataGridView>().First().Rows[0].Cells[0].Value = false;
-                    Click(f, "buttonOK");
-                    Click(f, "buttonCancel");
+                    User.Click(f, "buttonOK");
+                    User.Click(f, "buttonCancel");
                 }, "Cancel"));
                 Assert.Equal(new[] { "HOJIN021" }, shown);
             }
@@ -163,15 +150,15 @@ namespace Hand.Fendevio.Tests
             using (FormMain form = MainWindowTests.NewReturn())
             {
                 DataManager D = MainWindowTests.Field<DataManager>(form, "_dataManager");
-                Run<FormXBRLImport>(() => Tool(form, "テキストファイルの出力"), f =>
+                Run<FormXBRLImport>(() => MainWindowTests.Click(form, "テキストファイルの出力"), f =>
                 {
                     f.Controls["textBoxFile"].Text = path;
-                    Click(f, "buttonRead");
+                    User.Click(f, "buttonRead");
                     DataGridView grid = (DataGridView)f.Controls["grid"];
                     grid.CurrentCell = grid[0, 1];
                     grid.BeginEdit(true);
                     ((ComboBox)grid.EditingControl).SelectedIndex = 2;
-                    Click(f, "buttonOK");
+                    User.Click(f, "buttonOK");
                 });
                 Assert.Equal(new object[] { "CashAndDeposits", "1500000", "1200000", "", "" }, D.T.Tables["XBRLBS"].Rows.Cast<DataRow>().Single().ItemArray);
                 Assert.Equal(new object[] { "NetSales", "9000000", "", "", "" }, D.T.Tables["XBRLSC"].Rows.Cast<DataRow>().Single().ItemArray);
@@ -195,8 +182,8 @@ namespace Hand.Fendevio.Tests
                 Assert.Equal(DialogResult.Cancel, Show(form, f =>
                 {
                     f.Controls["textBoxFile"].Text = path;
-                    Click(f, "buttonOK");
-                    Click(f, "buttonCancel");
+                    User.Click(f, "buttonOK");
+                    User.Click(f, "buttonCancel");
                 }));
             File.Delete(path);
             Assert.Equal(new[] { "HOJIN035" }, shown);
@@ -215,10 +202,10 @@ namespace Hand.Fendevio.Tests
             {
                 DataManager D = MainWindowTests.Field<DataManager>(form, "_dataManager");
                 D.CreateInitDBRows("H160101", 3);
-                Run<FormGenkaImport>(() => Tool(form, "減価償却データ連動"), f =>
+                Run<FormGenkaImport>(() => MainWindowTests.Click(form, "減価償却データ連動"), f =>
                 {
                     f.Controls.Find("textBoxFile", true)[0].Text = path;
-                    Click(f, "buttonOK");
+                    User.Click(f, "buttonOK");
                 });
                 Assert.Equal(new[] { "HOJIN049" }, shown);
                 DataRow asset = D.T.Tables["H160101"].Rows.Cast<DataRow>().Single();
@@ -245,8 +232,8 @@ namespace Hand.Fendevio.Tests
                 Show(form, f =>
                 {
                     f.Controls.Find("textBoxFile", true)[0].Text = path;
-                    Click(f, "buttonOK");
-                    Click(f, "buttonCancel");
+                    User.Click(f, "buttonOK");
+                    User.Click(f, "buttonCancel");
                 });
             File.Delete(path);
             Assert.Equal(new[] { "HOJIN049", "HOJIN051" }, shown);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -23,10 +24,12 @@ namespace Hand.Fendevio.Tests
             }
         }
 
-        /// <summary>Clicks the tool with this text on the window's toolbars, as the user does.</summary>
-        internal static void Click(FormMain form, string text)
+        /// <summary>Clicks the tool with this text on the form's toolbars or in their menus, as the user does.</summary>
+        internal static void Click(Form form, string text)
         {
-            form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == text).PerformClick();
+            Func<ToolStripItemCollection, IEnumerable<ToolStripItem>> all = null;
+            all = items => items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem ? all(((ToolStripDropDownItem)i).DropDownItems) : new ToolStripItem[0]));
+            form.Controls.OfType<ToolStrip>().SelectMany(s => all(s.Items)).First(i => i.Text == text).PerformClick();
         }
 
         /// <summary>The window as the program starts it, with a new return made through its toolbar.</summary>

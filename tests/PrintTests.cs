@@ -211,21 +211,16 @@ namespace Hand.Fendevio.Tests
             {
                 form.Show();
                 Assert.DoesNotContain(All(form).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>().SelectMany(Items)), i => (i.Text == "OCR印刷" || i.Text == "ＤＢデータ作成") && i.Enabled);
-                Click(form, "新規作成");
+                MainWindowTests.Click(form, "新規作成");
                 DataManager D = WithRows((DataManager)typeof(FormMainBase).GetField("_dataManager", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form), "H080001", 3, i => i * 100);
-                Click(form, "法人税別表8");
-                Assert.Equal(2, InDialog(() => Click(form, "印刷プレビュー"), d => ((HandPreviewDialog)d).Document.PageCount));
-                Assert.Contains("H08000", InDialog(() => Click(form, "白紙印刷"), d => All(d).OfType<HandDataGridView>().ElementAt(1).Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[(int)Index.Print.ID].Value).ToList()));
-                Assert.False(InDialog(() => Click(form, "OCR印刷"), d => ((HandPrintHakushiDialog)d).IsFrame));
+                MainWindowTests.Click(form, "法人税別表8");
+                Assert.Equal(2, InDialog(() => MainWindowTests.Click(form, "印刷プレビュー"), d => ((HandPreviewDialog)d).Document.PageCount));
+                Assert.Contains("H08000", InDialog(() => MainWindowTests.Click(form, "白紙印刷"), d => All(d).OfType<HandDataGridView>().ElementAt(1).Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[(int)Index.Print.ID].Value).ToList()));
+                Assert.False(InDialog(() => MainWindowTests.Click(form, "OCR印刷"), d => ((HandPrintHakushiDialog)d).IsFrame));
                 D["K01000_T_1_1_3"].SS = "株式会社見本";
-                Assert.Contains("ATENA/1 K01000_T_1_1_3#0=株式会社見本", InDialog(() => Click(form, "あて名印刷"), d => Printed(((PrintKobetsuDialog)d).Document)));
+                Assert.Contains("ATENA/1 K01000_T_1_1_3#0=株式会社見本", InDialog(() => MainWindowTests.Click(form, "あて名印刷"), d => Printed(((PrintKobetsuDialog)d).Document)));
                 D.Modified = false;
             }
-        }
-
-        private static void Click(Form form, string text)
-        {
-            All(form).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>().SelectMany(Items)).First(i => i.Text == text).PerformClick();
         }
 
         private static IEnumerable<ToolStripItem> Items(ToolStripItem item)

@@ -122,7 +122,7 @@ namespace Hand.Fendevio.Tests
                 };
                 dialog.Start();
                 box.Start();
-                DialogTests.Tool(form, "電子申告チェック");
+                MainWindowTests.Click(form, "電子申告チェック");
             }
             return message;
         }
