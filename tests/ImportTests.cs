@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.Hojin30;
 using Hand.Fendevio.Lambda;
+using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
 using Xunit;
 
@@ -80,7 +81,8 @@ namespace Hand.Fendevio.Tests
                 DataManager D = MainWindowTests.Field<DataManager>(form, "_dataManager");
                 D["H16070_T_1_1_1"].SS = "100";
                 D["H16080_T_1_1_2"].SS = "200";
-                Run<FormMenuEdit>(() => MainWindowTests.Click(form, "帳票メニューの設定"), f =>
+                Button button = MainWindowTests.Field<Button>(form, "ultraButtonMenuSet");
+                Run<FormMenuEdit>(() => button.PerformClick(), f =>
                 {
                     DataGridView grid = f.Controls.Find("HOJIN", true).OfType<DataGridView>().First();
                     grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[1].Value == "法人税別表16(7)").Cells[0].Value = false;
@@ -90,7 +92,13 @@ namespace Hand.Fendevio.Tests
                 Assert.False(MainWindowTests.Field<UltraTree>(form, "TreeTyohyo").Nodes["法人税"].Nodes["H16070_HOJIN"].Visible);
                 Assert.Equal(0, D["H16070_T_1_1_1"].C);
                 Assert.Equal(200, D["H16080_T_1_1_2"].C);
+                D["X_SHINKOKUKBNkubunCD"].SS = "27";
+                form.MenuEnableSet();
+                Assert.False(button.Enabled);
                 D.Modified = false;
+                MainWindowTests.Click(form, "閉じる");
+                button.PerformClick();
+                Assert.False(button.Enabled || MainWindowTests.Field<UltraToolbarsManager>(form, "Toolbars").Tools["帳票メニューの設定"].SharedProps.Enabled);
             }
         }
 

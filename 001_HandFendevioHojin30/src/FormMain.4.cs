@@ -812,12 +812,13 @@ namespace Hand.Fendevio.Hojin30
 				MenuEnableSetSub("減価償却データ連動", _dataManager["X_SHINKOKUKBNkubunCD"].I != 27 && _dataManager["X_STATUS"].S != Lambda.DataStatusType.H_END.ToString() && !_dataManager.IsReadOnly && val);
 				MenuEnableSetSub("テキストファイルの出力", _dataManager["X_SHINKOKUKBNkubunCD"].I != 27 && _dataManager["X_STATUS"].S != Lambda.DataStatusType.H_END.ToString() && !_dataManager.IsReadOnly && val);
 
-				// val is reused here: 帳票メニューの設定 depends only on X_SHINKOKUKBNkubunCD not being
-				// 27; OCR印刷 needs an open return too.
-				val = (_dataManager["X_SHINKOKUKBNkubunCD"].I != 27);
+				// val is reused here: the next two tools (and the button under the tree) need an open
+				// return whose X_SHINKOKUKBNkubunCD is not 27.
+				val = (_dataManager["X_SHINKOKUKBNkubunCD"].I != 27 && _dataManager.IsDataAlive);
 				MenuEnableSetSub("帳票メニューの設定", val);
+				ultraButtonMenuSet.Enabled = val;
 
-				MenuEnableSetSub("OCR印刷", val && _dataManager.IsDataAlive);
+				MenuEnableSetSub("OCR印刷", val);
 				//ここまで
 				val = (ActiveMdiChild != null && GetProcessSelectToolEnable("処理選択", ActiveMdiChild.Name));
 				MenuEnableSetSub("処理選択",  val);
