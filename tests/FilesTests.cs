@@ -160,6 +160,9 @@ namespace Hand.Fendevio.Tests
                 Assert.Equal(50, D.T.Tables["HTEKIY1"].Rows.Count);
                 Assert.True(MenuUtility.IsFormSelected(D, "H01011", "HOJIN"));
                 Assert.Empty(D.T.Tables["MainMenu"].Select("ID = 'OLD000'"));
+                MainWindowTests.Click(main, "上書き保存");
+                Assert.True(main.DataOpen(path));
+                Assert.Equal(50, D.T.Tables["HTEKIY1"].Rows.Count);
             }
         }
 

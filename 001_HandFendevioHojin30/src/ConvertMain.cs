@@ -159,9 +159,10 @@ namespace Hand.Fendevio.Hojin30
         }
 
         /// <summary>
-        /// Called from Kurikoshi and Yotei only, so Syusei and Open leave these fields as they are.
+        /// Called from Kurikoshi, Yotei and a conversion on opening (ConvertOpen), so Syusei leaves
+        /// these fields as they are and a converted return is not converted again.
         /// </summary>
-        private static void InitProc(DataManager D_)
+        internal static void InitProc(DataManager D_)
         {
             D_["X_Nendo"].SS   = D_.Edition.ToString();
             D_["X_Ban"].SS     = D_.Ban.ToString();

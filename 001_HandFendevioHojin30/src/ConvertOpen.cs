@@ -16,7 +16,8 @@ namespace Hand.Fendevio.Hojin30
   {
     /// <summary>
     /// Entry point for upgrading a loaded file. Steps run in a fixed order: move old data into the
-    /// new store, then upgrade the fields, then merge the menus. Only edition 2017 files, and 2018
+    /// new store, then upgrade the fields, then merge the menus and take the program's edition and
+    /// version, so that the file is converted once. Only edition 2017 files, and 2018
     /// files at version 1 or below, are converted; every other file only gets the store move.
     /// </summary>
     public static void MatchingVersion(DataManager D)
@@ -101,6 +102,8 @@ namespace Hand.Fendevio.Hojin30
 
           // メニューデータ2019 → 2020
           ConvertMenu(D, dsNew.Tables["MainMenu"], isYotei);
+
+          ConvertMain.InitProc(D);
         }
       }
       catch (Exception ex)
