@@ -13,7 +13,7 @@ namespace Hand.Fendevio.Tests
         private const string Period = "X_JIGYONENDOFROMyy=29;X_JIGYONENDOFROMmm=4;X_JIGYONENDOFROMdd=1;X_JIGYONENDOTOyy=30;X_JIGYONENDOTOmm=3;X_JIGYONENDOTOdd=31;";
         // A 現行新規 return whose next period is given on the basic information.
         private const string Genkagyo = Period + "X_SHINKOKUKBNkubunCD=5;K01000_T_1_1_27=30;K01000_T_1_1_28=4;K01000_T_1_1_29=1;K01000_T_1_1_31=31;K01000_T_1_1_32=3;K01000_T_1_1_33=31;"
-            + "H06260_T_6_1_10=27;H06260_T_6_1_11=4;H06260_T_6_1_12=1;H06260_T_6_2_1=100;H06260_T_6_2_3=300;H06260_T_6_2_4=500";
+            + "H06260_T_6_1_10=27;H06260_T_6_1_11=4;H06260_T_6_1_12=1;H06260_T_6_2_1=100;H06260_T_6_2_3=300;H06260_T_1_11_1=500;H06260_T_6_2_4=500";
 
         /// <summary>A saved return of this edition, as the conversions get it.</summary>
         internal static DataManager Return(string inputs)
@@ -24,8 +24,8 @@ namespace Hand.Fendevio.Tests
             return D;
         }
 
-        /// <summary>Runs a conversion of the main window on a saved return; the converted one is then open.</summary>
-        private static DataManager Job(string job, string title, string inputs)
+        /// <summary>Runs a conversion of the main window on a saved return, then the tool then_; the converted one is then open.</summary>
+        private static DataManager Job(string job, string title, string inputs, string then_ = null)
         {
             using (DataFolder data = new DataFolder())
             using (FormMain main = User.Window())
@@ -36,6 +36,7 @@ namespace Hand.Fendevio.Tests
                 Assert.Equal(Path.Combine(data.Path, "a_" + title + ".xml"), D.FilePath);
                 Assert.Equal("1", UserControlDataList.ReadReturn(path)["X_Number"].S);
                 Assert.Equal(job == "予定申告データ作成B" ? "KYOTEI_KIHON" : "K01000_KIHON", main.ActiveMdiChild.Name);
+                if (then_ != null) MainWindowTests.Click(main, then_);
                 return D;
             }
         }
@@ -48,8 +49,9 @@ namespace Hand.Fendevio.Tests
         [Fact]
         public void ACarriedForwardReturnHoldsThePriorYearsCarryListAndItsNextPeriod()
         {
-            DataManager D = Job("データ繰越B", "データ繰越", "X_Number=1;" + Genkagyo);
-            AssertResults(D, "", "H06260_T_6_5_1=1;H06260_T_6_5_2=0;H06260_T_6_5_3=2;H06260_T_6_5_4=3;H06260_T_6_7_1=100;H06260_T_6_7_2=300;H06260_T_6_7_3=500;"
+            // This period's loss of 500 is carried in the list, and after 再計算 the new period has no loss of its own.
+            DataManager D = Job("データ繰越B", "データ繰越", "X_Number=1;" + Genkagyo, "再計算");
+            AssertResults(D, "", "H06260_T_6_5_1=1;H06260_T_6_5_2=2;H06260_T_6_5_3=3;H06260_T_6_5_4=0;H06260_T_6_7_1=100;H06260_T_6_7_2=300;H06260_T_6_7_3=500;H06260_T_6_2_4=0;"
                 + "H06260_T_6_6_2=27;H06260_T_6_6_18=29;X_JIGYONENDOFROMyy=30;X_JIGYONENDOTOyy=31;K01000_T_2_1_1=29;K01000_T_2_1_4=30");
         }
 

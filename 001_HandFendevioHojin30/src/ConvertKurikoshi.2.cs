@@ -14,8 +14,8 @@ namespace Hand.Fendevio.Hojin30
         /// <summary>
         /// Makes the next period's return: the period moves on a year, the current one becoming the
         /// prior period (K01000_T_2_1_*), unless a Genkagyo return took its next period in
-        /// PreExecute1; a provisional (27) or amended return becomes a final one (1); then the
-        /// schedules are reset (FuhyoProc).
+        /// PreExecute1; a provisional (27) or amended return becomes a final one (1); what the
+        /// PreExecute1 lists carried leaves this period's own entries; then the schedules are reset (FuhyoProc).
         /// </summary>
         public static void Execute(DataManager D)
         {
@@ -32,6 +32,24 @@ namespace Hand.Fendevio.Hojin30
                 if (D["X_SHINKOKUKBNkubunCD"].I == 27 || D["X_SHINKOKUKBNkubunCD"].I == (int)ShinkokuKbn.Syuusei)
                 {
                     D["X_SHINKOKUKBNkubunCD"].SS = "1";
+                }
+                // What PreExecuteCalculateH06260 carried: its list becomes the new period's prior rows, from which
+                // CalculateH06260 builds the list again, and this period's own loss (T_1_11_4 gives T_6_2_4) leaves.
+                if (!D.IsOldEdition && D["X_SHINKOKUKBNkubunCD"].I == (int)ShinkokuKbn.Genkagyo)
+                {
+                    for (int m = 0; m < 3; m++)
+                    {
+                        foreach (int k in new[] { 0, 1, 2, 4, 5, 6 }) D["H06260_T_6_1_" + (10 + 8 * m + k)].SS = D["H06260_T_6_6_" + (2 + 8 * m + k)].S;
+                        D["H06260_T_6_2_" + (1 + m)].SS = D["H06260_T_6_7_" + (1 + m)].S;
+                        D["H06260_T_6_3_" + (1 + m)].SS = D["H06260_T_6_8_" + (1 + m)].S;
+                    }
+                    foreach (string field in new[] { "H06260_T_1_11_1", "H06260_T_1_11_2", "H06260_T_1_11_3", "H06260_T_1_11_4", "H06260_T_6_2_4", "H06260_T_6_3_4" }) D.DeleteValue(field);
+                }
+                // What PreExecuteCalculateH06340 carried into its list: this period's amount and the field it was read from.
+                if (D.IsOldEdition || D["X_SHINKOKUKBNkubunCD"].I == (int)ShinkokuKbn.Genkagyo)
+                {
+                    D.DeleteValue(D["H06310_T_5_1_1"].S == "選択" ? "H06310_T_1_1_1" : "H06320_T_1_1_1");
+                    D.DeleteValue("H06340_T_3_1_1");
                 }
             }
             catch (Exception e)
