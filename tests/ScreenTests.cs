@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Hand.Fendevio.Hojin30;
 using Hand.Fendevio.Lambda;
+using Infragistics.Win.UltraWinToolbars;
 using Xunit;
 using static Hand.Fendevio.Tests.CalculationTests;
 
@@ -170,6 +171,70 @@ namespace Hand.Fendevio.Tests
                 Assert.Equal(30, D["X_JIGYONENDOFROMyy"].I);
                 Assert.Equal(5000000, D["H01010_T_1_1_2"].C);
                 D.Modified = false;
+            }
+        }
+
+        private static bool Enabled(FormMain form, string tool)
+        {
+            return MainWindowTests.Field<UltraToolbarsManager>(form, "Toolbars").Tools[tool].SharedProps.Enabled;
+        }
+
+        [Fact]
+        public void TheTextToolsCopyCutAndPasteTheTextOfACellAndTheFormIsCalculated()
+        {
+            using (FormMain form = MainWindowTests.NewReturn())
+            {
+                DataManager D = MainWindowTests.Field<DataManager>(form, "_dataManager");
+                FormMDIBase screen = Open(form, "H06290_HOJIN");
+                Type(Shown(screen, "H06290_T_3_1_1"), "1000");
+                Type(Shown(screen, "H06290_T_3_1_2"), "500");
+                DataGridViewCell amount = Shown(screen, "H06290_T_3_1_1");
+                amount.DataGridView.CurrentCell = amount.OwningRow.Cells[0];
+                Assert.False(Enabled(form, "テキストの切り取り"));
+                amount.DataGridView.CurrentCell = amount;
+                MainWindowTests.Click(form, "テキストの切り取り");
+                Assert.Equal("500", Shown(screen, "H06290_T_3_1_3").Value);
+                Shown(screen, "H06290_T_3_1_2").DataGridView.CurrentCell = Shown(screen, "H06290_T_3_1_2");
+                MainWindowTests.Click(form, "テキストの貼付");
+                Assert.Equal(1000, D["H06290_T_3_1_2"].C);
+                Assert.Equal("1,000", Shown(screen, "H06290_T_3_1_3").Value);
+                D.Modified = false;
+            }
+        }
+
+        [Fact]
+        public void TheOverwriteSwitchGivesACalculatedAmountToEntryAndBack()
+        {
+            using (FormMain form = MainWindowTests.NewReturn())
+            {
+                DataManager D = MainWindowTests.Field<DataManager>(form, "_dataManager");
+                FormMDIBase screen = Open(form, "HTEKIY_HOJIN");
+                screen.MoveFieldNo("HTEKIY_D_1_C1", 0);
+                Assert.False(Enabled(form, "上書き属性の切り替え"));
+                screen.MoveFieldNo("HTEKIY_D_1_C7", 0);
+                MainWindowTests.Click(form, "上書き属性の切り替え");
+                Assert.Equal(FieldAttribute.DISABLE, (FieldAttribute)(int)Row(D, "HTEKIY1", 1)["A_C7"]);
+                Type(Shown(screen, "HTEKIY_D_1_C7"), "5000");
+                MainWindowTests.Click(form, "上書き属性の切り替え");
+                Assert.Equal(FieldAttribute.DENY, (FieldAttribute)(int)Row(D, "HTEKIY1", 1)["A_C7"]);
+                Assert.Equal(0m, Row(D, "HTEKIY1", 1)["C7"]);
+                D.Modified = false;
+            }
+        }
+
+        [Fact]
+        public void NextAndBackShowThePagesOfAScreenOnTabs()
+        {
+            using (FormMain form = MainWindowTests.NewReturn())
+            {
+                TabControl pages = ((Table_KZTMP1)Open(form, "KZTMP1_KIHON")).tabControl1;
+                Assert.False(Enabled(form, "戻る"));
+                for (int i = 1; i < pages.TabCount; i++) MainWindowTests.Click(form, "次へ");
+                Assert.Equal(pages.TabCount - 1, pages.SelectedIndex);
+                Assert.False(Enabled(form, "次へ"));
+                MainWindowTests.Click(form, "戻る");
+                Assert.Equal(pages.TabCount - 2, pages.SelectedIndex);
+                Assert.True(Enabled(form, "次へ"));
             }
         }
 

@@ -194,6 +194,49 @@ namespace Hand.Fendevio.Lambda
             foreach (Control control in All<Rows>().Concat(Editors())) control.ContextMenuStrip = menu_;
         }
 
+        /// <summary>The text of the active cell when it takes entries, else ""; set, it is written there as typed.</summary>
+        public string ActiveText
+        {
+            get { return EntryCell() == null ? "" : active is Rows ? Convert.ToString(((Rows)active).CurrentCell.Value) : active.Text; }
+            set
+            {
+                Rows rows = active as Rows;
+                if (EntryCell() != null) Commit(EntryCell(), rows, rows == null ? -1 : rows.CurrentCell.RowIndex, value);
+            }
+        }
+
+        private Cell EntryCell()
+        {
+            Cell cell = ActiveCell;
+            return cell == null || IsReadOnly(Attribute(cell, GetActiveRow())) ? null : cell;
+        }
+
+        /// <summary>
+        /// 上書き属性の切り替え: a calculated cell that takes entries (DENY) keeps its value as an entry (DISABLE), and an
+        /// overridden one (DISABLE) is given back to the calculation (DENY), as typing in and emptying the cell do.
+        /// </summary>
+        public void OverWriteChange()
+        {
+            Cell cell = ActiveCell;
+            DataRow row = GetActiveRow();
+            FieldAttribute attribute = cell == null ? FieldAttribute.Normal : Attribute(cell, row);
+            if (attribute != FieldAttribute.DENY && attribute != FieldAttribute.DISABLE) return;
+            attribute = attribute == FieldAttribute.DENY ? FieldAttribute.DISABLE : FieldAttribute.DENY;
+            if (row == null) D[cell.FieldNo].A = attribute;
+            else row["A_" + cell.Column] = (int)attribute;
+            D.Modified = true;
+            D.ForcedInvokeCalculate(cell.FieldNo.Split('_')[0]);
+            FormMDIBase_CalculatedCell(cell.FieldNo);
+        }
+
+        /// <summary>Shows the next page (tab) of the screen, or the previous one.</summary>
+        public void PageChange(bool next_)
+        {
+            TabControl tabs = All<TabControl>().FirstOrDefault();
+            int index = tabs == null ? -1 : tabs.SelectedIndex + (next_ ? 1 : -1);
+            if (index >= 0 && index < tabs.TabCount) tabs.SelectedIndex = index;
+        }
+
         /// <summary>Tells the main window the states of the active cell, of the data and of the pages.</summary>
         public void StateChange()
         {
@@ -278,6 +321,7 @@ namespace Hand.Fendevio.Lambda
                     if (cell != null) Commit(cell, rows, a.RowIndex, Convert.ToString(rows[a.ColumnIndex, a.RowIndex].Value));
                 };
             }
+            foreach (TabControl tabs in All<TabControl>()) tabs.SelectedIndexChanged += (s, a) => StateChange();
             loaded = true;
             DBReDraw();
             base.OnLoad(e);

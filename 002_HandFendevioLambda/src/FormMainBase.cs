@@ -34,18 +34,21 @@ namespace Hand.Fendevio.Lambda
         private static readonly string[][] toolbarTools =
         {
             new[] { "メニュー", "ファイル:新規作成,開く,上書き保存,名前を付けて保存,閉じる,バックアップ,リストア,削除,ステータス変更,税理士基本情報一括変更,終了",
-                "編集:行の挿入,行の削除,行のコピー,行の貼付,行を上へ移動,行を下へ移動",
+                "編集:テキストのコピー,テキストの切り取り,テキストの貼付,上書き属性の切り替え,行の挿入,行の削除,行のコピー,行の貼付,行を上へ移動,行を下へ移動",
                 "処理:再計算,処理選択,印字設定,帳票メニューの設定,データ繰越B,修正申告データ作成,予定申告データ作成B,減価償却データ連動,テキストファイルの出力,納付書伝送ファイル作成",
                 "印刷:印刷プレビュー,白紙印刷,OCR印刷,あて名印刷", "ツール:設定,デバッグ画面,別表六(十七)(H06170),RowDataMonitor,ＤＢデータ作成",
                 "ヘルプ:目次,バージョン情報,SystemInfo" },
             new[] { "帳票", "基本情報:", "法人税:", "地方税:", "納付書:", "一覧:", "電子申告:" },
-            new[] { "標準", "新規作成", "開く", "上書き保存", "閉じる", "印刷プレビュー", "処理選択" },
+            new[] { "標準", "新規作成", "開く", "上書き保存", "閉じる", "印刷プレビュー", "処理選択", "戻る", "次へ" },
             new[] { "再計算ツールバー", "再計算" },
         };
 
         private static readonly string[] debugTools = { "デバッグ画面", "別表六(十七)(H06170)", "RowDataMonitor", "ＤＢデータ作成" };
         /// <summary>The tools that need an open return (the product enables its own ones).</summary>
         private static readonly string[] dataTools = { "上書き保存", "名前を付けて保存", "閉じる", "再計算", "白紙印刷" };
+        private static readonly string[] textTools = { "テキストのコピー", "テキストの切り取り", "テキストの貼付" };
+        /// <summary>The tools that the active screen's cell and page enable (FormMDIBase.StateChange); none without a screen.</summary>
+        private static readonly string[] cellTools = textTools.Concat(new[] { "上書き属性の切り替え", "戻る", "次へ" }).ToArray();
         private static readonly string[] rowTools = { "行の挿入", "行の削除", "行のコピー", "行の貼付", "行を上へ移動", "行を下へ移動" };
         private static readonly DBEditType[] rowEdits = { DBEditType.Insert, DBEditType.Delete, DBEditType.Copy, DBEditType.Paste, DBEditType.DataUp, DBEditType.DataDown };
         private const int RecentCount = 10;
@@ -106,7 +109,7 @@ namespace Hand.Fendevio.Lambda
             TreeTyohyo.NodeMouseClick += (s, e) => { if (e.Node.Name.Contains("_")) TyouhyouShow(e.Node.Name, e.Node.Text); };
             UCDataListRecentOpen.DataFileOpen += path => DataOpen(path);
 
-            foreach (string key in rowTools)
+            foreach (string key in textTools.Concat(rowTools))
             {
                 string tool = key;
                 contextMenuStrip1.Items.Add(key, null, (s, e) => ultraToolbarsManager1_ToolClick(s, new ToolClickEventArgs(Toolbars.Tools[tool], null)));
@@ -188,6 +191,15 @@ namespace Hand.Fendevio.Lambda
                 case "閉じる": DataClose(); break;
                 case "終了": Close(); break;
                 case "再計算": RecalculationProc(); break;
+                case "テキストのコピー":
+                case "テキストの切り取り":
+                    if (mdi != null && mdi.ActiveText != "") Clipboard.SetText(mdi.ActiveText);
+                    if (mdi != null && e.Tool.Key == "テキストの切り取り") mdi.ActiveText = "";
+                    break;
+                case "テキストの貼付": if (mdi != null && Clipboard.ContainsText()) mdi.ActiveText = Clipboard.GetText(); break;
+                case "上書き属性の切り替え": mdi?.OverWriteChange(); break;
+                case "戻る":
+                case "次へ": mdi?.PageChange(e.Tool.Key == "次へ"); break;
                 default:
                     if (e.Tool.Key.Contains("_") && Toolbars.Tools.Contains(e.Tool.Key)) TyouhyouShow(e.Tool.Key, e.Tool.SharedProps.Caption);
                     break;
@@ -205,6 +217,8 @@ namespace Hand.Fendevio.Lambda
         {
             bool alive = _dataManager.IsDataAlive;
             foreach (string key in dataTools.Concat(rowTools)) MenuEnableSetSub(key, alive && (key != "上書き保存" || !_dataManager.IsReadOnly));
+            foreach (string key in cellTools) MenuEnableSetSub(key, false);
+            (ActiveMdiChild as FormMDIBase)?.StateChange();
             TreeTyohyo.Enabled = alive;
             UCDataListRecentOpen.Visible = !alive;
         }
@@ -357,7 +371,7 @@ namespace Hand.Fendevio.Lambda
 
         protected void ChangeCellEditState(bool state_)
         {
-            foreach (string key in new[] { "テキストのコピー", "テキストの切り取り", "テキストの貼付" }) MenuEnableSetSub(key, state_);
+            foreach (string key in textTools) MenuEnableSetSub(key, state_);
         }
 
         protected void ChangeSaveState(bool modified_)
