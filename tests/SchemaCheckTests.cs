@@ -19,7 +19,6 @@ namespace Hand.Fendevio.Tests
         private readonly SchemaCheckClass schema;
         private readonly SchemaIkkatsuCheck check;
         private SchemaErrorClass[] errors;
-        private bool isReCalc;
 
         /// <summary>A new return, the map beside the program and a menu tree of forms (key ID_KUBUN), checked with plain handlers.</summary>
         public SchemaCheckTests()
@@ -31,11 +30,7 @@ namespace Hand.Fendevio.Tests
             check.GetSeqRows += id => D.T.Tables.Cast<DataTable>().Where(t => t.TableName.StartsWith(id)).ToDictionary(t => t.TableName, t => t.Select("", "VIEWIDX"));
             check.GetDatas += (id, row) => new Dictionary<string, DataRow> { { row.Table.TableName, row } };
             check.RowKobetuCheck += (string id, DataRow row, string fields, ref STargets target, bool isIkkatu) => true;
-            check.AfterExecute += (reCalc, list) =>
-            {
-                isReCalc = reCalc;
-                errors = list;
-            };
+            check.AfterExecute += (reCalc, list) => errors = list;
         }
 
         private void Menu(params string[] keys)
@@ -52,21 +47,6 @@ namespace Hand.Fendevio.Tests
             DataRow row = dataTable.Select("", "VIEWIDX").Last();
             foreach (string[] value in values.Split(new[] { ';' }, System.StringSplitOptions.RemoveEmptyEntries).Select(v => v.Split('='))) row[value[0]] = value[1];
             return row;
-        }
-
-        [Fact]
-        public void RowsTheScreenAddsAreCheckedAndTheProgramToldToRecalculate()
-        {
-            Menu("CJIGYO_TIHOU");
-            AddRow(D, "CJIGYO1", "C4=東京都;C5=千代田区;C6=本店;C22=131016");
-            check.GetForm += id =>
-            {
-                D.CreateInitDBRows("CJIGYO1", 2);
-                return null;
-            };
-            check.Execute(new[] { "地方税" });
-            Assert.Equal(new[] { "CJIGYO_D_1_C4@2", "CJIGYO_D_1_C5@2", "CJIGYO_D_1_C22@2" }, errors.Select(e => e.FieldNo + "@" + e.ViewIdx));
-            Assert.True(isReCalc);
         }
 
         private CheckBox[] Pages(FormSchemaCheck form)

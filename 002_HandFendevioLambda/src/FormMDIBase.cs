@@ -125,13 +125,6 @@ namespace Hand.Fendevio.Lambda
             return rows == null ? -1 : rows.CurrentCell.RowIndex;
         }
 
-        /// <summary>The index of the active row among the rows in view, from the first one shown; -1 off a detail row.</summary>
-        public int GetActiveRowIndex()
-        {
-            Rows rows = ActiveRows;
-            return rows == null ? -1 : rows.CurrentCell.RowIndex - rows.FirstDisplayedScrollingRowIndex;
-        }
-
         /// <summary>The field of the active cell (FORM_D_n_Ck for a detail cell), or "".</summary>
         public string GetActiveFldNo()
         {

@@ -24,7 +24,7 @@ namespace Hand.Fendevio.SchemaCheck
 
         /// <summary>Whether the form is filed (checked).</summary>
         public event InvokeTyohyoKobetuCheck TyohyoKobetuCheck;
-        /// <summary>A new screen of the form, made before its check so that it sets up its data as when opened.</summary>
+        /// <summary>A new screen of the form; the check reads the return's data and asks for none.</summary>
         public event InvokeGetForm GetForm;
         /// <summary>Whether the row is checked for the item of these fields.</summary>
         public event InvokeRowKobetuCheck RowKobetuCheck;
@@ -69,7 +69,6 @@ namespace Hand.Fendevio.SchemaCheck
                     STargets target = STargets.Required;
                     if (key.Length != 2 || !schema.Forms.TryGetValue(key[0], out form) || !pages_.Contains(form.Page)
                         || !TyohyoKobetuCheck(key[0], key[1], ref target)) continue;
-                    using (GetForm?.Invoke(key[0])) { }
                     DataRow[] rows = GetSeqRows(key[0]).Values.SelectMany(r => r).ToArray();
                     foreach (Detail detail in form.Details)
                     {

@@ -49,7 +49,6 @@ namespace Hand.Fendevio.Lambda.Print
             settings.PrintRange = radioAll.Checked ? PrintRange.AllPages : PrintRange.SomePages;
             settings.FromPage = radioCurrent.Checked ? CurrentPageNo : (int)numericFrom.Value;
             settings.ToPage = radioCurrent.Checked ? CurrentPageNo : (int)numericTo.Value;
-            PrinterSettings previous = Document.PrinterSettings;
             Document.PrinterSettings = settings;
             Document.PrintableRect = Printer.PrintableRect;
             Document.PrintController = new StandardPrintController();
