@@ -84,10 +84,14 @@ namespace Hand.Fendevio.Tests
             };
         }
 
-        /// <summary>Presses a button of the program's message.</summary>
-        internal static Func<Form, bool> Message(string button)
+        /// <summary>Presses a button of the program's message, whose text is checked when it is given.</summary>
+        internal static Func<Form, bool> Message(string button, string text = null)
         {
-            return form => form.Controls.ContainsKey("textBoxDetail") && On<Form>(f => Click(f, button))(form);
+            return form => form.Controls.ContainsKey("textBoxDetail") && On<Form>(f =>
+            {
+                if (text != null) Assert.Equal(text, f.Controls["labelMain"].Text);
+                Click(f, button);
+            })(form);
         }
 
         internal static void Click(Control owner, string name)
@@ -164,30 +168,48 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
-        public void TwoReturnsAreBackedUpAndOneIsRestored()
+        public void TwoReturnsOfOneNameAreBackedUpApartAndOneIsRestoredToItsFolder()
         {
             using (DataFolder data = new DataFolder())
             using (FormMain main = User.Window())
             {
-                string a = data.Save("a", "X_Number=1"), b = data.Save("b", "X_Number=2");
-                User.Answer(() => MainWindowTests.Click(main, "バックアップ"), User.On<FormBackup>(f => { User.Click(f, "すべて選択"); User.Click(f, "バックアップ"); }),
-                    f => f.Controls.ContainsKey("textBoxDetail") && User.On<Form>(m => { Assert.Equal("2件のデータをバックアップしました。", m.Controls["labelMain"].Text); User.Click(m, "LambdaOK"); })(f),
-                    User.On<FormBackup>(f => f.Close()));
+                string a = data.Save("a", "X_Number=1"), b = Path.Combine(data.Path, "sub", "a.xml");
+                Directory.CreateDirectory(Path.GetDirectoryName(b));
+                File.Move(data.Save("b", "X_Number=2"), b);
+                Func<Form, bool>[] search = { User.On<FormBackup>(f => User.Click(f, "検索")), User.On<FormSearch>(f => { f.Controls.Find("法人№・法人名・ファイル名", true)[0].Text = "a"; User.Click(f, "OK"); }) };
+                User.Answer(() => MainWindowTests.Click(main, "バックアップ"), search.Concat(new[] { User.On<FormBackup>(f => { User.Click(f, "すべて選択"); User.Click(f, "バックアップ"); }),
+                    User.Message("LambdaOK", "2件のデータをバックアップしました。"), User.On<FormBackup>(f => f.Close()) }).ToArray());
                 File.Delete(a);
                 File.Delete(b);
-                User.Answer(() => MainWindowTests.Click(main, "リストア"), User.On<FormBackup>(f =>
+                User.Answer(() => MainWindowTests.Click(main, "リストア"), search.Concat(new[] { User.On<FormBackup>(f =>
                 {
-                    Assert.Equal(2, User.List(f).Rows.Count);
-                    User.List(f).Rows[0]["選択"] = true;
+                    Assert.Equal(new object[] { "a", Path.Combine("sub", "a") }, User.List(f).Rows.Cast<DataRow>().Select(r => r["ファイル名"]));
+                    User.List(f).Rows[1]["選択"] = true;
                     User.Click(f, "リストア");
                 }), User.Message("LambdaOK"), User.On<FormBackup>(f => User.Click(f, "ログ")), User.On<FormBackupLog>(f =>
                 {
                     Assert.Equal(new object[] { "バックアップ", "バックアップ", "リストア" }, f.Controls.OfType<DataGridView>().First().Rows.Cast<DataGridViewRow>().Skip(f.Controls.OfType<DataGridView>().First().Rows.Count - 3).Select(r => r.Cells[1].Value));
                     f.Close();
-                }), User.On<FormBackup>(f => f.Close()));
-                Assert.True(File.Exists(a));
-                Assert.False(File.Exists(b));
-                Assert.Equal("1", UserControlDataList.ReadReturn(a)["X_Number"].S);
+                }), User.On<FormBackup>(f => f.Close()) }).ToArray());
+                Assert.False(File.Exists(a));
+                Assert.Equal("2", UserControlDataList.ReadReturn(b)["X_Number"].S);
+            }
+        }
+
+        [Fact]
+        public void TheOpenReturnIsLeftAsItIsByARestore()
+        {
+            using (DataFolder data = new DataFolder())
+            using (FormMain main = User.Window())
+            {
+                string a = data.Save("a", "X_Number=1");
+                Directory.CreateDirectory(FormBackup.Folder);
+                data.Save(Path.Combine("Backup", "a"), "X_Number=5");
+                data.Save(Path.Combine("Backup", "b"), "X_Number=6");
+                Assert.True(main.DataOpen(a));
+                User.Answer(() => MainWindowTests.Click(main, "リストア"), User.On<FormBackup>(f => { User.Click(f, "すべて選択"); User.Click(f, "リストア"); }),
+                    User.Message("LambdaOK", "1件のデータをリストアしました。"), User.On<FormBackup>(f => f.Close()));
+                Assert.Equal(new[] { "1", "6" }, new[] { "a", "b" }.Select(n => UserControlDataList.ReadReturn(Path.Combine(data.Path, n + ".xml"))["X_Number"].S));
             }
         }
 
@@ -198,9 +220,9 @@ namespace Hand.Fendevio.Tests
             using (FormMain main = User.Window())
             {
                 string path = data.Save("a", "X_Number=1");
-                User.Answer(() => MainWindowTests.Click(main, "ステータス変更"), User.On<FormStatusEdit>(f => { User.List(f).Rows[0]["ステータス"] = "H_END"; f.Close(); }));
+                User.Answer(() => MainWindowTests.Click(main, "ステータス変更"), User.On<FormStatusEdit>(f => { User.List(f).Rows[0]["ステータス"] = "完了"; f.Close(); }));
                 UserControlDataList list = new UserControlDataList { CurrentDirectory = data.Path };
-                Assert.Equal("H_END", list.List.Rows[0]["ステータス"]);
+                Assert.Equal("完了", list.List.Rows[0]["ステータス"]);
                 Assert.Equal("H_END", UserControlDataList.ReadReturn(path)["X_STATUS"].S);
             }
         }
@@ -254,6 +276,23 @@ namespace Hand.Fendevio.Tests
                 }), User.On<FormOpen>(f => f.Close()));
                 Assert.False(File.Exists(Path.Combine(data.Path, "sub", "b.xml")));
                 Assert.Equal("丙株式会社", UserControlDataList.ReadReturn(Path.Combine(data.Path, "sub", "c.xml"))["K01000_T_1_1_3"].S);
+            }
+        }
+
+        [Fact]
+        public void APropertyNameThatAnotherReturnHasIsRefusedAndNothingIsWritten()
+        {
+            using (DataFolder data = new DataFolder())
+            using (FormMain main = User.Window())
+            {
+                string[] paths = { data.Save("a", "X_Number=1;K01000_T_1_1_3=甲株式会社"), data.Save("b", "X_Number=2;K01000_T_1_1_3=乙株式会社") };
+                User.Answer(() => MainWindowTests.Click(main, "開く"), User.On<FormOpen>(f => { User.Select(f, 0); MainWindowTests.Click(f, "プロパティ"); }), User.On<DialogPropertyEdit>(f =>
+                {
+                    f.Controls.Find("ファイル名", true)[0].Text = "b";
+                    f.Controls.Find("法人名", true)[0].Text = "丙株式会社";
+                    User.Click(f, "OK");
+                }), User.Message("LambdaOK", "bという名前のデータはすでにあります。\r\n別の名前を指定してください。"), User.On<FormOpen>(f => f.Close()));
+                Assert.Equal(new[] { "甲株式会社", "乙株式会社" }, paths.Select(p => UserControlDataList.ReadReturn(p)["K01000_T_1_1_3"].S));
             }
         }
 

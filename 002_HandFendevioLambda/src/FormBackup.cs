@@ -28,7 +28,7 @@ namespace Hand.Fendevio.Lambda
             ShowInTaskbar = false;
             Size = new Size(900, 600);
             list.DataManager = D;
-            textBoxFolder.Text = Path.Combine(ConfigManager.GetInstance().Setting.DataDirectory, "Backup");
+            textBoxFolder.Text = Folder;
             textBoxFolder.TextChanged += (s, e) => { if (!isBackup) list.CurrentDirectory = textBoxFolder.Text; };
             FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true };
             panel.Controls.Add(new Label { Text = isBackup ? "バックアップ先" : "リストア元", AutoSize = true, Anchor = AnchorStyles.Left });
@@ -44,6 +44,9 @@ namespace Hand.Fendevio.Lambda
             Controls.AddRange(new Control[] { list, panel });
             list.BringToFront();
         }
+
+        /// <summary>The backup folder that the dialog offers: Backup in the data folder.</summary>
+        public static string Folder { get { return Path.Combine(ConfigManager.GetInstance().Setting.DataDirectory, "Backup"); } }
 
         public FormSearch SearchForm { get; set; }
         public FormBackupLog BackupLogForm { get; set; }
@@ -63,13 +66,15 @@ namespace Hand.Fendevio.Lambda
 
         private void Execute()
         {
-            List<string> files = list.SelectedFiles;
-            if (files.Count == 0) return;
             string folder = isBackup ? textBoxFolder.Text : ConfigManager.GetInstance().Setting.DataDirectory;
-            Directory.CreateDirectory(folder);
+            // A copy keeps the return's path under the listed folder; the open return is not restored over (as 削除 leaves it).
+            Func<string, string> copyOf = file => Path.Combine(folder, file.Substring(list.CurrentDirectory.TrimEnd(Path.DirectorySeparatorChar).Length + 1));
+            List<string> files = list.SelectedFiles.Where(f => isBackup || !list.IsOpen(copyOf(f))).ToList();
+            if (files.Count == 0) return;
             foreach (string file in files)
             {
-                string copy = Path.Combine(folder, Path.GetFileName(file));
+                string copy = copyOf(file);
+                Directory.CreateDirectory(Path.GetDirectoryName(copy));
                 File.Copy(file, copy, true);
                 FormBackupLog.Write(Text, file, copy);
             }

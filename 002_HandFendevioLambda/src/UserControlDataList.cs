@@ -36,6 +36,8 @@ namespace Hand.Fendevio.Lambda
             new[] { "法人№", "X_Number" }, new[] { "法人名", LambdaMainProperty.NameField }, new[] { "法人区分", "K01000_T_1_1_19" },
             new[] { "事業年度", null }, new[] { "申告区分", "X_SHINKOKUKBNkubunCD" }, new[] { STATUS, "X_STATUS" },
         };
+        // Each status (X_STATUS) with the text that the list, its filter and its preview show for it.
+        private static readonly string[][] statuses = { new[] { "", "" }, new[] { DataStatusType.H_INPUT.ToString(), "入力中" }, new[] { DataStatusType.H_END.ToString(), "完了" } };
 
         private readonly DataGridView grid = new DataGridView
         {
@@ -56,7 +58,7 @@ namespace Hand.Fendevio.Lambda
             foreach (DataColumn column in List.Columns)
             {
                 DataGridViewColumn view = column.ColumnName == CHECK ? new DataGridViewCheckBoxColumn()
-                    : column.ColumnName == STATUS ? new DataGridViewComboBoxColumn { DataSource = new[] { "" }.Concat(Enum.GetNames(typeof(DataStatusType))).ToList() }
+                    : column.ColumnName == STATUS ? new DataGridViewComboBoxColumn { DataSource = statuses.Select(t => t[1]).ToList() }
                     : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                 view.Name = view.HeaderText = view.DataPropertyName = column.ColumnName;
                 view.ReadOnly = column.ColumnName != CHECK;
@@ -72,12 +74,12 @@ namespace Hand.Fendevio.Lambda
             grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) DataFileOpen?.Invoke((string)((DataRowView)grid.Rows[e.RowIndex].DataBoundItem)[FILE]); };
             List.ColumnChanged += (s, e) =>
             {
-                if (!reading && e.Column.ColumnName == STATUS) Change((string)e.Row[FILE], D => D["X_STATUS"].SS = (string)e.ProposedValue);
+                if (!reading && e.Column.ColumnName == STATUS) Change((string)e.Row[FILE], D => D["X_STATUS"].SS = statuses.First(t => t[1] == (string)e.ProposedValue)[0]);
             };
 
             SystemFilter = new DataListFilter { Dock = DockStyle.Top, DropDownStyle = ComboBoxStyle.DropDownList };
             SystemFilter.FilterItems.Add("すべてのデータ");
-            SystemFilter.FilterItems.AddRange(Enum.GetNames(typeof(DataStatusType)));
+            SystemFilter.FilterItems.AddRange(statuses.Skip(1).Select(t => t[1]).ToArray());
             SystemFilter.SelectedIndex = 0;
             SystemFilter.SelectedIndexChanged += (s, e) =>
                 List.DefaultView.RowFilter = SystemFilter.SelectedIndex > 0 ? STATUS + " = '" + SystemFilter.SelectedItem + "'" : "";
@@ -90,6 +92,13 @@ namespace Hand.Fendevio.Lambda
             }
             Controls.AddRange(new Control[] { grid, SystemFilter, buttonPanel });
             grid.BringToFront();
+        }
+
+        /// <summary>A status chosen is saved when its row is left; the form closing leaves it too.</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (ParentForm != null) ParentForm.FormClosing += (s, a) => { grid.EndEdit(); BindingContext[List].EndCurrentEdit(); };
         }
 
         /// <summary>A row was opened (double click): the path of its return.</summary>
@@ -141,7 +150,9 @@ namespace Hand.Fendevio.Lambda
             reading = true;
             List.Rows.Clear();
             SearchOption option = IsAllDataShow || SearchText != "" ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly;
-            IEnumerable<string> files = Directory.Exists(currentDirectory) ? Directory.GetFiles(currentDirectory, "*", option).OrderBy(p => p) : recentFiles.Where(File.Exists);
+            // The copies of the backup folder are listed only from within it, not as returns of the data folder.
+            string backup = FormBackup.Folder + Path.DirectorySeparatorChar;
+            IEnumerable<string> files = Directory.Exists(currentDirectory) ? Directory.GetFiles(currentDirectory, "*", option).Where(p => !p.StartsWith(backup) || (currentDirectory + Path.DirectorySeparatorChar).StartsWith(backup)).OrderBy(p => p) : recentFiles.Where(File.Exists);
             foreach (string path in files)
             {
                 DataManager D = ReadReturn(path);
@@ -153,7 +164,7 @@ namespace Hand.Fendevio.Lambda
                 row[NAME] = Path.ChangeExtension(path, null).Substring(folder.Length + 1);
                 row[FILE] = path;
                 row["更新日時"] = File.GetLastWriteTime(path).ToString("yyyy/MM/dd HH:mm");
-                foreach (string[] property in properties) row[property[0]] = property[1] != null ? D[property[1]].S : D["X_JIGYONENDOFROMyy"].I == 0 ? ""
+                foreach (string[] property in properties) row[property[0]] = property[0] == STATUS ? statuses.FirstOrDefault(t => t[0] == D[property[1]].S)?[1] ?? D[property[1]].S : property[1] != null ? D[property[1]].S : D["X_JIGYONENDOFROMyy"].I == 0 ? ""
                     : string.Format("{0}.{1}.{2}～{3}.{4}.{5}", D["X_JIGYONENDOFROMyy"].I, D["X_JIGYONENDOFROMmm"].I, D["X_JIGYONENDOFROMdd"].I, D["X_JIGYONENDOTOyy"].I, D["X_JIGYONENDOTOmm"].I, D["X_JIGYONENDOTOdd"].I);
                 if (new[] { NAME, "法人№", "法人名" }.Any(c => ((string)row[c]).Contains(SearchText))) List.Rows.Add(row);
             }
