@@ -125,10 +125,11 @@ namespace Hand.Fendevio.Tests
             Assert.Contains("H01011/1 H01010_T_5_1_2#0=1", Printed(Load("H01011", D, p => { })));
         }
 
+        // H06202's input is held by H06200, as its screen shows.
         [Fact]
         public void SelectAllTicksBothCopiesOfTheFormsWithInputAndClearsThemAgain()
         {
-            DataManager D = WithRows(NewReturn("", "MainMenu=H06201 HOJIN;MainMenu=H08000 HOJIN", false), "H080001", 1, i => i);
+            DataManager D = WithRows(NewReturn("", "MainMenu=H06201 HOJIN;MainMenu=H06202 HOJIN;MainMenu=H08000 HOJIN;H06200_T_1_2_1=5", false), "H080001", 1, i => i);
             using (PrintHakushiDialog dialog = new PrintHakushiDialog { DataManager = D })
             {
                 dialog.Show();
@@ -138,7 +139,7 @@ namespace Hand.Fendevio.Tests
                 Func<IEnumerable<string>> ticked = () => grid.Rows.Cast<DataGridViewRow>()
                     .Where(r => true.Equals(r.Cells[(int)Index.Print.Teishutsu].Value) && true.Equals(r.Cells[(int)Index.Print.Hikae].Value)).Select(r => (string)r.Cells[(int)Index.Print.ID].Value);
                 all.PerformClick();
-                Assert.Equal(new[] { "H08000" }, ticked());
+                Assert.Equal(new[] { "H06202", "H08000" }, ticked());
                 all.PerformClick();
                 Assert.Empty(ticked());
             }

@@ -11,8 +11,8 @@ namespace Hand.Fendevio.Hojin30
 
     /// <summary>
     /// A screen printed one record at a time (ViewIdx, the record's VIEWIDX). Given a record table, it shows that table's
-    /// form too, and dataGridView1 lists the records (Idx, JigyoshoMei, KenMei): the one chosen there is the record, and
-    /// the active row of the table; else the record is the active row (the first when none).
+    /// form too (Schema.txt's S), and dataGridView1 lists the records (Idx, JigyoshoMei, KenMei): the one chosen there is
+    /// the record, and the active row of the table; else the record is the active row (the first when none).
     /// </summary>
     public abstract class RecordTable : FormMDIBase
     {
@@ -27,7 +27,6 @@ namespace Hand.Fendevio.Hojin30
             filter = filter_;
             nameColumn = nameColumn_;
             kenColumn = kenColumn_;
-            FormIds = FormIds.Concat(new[] { table_.Substring(0, 6) }).Distinct().ToArray();
             dataGridView1 = new DataGridView
             {
                 Dock = DockStyle.Left, Width = 300, ReadOnly = true, AllowUserToAddRows = false, RowHeadersVisible = false,
@@ -311,7 +310,6 @@ namespace Hand.Fendevio.Hojin30
     {
         public Table_H06013(DataManager dataManager_) : base(dataManager_, "1", "2", "3")
         {
-            FormIds = new[] { "H06013", "H06010" };
         }
     }
 
@@ -351,7 +349,6 @@ namespace Hand.Fendevio.Hojin30
     {
         public Table_DORGNZ(DataManager dataManager_) : base(dataManager_)
         {
-            FormIds = new[] { "DORGNZ", "C06000", "C20000" };
         }
     }
 
@@ -360,7 +357,6 @@ namespace Hand.Fendevio.Hojin30
     {
         public Table_C20001(DataManager dataManager_) : base(dataManager_)
         {
-            FormIds = new[] { "C20001", "C20000" };
         }
     }
 
@@ -369,7 +365,6 @@ namespace Hand.Fendevio.Hojin30
     {
         public Table_C06430(DataManager dataManager_) : base(dataManager_)
         {
-            FormIds = new[] { "C06430", "C06000" };
         }
     }
 
@@ -378,7 +373,6 @@ namespace Hand.Fendevio.Hojin30
     {
         public Table_H06390(DataManager dataManager_) : base(dataManager_)
         {
-            FormIds = new[] { "H06390", "H06090" };
         }
     }
 

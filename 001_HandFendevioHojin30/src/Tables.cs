@@ -4,7 +4,7 @@ namespace Hand.Fendevio.Hojin30
 {
     // The entry screens that show their forms as FormMDIBase lays them out (FormMain.GetMdiChildInstance opens them).
     // Some show the data of another form (FormMain.TyohyoOpen, the processing dialogs, the forms deleted with the menu),
-    // 基本情報 also the return's own fields (X).
+    // 基本情報 also the return's own fields (X): Schema.txt's S lines list them.
     public class Table_C06003 : FormMDIBase { public Table_C06003(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_C06100 : FormMDIBase { public Table_C06100(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_C06110 : FormMDIBase { public Table_C06110(DataManager dataManager_) : base(dataManager_) { } }
@@ -34,13 +34,13 @@ namespace Hand.Fendevio.Hojin30
     public class Table_CKYOTU_1 : FormMDIBase { public Table_CKYOTU_1(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_DKIHON : FormMDIBase { public Table_DKIHON(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_DSOUFU : FormMDIBase { public Table_DSOUFU(DataManager dataManager_) : base(dataManager_) { } }
-    public class Table_H01011 : FormMDIBase { public Table_H01011(DataManager dataManager_) : base(dataManager_) { FormIds = new[] { "H01011", "H01010" }; } }
+    public class Table_H01011 : FormMDIBase { public Table_H01011(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_H01012 : FormMDIBase { public Table_H01012(DataManager dataManager_) : base(dataManager_) { } }
-    public class Table_H01021 : FormMDIBase { public Table_H01021(DataManager dataManager_) : base(dataManager_) { FormIds = new[] { "H01021", "H01020" }; } }
+    public class Table_H01021 : FormMDIBase { public Table_H01021(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_H01022 : FormMDIBase { public Table_H01022(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_H02000 : FormMDIBase { public Table_H02000(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_H03010 : FormMDIBase { public Table_H03010(DataManager dataManager_) : base(dataManager_) { } }
-    public class Table_H03011 : FormMDIBase { public Table_H03011(DataManager dataManager_) : base(dataManager_) { FormIds = new[] { "H03011", "H03010" }; } }
+    public class Table_H03011 : FormMDIBase { public Table_H03011(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_H04000 : FormMDIBase { public Table_H04000(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_H05020 : FormMDIBase { public Table_H05020(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_H06020 : FormMDIBase { public Table_H06020(DataManager dataManager_) : base(dataManager_) { } }
@@ -57,16 +57,16 @@ namespace Hand.Fendevio.Hojin30
     public class Table_H06170 : FormMDIBase { public Table_H06170(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_H06200 : FormMDIBase { public Table_H06200(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_H06201 : FormMDIBase { public Table_H06201(DataManager dataManager_) : base(dataManager_) { } }
-    public class Table_H06202 : FormMDIBase { public Table_H06202(DataManager dataManager_) : base(dataManager_) { FormIds = new[] { "H06202", "H06200" }; } }
+    public class Table_H06202 : FormMDIBase { public Table_H06202(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_H06250 : FormMDIBase { public Table_H06250(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_H06256 : FormMDIBase { public Table_H06256(DataManager dataManager_) : base(dataManager_) { } }
-    public class Table_H06261 : FormMDIBase { public Table_H06261(DataManager dataManager_) : base(dataManager_) { FormIds = new[] { "H06261", "H06260" }; } }
-    public class Table_H06262 : FormMDIBase { public Table_H06262(DataManager dataManager_) : base(dataManager_) { FormIds = new[] { "H06262", "H06260" }; } }
+    public class Table_H06261 : FormMDIBase { public Table_H06261(DataManager dataManager_) : base(dataManager_) { } }
+    public class Table_H06262 : FormMDIBase { public Table_H06262(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_H06290 : FormMDIBase { public Table_H06290(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_H06340 : FormMDIBase { public Table_H06340(DataManager dataManager_) : base(dataManager_) { } }
-    public class Table_H06350 : FormMDIBase { public Table_H06350(DataManager dataManager_) : base(dataManager_) { FormIds = new[] { "H06350", "H06310" }; } }
-    public class Table_H06370 : FormMDIBase { public Table_H06370(DataManager dataManager_) : base(dataManager_) { FormIds = new[] { "H06370", "H06320" }; } }
-    public class Table_H06380 : FormMDIBase { public Table_H06380(DataManager dataManager_) : base(dataManager_) { FormIds = new[] { "H06380", "H06330" }; } }
+    public class Table_H06350 : FormMDIBase { public Table_H06350(DataManager dataManager_) : base(dataManager_) { } }
+    public class Table_H06370 : FormMDIBase { public Table_H06370(DataManager dataManager_) : base(dataManager_) { } }
+    public class Table_H06380 : FormMDIBase { public Table_H06380(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_H06490 : FormMDIBase { public Table_H06490(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_H06510 : FormMDIBase { public Table_H06510(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_H06520 : FormMDIBase { public Table_H06520(DataManager dataManager_) : base(dataManager_) { } }
@@ -117,9 +117,9 @@ namespace Hand.Fendevio.Hojin30
     public class Table_HT0056 : FormMDIBase { public Table_HT0056(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_HT0057 : FormMDIBase { public Table_HT0057(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_HT0058 : FormMDIBase { public Table_HT0058(DataManager dataManager_) : base(dataManager_) { } }
-    public class Table_K01000 : FormMDIBase { public Table_K01000(DataManager dataManager_) : base(dataManager_) { FormIds = new[] { "K01000", "X" }; } }
-    public class Table_KYOTEI : FormMDIBase { public Table_KYOTEI(DataManager dataManager_) : base(dataManager_) { FormIds = new[] { "KYOTEI", "K01000", "X" }; } }
-    public class Table_KZDAIS : FormMDIBase { public Table_KZDAIS(DataManager dataManager_) : base(dataManager_) { FormIds = new[] { "KZDAIS", "KZDAIR" }; } }
+    public class Table_K01000 : FormMDIBase { public Table_K01000(DataManager dataManager_) : base(dataManager_) { } }
+    public class Table_KYOTEI : FormMDIBase { public Table_KYOTEI(DataManager dataManager_) : base(dataManager_) { } }
+    public class Table_KZDAIS : FormMDIBase { public Table_KZDAIS(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_LFUKEN : FormMDIBase { public Table_LFUKEN(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_LITRAN : FormMDIBase { public Table_LITRAN(DataManager dataManager_) : base(dataManager_) { } }
     public class Table_LKURIC : FormMDIBase { public Table_LKURIC(DataManager dataManager_) : base(dataManager_) { } }

@@ -22,6 +22,7 @@ namespace Hand.Fendevio.Lambda
 
         private static Dictionary<string, Dictionary<string, Type>> schemaForms;
         private static List<string[]> schemaTables;
+        private static Dictionary<string, string[]> schemaDataForms;
         private static string[] calculateOrder;
         private static ICalculate[] calculations;
         private static int scannedAssemblies;
@@ -131,6 +132,20 @@ namespace Hand.Fendevio.Lambda
             return schemaForms.TryGetValue(formId_, out fields) ? fields : new Dictionary<string, Type>();
         }
 
+        /// <summary>The forms whose data a form's screen shows and its printing looks for: its own, then those that hold data of it (Schema.txt's S).</summary>
+        public static string[] GetDataForms(string formId_)
+        {
+            LoadSchema();
+            string[] forms;
+            return new[] { formId_ }.Concat(schemaDataForms.TryGetValue(formId_, out forms) ? forms : new string[0]).ToArray();
+        }
+
+        /// <summary>The detail tables of a form: its ID and a number (FORMn).</summary>
+        public IEnumerable<DataTable> DetailTables(string formId_)
+        {
+            return T.Tables.Cast<DataTable>().Where(t => t.TableName.Length > formId_.Length && t.TableName.StartsWith(formId_) && t.TableName.Substring(formId_.Length).All(char.IsDigit));
+        }
+
         /// <summary>Gives the detail table at least count rows, numbering new rows on from VIEWIDX 1.</summary>
         public void CreateInitDBRows(string tableName_, int count_)
         {
@@ -186,9 +201,8 @@ namespace Hand.Fendevio.Lambda
             foreach (string id in formIds_)
             {
                 Remove(HashRows(id + "_"));
-                foreach (DataTable table in T.Tables)
-                    if (table.TableName.Length > id.Length && table.TableName.StartsWith(id) && table.TableName.Substring(id.Length).All(char.IsDigit))
-                        table.Rows.Clear();
+                foreach (DataTable table in DetailTables(id))
+                    table.Rows.Clear();
             }
             Modified = true;
         }
@@ -339,6 +353,7 @@ namespace Hand.Fendevio.Lambda
             if (schemaForms != null) return;
             Dictionary<string, Dictionary<string, Type>> forms = new Dictionary<string, Dictionary<string, Type>>();
             schemaTables = new List<string[]>();
+            schemaDataForms = new Dictionary<string, string[]>();
             calculateOrder = new string[0];
             foreach (string line in File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Schema.txt")))
             {
@@ -346,6 +361,7 @@ namespace Hand.Fendevio.Lambda
                 if (parts.Length < 2 || line.StartsWith("#")) continue;
                 if (parts[0] == "C") calculateOrder = parts.Skip(1).ToArray();
                 else if (parts[0] == "T") schemaTables.Add(parts.Skip(1).ToArray());
+                else if (parts[0] == "S") schemaDataForms[parts[1]] = parts.Skip(2).ToArray();
                 else forms[parts[1]] = parts.Skip(2).Select(c => c.Split(':')).ToDictionary(c => parts[1] + "_" + c[0], c => TypeOf(c[1]));
             }
             schemaForms = forms;

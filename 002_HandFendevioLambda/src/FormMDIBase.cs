@@ -47,14 +47,14 @@ namespace Hand.Fendevio.Lambda
         private int calcColor;
         private bool loaded;
 
-        /// <summary>The forms whose single values and detail tables a screen without cells of its own shows; first its own.</summary>
+        /// <summary>The forms whose single values and detail tables a screen without cells of its own shows; first its own (DataManager.GetDataForms).</summary>
         protected string[] FormIds;
 
         public FormMDIBase()
         {
             // Table_CJIGYO_0 is form CJIGYO, Dialog_C06000JIgyoZeiMenjyo form C06000: an ID has six characters at most.
             string name = GetType().Name, id = name.Substring(name.IndexOf('_') + 1).Split('_')[0];
-            FormIds = new[] { id.Length > 6 ? id.Substring(0, 6) : id };
+            FormIds = DataManager.GetDataForms(id.Length > 6 ? id.Substring(0, 6) : id);
             DummyScrollControl = new Control { Size = new Size(1, 1) };
             Controls.Add(DummyScrollControl);
             AutoScroll = true;

@@ -77,10 +77,10 @@ namespace Hand.Fendevio.FendevioShared30
 {
     public static class FendevioShared
     {
-        /// <summary>Whether the form holds input: a single value neither empty nor zero, or a row of one of its detail tables.</summary>
+        /// <summary>Whether the form holds input: a single value neither empty nor zero, or a row of one of its detail tables, in it or in a form that holds data of it.</summary>
         public static bool IsSelect(DataManager dm_, string id_)
         {
-            return dm_.IsExistHashData(id_, new Dictionary<string, string>()) || Enumerable.Range(1, 9).Any(n => dm_.IsExistTableData(id_ + n));
+            return DataManager.GetDataForms(id_).Any(f => dm_.IsExistHashData(f, new Dictionary<string, string>()) || dm_.DetailTables(f).Any(t => t.Rows.Count > 0));
         }
     }
 }
