@@ -156,7 +156,12 @@ namespace Hand.Fendevio.Tests
             Assert.True(printed.Select(p => p.Split(' ')[0]).Distinct().Count() > 1);
 
             DataManager D = WithRows(NewReturn("H11010", "T_1_1_1=250;T_1_1_2=0", false), "H110101", 60, i => i);
+            DataTable tenth = D.T.Tables["H110101"].Clone();
+            tenth.TableName = "H1101010";
+            D.T.Tables.Add(tenth);
+            WithRows(D, "H1101010", 1, i => 7);
             printed = Printed(Shown(() => new PrintHojin(D).Preview("H11010")));
+            Assert.Contains(printed, p => p.EndsWith(" H11010_D_10_C10#0=7"));
             Assert.Equal(Enumerable.Range(0, 60), printed.Where(p => p.Contains("_D_1_C10#")).Select(p => int.Parse(p.Split('#')[1].Split('=')[0])));
             Assert.Equal(new[] { "H11010/1 H11010_T_1_1_1#0=250" }, printed.Where(p => p.StartsWith("H11010/1 ") && p.Contains("_T_")));
         }

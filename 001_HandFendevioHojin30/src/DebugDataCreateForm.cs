@@ -26,22 +26,15 @@ namespace Hand.Fendevio.Hojin30
             ClientSize = new Size(480, 520);
             foreach (DataRow row in D.T.Tables["MainMenu"].Rows) listForms.Items.Add(row["ID"] + " " + row["MEI"]);
             Panel buttons = new Panel { Dock = DockStyle.Bottom, Height = 32 };
-            AddButton(buttons, "全選択", "buttonAll", () => { for (int i = 0; i < listForms.Items.Count; i++) listForms.SetItemChecked(i, true); });
-            AddButton(buttons, "作成", "buttonCreate", () =>
+            FormBase.AddButton(buttons, "全選択", () => { for (int i = 0; i < listForms.Items.Count; i++) listForms.SetItemChecked(i, true); }, "buttonAll").Dock = DockStyle.Right;
+            FormBase.AddButton(buttons, "作成", () =>
             {
                 Create(listForms.CheckedItems.Cast<string>().Select(i => i.Split(' ')[0]));
                 Close();
-            });
-            AddButton(buttons, "閉じる", "buttonClose", Close);
+            }, "buttonCreate").Dock = DockStyle.Right;
+            FormBase.AddButton(buttons, "閉じる", Close, "buttonClose").Dock = DockStyle.Right;
             Controls.Add(listForms);
             Controls.Add(buttons);
-        }
-
-        private static void AddButton(Control panel_, string text_, string name_, Action click_)
-        {
-            Button button = new Button { Text = text_, Name = name_, Dock = DockStyle.Right, Width = 90 };
-            button.Click += (s, e) => click_();
-            panel_.Controls.Add(button);
         }
 
         private void Create(IEnumerable<string> formIds_)
@@ -57,7 +50,7 @@ namespace Hand.Fendevio.Hojin30
                     {
                         D[field.Key].C = random.Next(1, 1000) * 1000m;
                     }
-                    foreach (DataTable table in RowDebugForm.DetailTables(D.T, id))
+                    foreach (DataTable table in D.DetailTables(id))
                     {
                         D.CreateInitDBRows(table.TableName, DetailRows);
                         foreach (DataRow row in table.Select("VIEWIDX <= " + DetailRows))

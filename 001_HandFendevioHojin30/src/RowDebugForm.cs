@@ -22,14 +22,7 @@ namespace Hand.Fendevio.Hojin30
             TabControl tabs = new TabControl { Dock = DockStyle.Fill, Name = "tabControlRows" };
             Controls.Add(tabs);
             AddTable(tabs, new DataView(T.Tables[DataManager.HASH], "KEY LIKE '" + id + "_*'", "KEY", DataViewRowState.CurrentRows));
-            foreach (DataTable table in DetailTables(T, id)) AddTable(tabs, new DataView(table, "", "VIEWIDX", DataViewRowState.CurrentRows));
-        }
-
-        /// <summary>The detail tables of a form: its ID and a number.</summary>
-        internal static IEnumerable<DataTable> DetailTables(DataSet T, string formId_)
-        {
-            return T.Tables.Cast<DataTable>().Where(t => t.TableName.Length > formId_.Length && t.TableName.StartsWith(formId_)
-                && t.TableName.Substring(formId_.Length).All(char.IsDigit) && t.Columns.Contains("VIEWIDX"));
+            foreach (DataTable table in mdi_.D.DetailTables(id)) AddTable(tabs, new DataView(table, "", "VIEWIDX", DataViewRowState.CurrentRows));
         }
 
         private static void AddTable(TabControl tabs_, DataView rows_)

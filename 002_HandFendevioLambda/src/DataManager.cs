@@ -170,13 +170,19 @@ namespace Hand.Fendevio.Lambda
         public bool IsExistHashData(string formId_, Dictionary<string, string> hashItem_, List<string> spilitMulti_ = null)
         {
             string value;
-            decimal number;
             return HashRows(formId_ + "_").Any(r =>
             {
                 string key = (string)r["KEY"], text = (string)r["VALUE"];
                 if (hashItem_.TryGetValue(key, out value) && value == text || spilitMulti_ != null && spilitMulti_.Contains(key)) return false;
-                return text != "" && !(decimal.TryParse(text, NumberStyles.Any, CultureInfo.InvariantCulture, out number) && number == 0);
+                return IsFilled(text);
             });
+        }
+
+        /// <summary>Whether a field's text is filled: neither empty nor a number 0 (as a screen shows an unset number).</summary>
+        public static bool IsFilled(string text_)
+        {
+            decimal number;
+            return text_ != "" && !(decimal.TryParse(text_, NumberStyles.Any, CultureInfo.InvariantCulture, out number) && number == 0);
         }
 
         /// <summary>Removes a field with its value and attribute.</summary>

@@ -48,13 +48,6 @@ namespace Hand.Fendevio.Lambda
         public FormSearch SearchForm { get; set; }
         public FormBackupLog BackupLogForm { get; set; }
 
-        private static void AddButton(Control panel_, string text_, Action click_)
-        {
-            Button button = new Button { Name = text_, Text = text_, AutoSize = true };
-            button.Click += (s, e) => click_();
-            panel_.Controls.Add(button);
-        }
-
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);

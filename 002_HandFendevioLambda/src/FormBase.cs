@@ -34,5 +34,14 @@ namespace Hand.Fendevio.Lambda
         {
             ultraToolTipManagerBase.Active = enable_;
         }
+
+        /// <summary>Adds to the panel a button captioned text_ (named name_, else text_) that runs click_.</summary>
+        public static Button AddButton(Control panel_, string text_, Action click_, string name_ = null)
+        {
+            Button button = new Button { Name = name_ ?? text_, Text = text_, AutoSize = true };
+            button.Click += (s, e) => click_();
+            panel_.Controls.Add(button);
+            return button;
+        }
     }
 }

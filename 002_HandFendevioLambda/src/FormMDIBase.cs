@@ -313,10 +313,9 @@ namespace Hand.Fendevio.Lambda
             {
                 foreach (var block in DataManager.GetFields(id).GroupBy(f => string.Join("_", f.Key.Split('_').Take(id == "X" ? 1 : 3))))
                     parts.Add(NewRows(block.Select(f => new Cell { FieldNo = f.Key, ValueType = TypeOf(f.Value) }), new[] { "", "項目", "値" }));
-                foreach (DataTable table in D.T.Tables)
+                foreach (DataTable table in D.DetailTables(id))
                 {
-                    string n = table.TableName.Substring(Math.Min(id.Length, table.TableName.Length));
-                    if (!table.TableName.StartsWith(id) || n == "" || !n.All(char.IsDigit) || !table.Columns.Contains("VIEWIDX")) continue;
+                    string n = table.TableName.Substring(id.Length);
                     DataColumn[] columns = table.Columns.Cast<DataColumn>().Where(c => c.ColumnName.StartsWith("C")).ToArray();
                     if (columns.Length == 0) continue;
                     parts.Add(NewRows(columns.Select(c => new Cell { FieldNo = id + "_D_" + n + "_" + c.ColumnName, ValueType = TypeOf(c.DataType) }),

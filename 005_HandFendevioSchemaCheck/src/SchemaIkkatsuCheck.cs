@@ -93,7 +93,7 @@ namespace Hand.Fendevio.SchemaCheck
                     void Check(Detail detail_, DataRow row_, Dictionary<string, DataRow> datas_)
                     {
                         if (detail_.Required != STargets.Required && detail_.Required != STargets.DualRequired) return;
-                        string empty = detail_.Fields.Split(';').FirstOrDefault(f => f != "" && !SchemaUtility.IsFilled(SchemaUtility.Value(D, f, datas_)));
+                        string empty = detail_.Fields.Split(';').FirstOrDefault(f => f != "" && !DataManager.IsFilled(SchemaUtility.Value(D, f, datas_)));
                         if (empty != null)
                             errors.Add(new SchemaErrorClass
                             {

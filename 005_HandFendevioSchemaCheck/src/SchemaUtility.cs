@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using Hand.Fendevio.Lambda;
@@ -56,15 +55,7 @@ namespace Hand.Fendevio.SchemaCheck
         /// <summary>Whether the 控除特例適用額計算書 (KZKIHO) holds a value or a row.</summary>
         public static bool IsExistKZKIHOData(DataManager D)
         {
-            return D.IsExistHashData("KZKIHO", new Dictionary<string, string>())
-                || D.T.Tables.Cast<DataTable>().Any(t => t.TableName.StartsWith("KZKIHO") && t.Rows.Count > 0);
-        }
-
-        /// <summary>Whether a field's text is filled: neither empty nor a number 0 (as a screen shows an unset number).</summary>
-        internal static bool IsFilled(string text_)
-        {
-            decimal number;
-            return text_ != "" && !(decimal.TryParse(text_, NumberStyles.Any, CultureInfo.InvariantCulture, out number) && number == 0);
+            return FendevioShared30.FendevioShared.IsSelect(D, "KZKIHO");
         }
 
         /// <summary>Table and column of a detail field FORM_D_n_Ck (FORMn, Ck); null for a single value.</summary>
@@ -124,7 +115,7 @@ namespace Hand.Fendevio.SchemaCheck
                 string[] kv = c.Split('=');
                 if (kv.Length == 2) return D[kv[0]].C == decimal.Parse(kv[1]);
                 string[] tc = SchemaUtility.TableColumn(c);
-                return D.T.Tables[tc[0]].Rows.Cast<DataRow>().All(r => SchemaUtility.IsFilled(Convert.ToString(r[tc[1]])));
+                return D.T.Tables[tc[0]].Rows.Cast<DataRow>().All(r => DataManager.IsFilled(Convert.ToString(r[tc[1]])));
             });
         }
     }

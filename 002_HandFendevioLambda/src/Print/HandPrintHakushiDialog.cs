@@ -5,10 +5,8 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using Hand.Fendevio.Tool;
-using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Win.UltraWinToolTip;
 
 namespace Hand.Fendevio.Lambda.Print
 {
@@ -17,7 +15,7 @@ namespace Hand.Fendevio.Lambda.Print
     /// 控用 to tick, カラー, a range button for forms printed per record), the printer, copies and
     /// print position. 印刷 prints every ticked form, once for each ticked copy kind.
     /// </summary>
-    public class HandPrintHakushiDialog : Form
+    public class HandPrintHakushiDialog : FormBase
     {
         public delegate void RangeButtonClick(string id_, string title_);
         public delegate void BeforePrint(ref HandDocument document_);
@@ -31,7 +29,6 @@ namespace Hand.Fendevio.Lambda.Print
         protected UltraTabControl tabPrintList, tabPrint;
         protected UltraTabPageControl tabPage1, tabPage2, tabPage3, tabPage4, tabPage5, tabPage6, tabPagePrint;
         protected HandDataGridView handDataGridView1, handDataGridView2, handDataGridView3, handDataGridView4, handDataGridView5, handDataGridView6;
-        protected UltraToolTipManager ultraToolTipManagerBase = new UltraToolTipManager();
         private readonly NumericUpDown numericCopies = new NumericUpDown { Minimum = 1, Maximum = 99, Value = 1, Width = 60 };
         private readonly NumericUpDown numericLeft = new NumericUpDown { Minimum = -20, Maximum = 20, DecimalPlaces = 1, Width = 60 };
         private readonly NumericUpDown numericTop = new NumericUpDown { Minimum = -20, Maximum = 20, DecimalPlaces = 1, Width = 60 };
@@ -105,16 +102,6 @@ namespace Hand.Fendevio.Lambda.Print
         /// <summary>The table of each range-selectable form, and its records' flags (bool[]).</summary>
         public Hashtable DBTableName { get; } = new Hashtable();
         public Hashtable RangeItems { get; set; } = new Hashtable();
-
-        public void SetTooltip(Control control_, string text_, string title_)
-        {
-            ultraToolTipManagerBase.SetUltraToolTip(control_, new UltraToolTipInfo(text_, ToolTipImage.Default, title_, DefaultableBoolean.True));
-        }
-
-        public void SetTooltipEnable(bool enable_)
-        {
-            ultraToolTipManagerBase.Active = enable_;
-        }
 
         /// <summary>Adds a row for each form of the category that IsID lets print.</summary>
         protected void SetHandGridView(HandDataGridView grid_, string category_)

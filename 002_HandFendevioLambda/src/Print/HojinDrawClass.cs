@@ -47,8 +47,8 @@ namespace Hand.Fendevio.Lambda.Print
             if (layout == null)
             {
                 fields = types.Keys.Where(k => IsNumber(types[k]) ? dm_[k].C != 0 : dm_[k].S != "").ToList();
-                blocks = Enumerable.Range(1, 9).Where(n => dm_.T.Tables.Contains(tag + n))
-                    .Select(n => new LayoutBlock { No = n, Paging = true }).ToList();
+                blocks = dm_.DetailTables(tag).Select(t => new LayoutBlock { No = int.Parse(t.TableName.Substring(tag.Length)), Paging = true })
+                    .OrderBy(b => b.No).ToList();
             }
             else
             {
