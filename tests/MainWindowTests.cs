@@ -144,5 +144,26 @@ namespace Hand.Fendevio.Tests
                 Assert.True(ended);
             }
         }
+
+        // ヘルプ → 目次 where no viewer can be started (none on the PATH): the user is told so, and the program goes on.
+        [Fact]
+        public void HelpWithoutAViewerTellsTheUser()
+        {
+            string path = Environment.GetEnvironmentVariable("PATH"), told = null;
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(Path.GetTempPath(), "no-programs"));
+            try
+            {
+                using (FormMain form = User.Window())
+                {
+                    User.Answer(() => Click(form, "目次"), f => f.Controls.ContainsKey("labelMain") && User.On<Form>(m => { told = m.Controls["labelMain"].Text; User.Click(m, "OK"); })(f));
+                    Assert.Equal("ヘルプファイルが見つかりません。", told);
+                    Assert.True(form.Visible);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
+        }
     }
 }

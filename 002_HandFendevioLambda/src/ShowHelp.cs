@@ -14,22 +14,14 @@ namespace Hand.Fendevio.Lambda
         public static void ShowPDFHelp(int page)
         {
             string path = Path.Combine(Application.StartupPath, FileName ?? "");
-            if (!File.Exists(path))
+            // Viewers that take a page: Acrobat-style "/A page=n" on Windows, evince's -i on Linux; else the file's
+            // viewer through the shell. Where none can be started, the user is told as for a missing file.
+            ProcessStartInfo viewer = Path.DirectorySeparatorChar == '\\'
+                ? new ProcessStartInfo("AcroRd32.exe", "/A \"page=" + page + "\" \"" + path + "\"")
+                : new ProcessStartInfo("evince", "-i " + page + " \"" + path + "\"");
+            if (!File.Exists(path) || !Utility.StartProcess(viewer) && !Utility.StartProcess(new ProcessStartInfo(path) { UseShellExecute = true }))
             {
                 MessageManager.SimpleMessageShow("ヘルプ", "ヘルプファイルが見つかりません。", path, "ShowHelp", MessageIconType.Warning);
-                return;
-            }
-            try
-            {
-                // Viewers that take a page: Acrobat-style "/A page=n" on Windows, evince's -i on Linux.
-                if (Path.DirectorySeparatorChar == '\\')
-                    Process.Start("AcroRd32.exe", "/A \"page=" + page + "\" \"" + path + "\"");
-                else
-                    Process.Start("evince", "-i " + page + " \"" + path + "\"");
-            }
-            catch (System.ComponentModel.Win32Exception)
-            {
-                Process.Start(new ProcessStartInfo(path) { UseShellExecute = true });
             }
         }
     }

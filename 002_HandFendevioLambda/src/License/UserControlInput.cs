@@ -43,11 +43,12 @@ namespace Hand.Fendevio.Lambda.License
         }
 
         /// <summary>
-        /// Opens the member-site page through the shell in the default browser.
+        /// Opens the member-site page through the shell in the default browser; where the shell opens no page
+        /// (Mono's opens no URL), nothing opens.
         /// </summary>
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            System.Diagnostics.Process.Start("https://www.vendor.example/members/licences.php");
+            Utility.StartProcess(new System.Diagnostics.ProcessStartInfo("https://www.vendor.example/members/licences.php"));
             this.linkLabel1.LinkVisited = true;
         }
 
