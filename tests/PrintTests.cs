@@ -125,10 +125,11 @@ namespace Hand.Fendevio.Tests
             Assert.Contains("H01011/1 H01010_T_5_1_2#0=1", Printed(Load("H01011", D, p => { })));
         }
 
+        // H06202's input is held by H06200, as its screen shows.
         [Fact]
         public void SelectAllTicksBothCopiesOfTheFormsWithInputAndClearsThemAgain()
         {
-            DataManager D = WithRows(NewReturn("", "MainMenu=H06201 HOJIN;MainMenu=H08000 HOJIN", false), "H080001", 1, i => i);
+            DataManager D = WithRows(NewReturn("", "MainMenu=H06201 HOJIN;MainMenu=H06202 HOJIN;MainMenu=H08000 HOJIN;H06200_T_1_2_1=5", false), "H080001", 1, i => i);
             using (PrintHakushiDialog dialog = new PrintHakushiDialog { DataManager = D })
             {
                 dialog.Show();
@@ -138,7 +139,7 @@ namespace Hand.Fendevio.Tests
                 Func<IEnumerable<string>> ticked = () => grid.Rows.Cast<DataGridViewRow>()
                     .Where(r => true.Equals(r.Cells[(int)Index.Print.Teishutsu].Value) && true.Equals(r.Cells[(int)Index.Print.Hikae].Value)).Select(r => (string)r.Cells[(int)Index.Print.ID].Value);
                 all.PerformClick();
-                Assert.Equal(new[] { "H08000" }, ticked());
+                Assert.Equal(new[] { "H06202", "H08000" }, ticked());
                 all.PerformClick();
                 Assert.Empty(ticked());
             }
@@ -155,7 +156,12 @@ namespace Hand.Fendevio.Tests
             Assert.True(printed.Select(p => p.Split(' ')[0]).Distinct().Count() > 1);
 
             DataManager D = WithRows(NewReturn("H11010", "T_1_1_1=250;T_1_1_2=0", false), "H110101", 60, i => i);
+            DataTable tenth = D.T.Tables["H110101"].Clone();
+            tenth.TableName = "H1101010";
+            D.T.Tables.Add(tenth);
+            WithRows(D, "H1101010", 1, i => 7);
             printed = Printed(Shown(() => new PrintHojin(D).Preview("H11010")));
+            Assert.Contains(printed, p => p.EndsWith(" H11010_D_10_C10#0=7"));
             Assert.Equal(Enumerable.Range(0, 60), printed.Where(p => p.Contains("_D_1_C10#")).Select(p => int.Parse(p.Split('#')[1].Split('=')[0])));
             Assert.Equal(new[] { "H11010/1 H11010_T_1_1_1#0=250" }, printed.Where(p => p.StartsWith("H11010/1 ") && p.Contains("_T_")));
         }

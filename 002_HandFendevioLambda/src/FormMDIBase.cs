@@ -47,14 +47,14 @@ namespace Hand.Fendevio.Lambda
         private int calcColor;
         private bool loaded;
 
-        /// <summary>The forms whose single values and detail tables a screen without cells of its own shows; first its own.</summary>
+        /// <summary>The forms whose single values and detail tables a screen without cells of its own shows; first its own (DataManager.GetDataForms).</summary>
         protected string[] FormIds;
 
         public FormMDIBase()
         {
             // Table_CJIGYO_0 is form CJIGYO, Dialog_C06000JIgyoZeiMenjyo form C06000: an ID has six characters at most.
             string name = GetType().Name, id = name.Substring(name.IndexOf('_') + 1).Split('_')[0];
-            FormIds = new[] { id.Length > 6 ? id.Substring(0, 6) : id };
+            FormIds = DataManager.GetDataForms(id.Length > 6 ? id.Substring(0, 6) : id);
             DummyScrollControl = new Control { Size = new Size(1, 1) };
             Controls.Add(DummyScrollControl);
             AutoScroll = true;
@@ -350,10 +350,9 @@ namespace Hand.Fendevio.Lambda
             {
                 foreach (var block in DataManager.GetFields(id).GroupBy(f => string.Join("_", f.Key.Split('_').Take(id == "X" ? 1 : 3))))
                     parts.Add(NewRows(block.Select(f => new Cell { FieldNo = f.Key, ValueType = TypeOf(f.Value) }), new[] { "", "項目", "値" }));
-                foreach (DataTable table in D.T.Tables)
+                foreach (DataTable table in D.DetailTables(id))
                 {
-                    string n = table.TableName.Substring(Math.Min(id.Length, table.TableName.Length));
-                    if (!table.TableName.StartsWith(id) || n == "" || !n.All(char.IsDigit) || !table.Columns.Contains("VIEWIDX")) continue;
+                    string n = table.TableName.Substring(id.Length);
                     DataColumn[] columns = table.Columns.Cast<DataColumn>().Where(c => c.ColumnName.StartsWith("C")).ToArray();
                     if (columns.Length == 0) continue;
                     parts.Add(NewRows(columns.Select(c => new Cell { FieldNo = id + "_D_" + n + "_" + c.ColumnName, ValueType = TypeOf(c.DataType) }),
