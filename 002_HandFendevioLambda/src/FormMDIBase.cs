@@ -55,7 +55,8 @@ namespace Hand.Fendevio.Lambda
             // Table_CJIGYO_0 is form CJIGYO, Dialog_C06000JIgyoZeiMenjyo form C06000: an ID has six characters at most.
             string name = GetType().Name, id = name.Substring(name.IndexOf('_') + 1).Split('_')[0];
             FormIds = new[] { id.Length > 6 ? id.Substring(0, 6) : id };
-            DummyScrollControl = new Control { Size = new Size(1, 1) };
+            // The marker is passed by Tab, so that an entry typed after Tab from the last cell goes to a cell.
+            DummyScrollControl = new Control { Size = new Size(1, 1), TabStop = false };
             Controls.Add(DummyScrollControl);
             AutoScroll = true;
             KeyPreview = true;
@@ -290,6 +291,10 @@ namespace Hand.Fendevio.Lambda
             string fieldNo = GetActiveFldNo();
             if (fieldNo != "" && active.ContainsFocus && (key == Keys.Tab || key == Keys.Return || key == Keys.Up || key == Keys.Down))
             {
+                // Tab out of a cell being edited: the entry is taken first and the grid gets the Tab, as it does after Return (taken
+                // only as the focus left the grid, the entry would take the focus with it under Mono).
+                Rows rows = active as Rows;
+                if (key == Keys.Tab && rows != null && rows.IsCurrentCellInEditMode && rows.EndEdit()) return rows.PreProcessMessage(ref msg);
                 MoveEventArgs e = new MoveEventArgs(fieldNo, new KeyEventArgs(keyData));
                 FormMDIBase_MovingCell(e);
                 if (e.Handled) return true;
