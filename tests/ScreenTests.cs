@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Hand.Fendevio.Hojin30;
@@ -61,6 +62,27 @@ namespace Hand.Fendevio.Tests
                 Assert.Equal("1,500", Shown(screen, "H06290_T_3_1_3").Value);
                 Assert.Equal(1500, MainWindowTests.Field<DataManager>(form, "_dataManager")["H06290_T_3_1_3"].C);
                 MainWindowTests.Field<DataManager>(form, "_dataManager").Modified = false;
+            }
+        }
+
+        [Fact]
+        public void CalculatedCellsAreColouredAndTakeNoEntryButAnOverridableOneTakesItUntilEmptied()
+        {
+            using (FormMain form = MainWindowTests.NewReturn())
+            {
+                DataManager D = MainWindowTests.Field<DataManager>(form, "_dataManager");
+                D["H01010_T_1_1_2"].SS = "5000000";
+                FormMDIBase screen = Open(form, "H06200_HOJIN");
+                Assert.True(Shown(screen, "H06200_T_1_2_2").ReadOnly);
+                Assert.NotEqual(Color.Empty, Shown(screen, "H06200_T_1_2_2").Style.BackColor);
+                Type(Shown(screen, "H06200_T_1_2_1"), "1000");
+                DataGridViewCell amount = Shown(screen, "H06200_T_1_4_2");
+                Assert.False(amount.ReadOnly);
+                Type(amount, "300");
+                Assert.Equal(300, D["H06200_T_1_4_2"].C);
+                Type(amount, "");
+                Assert.Equal("5,000,000", amount.Value);
+                D.Modified = false;
             }
         }
 

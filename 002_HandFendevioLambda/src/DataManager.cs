@@ -21,6 +21,7 @@ namespace Hand.Fendevio.Lambda
         public const string HASH = "HASH";
 
         private static Dictionary<string, Dictionary<string, Type>> schemaForms;
+        private static Dictionary<string, FieldAttribute> schemaAttributes;
         private static List<string[]> schemaTables;
         private static string[] calculateOrder;
         private static ICalculate[] calculations;
@@ -99,7 +100,7 @@ namespace Hand.Fendevio.Lambda
                 foreach (string[] column in spec.Skip(1).Select(c => c.Split(':')))
                 {
                     AddColumn(table, column[0], TypeOf(column[1]));
-                    if (detail && column[0] != "VIEWIDX") AddColumn(table, "A_" + column[0], typeof(int));
+                    if (detail && column[0] != "VIEWIDX") AddColumn(table, "A_" + column[0], typeof(int)).DefaultValue = (int)AttributeOf(column);
                 }
             }
             OldT = new DataSet();
@@ -114,11 +115,14 @@ namespace Hand.Fendevio.Lambda
             Modified = false;
         }
 
-        /// <summary>Reads a return written by Save into the tables of the schema.</summary>
+        /// <summary>Reads a return written by Save into the tables of the schema; a field or cell without an attribute takes the schema's.</summary>
         public void Open(string path_)
         {
             NewData();
             T.ReadXml(path_, XmlReadMode.IgnoreSchema);
+            foreach (DataRow row in T.Tables[HASH].Rows) if ((int)row["A"] == 0) row["A"] = (int)SchemaAttribute((string)row["KEY"]);
+            foreach (DataColumn column in T.Tables.Cast<DataTable>().SelectMany(t => t.Columns.Cast<DataColumn>()).Where(c => c.ColumnName.StartsWith("A_") && (int)c.DefaultValue != 0))
+                foreach (DataRow row in column.Table.Rows) if ((int)row[column] == 0) row[column] = column.DefaultValue;
             FilePath = path_;
             Modified = false;
         }
@@ -255,7 +259,7 @@ namespace Hand.Fendevio.Lambda
         {
             string column;
             DataRow row = Cell(fieldNo_, false, out column);
-            return row == null ? FieldAttribute.Normal : (FieldAttribute)(int)row[column == "VALUE" ? "A" : "A_" + column];
+            return row == null ? SchemaAttribute(fieldNo_) : (FieldAttribute)(int)row[column == "VALUE" ? "A" : "A_" + column];
         }
 
         internal void SetAttribute(string fieldNo_, FieldAttribute attribute_)
@@ -293,6 +297,7 @@ namespace Hand.Fendevio.Lambda
             if (row != null || !create_) return row;
             row = hash.NewRow();
             row["KEY"] = fieldNo_;
+            row["A"] = (int)SchemaAttribute(fieldNo_);
             hash.Rows.Add(row);
             return row;
         }
@@ -334,10 +339,25 @@ namespace Hand.Fendevio.Lambda
             }
         }
 
+        // The attribute that the schema gives a column spec (name:type:attribute), Normal without one.
+        private static FieldAttribute AttributeOf(string[] column_)
+        {
+            return column_.Length > 2 ? (FieldAttribute)Enum.Parse(typeof(FieldAttribute), column_[2]) : FieldAttribute.Normal;
+        }
+
+        // The attribute that a single value starts with.
+        private static FieldAttribute SchemaAttribute(string fieldNo_)
+        {
+            FieldAttribute attribute;
+            LoadSchema();
+            return schemaAttributes.TryGetValue(fieldNo_, out attribute) ? attribute : FieldAttribute.Normal;
+        }
+
         private static void LoadSchema()
         {
             if (schemaForms != null) return;
             Dictionary<string, Dictionary<string, Type>> forms = new Dictionary<string, Dictionary<string, Type>>();
+            schemaAttributes = new Dictionary<string, FieldAttribute>();
             schemaTables = new List<string[]>();
             calculateOrder = new string[0];
             foreach (string line in File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Schema.txt")))
@@ -346,7 +366,11 @@ namespace Hand.Fendevio.Lambda
                 if (parts.Length < 2 || line.StartsWith("#")) continue;
                 if (parts[0] == "C") calculateOrder = parts.Skip(1).ToArray();
                 else if (parts[0] == "T") schemaTables.Add(parts.Skip(1).ToArray());
-                else forms[parts[1]] = parts.Skip(2).Select(c => c.Split(':')).ToDictionary(c => parts[1] + "_" + c[0], c => TypeOf(c[1]));
+                else
+                {
+                    forms[parts[1]] = parts.Skip(2).Select(c => c.Split(':')).ToDictionary(c => parts[1] + "_" + c[0], c => TypeOf(c[1]));
+                    foreach (string[] column in parts.Skip(2).Select(c => c.Split(':')).Where(c => c.Length > 2)) schemaAttributes[parts[1] + "_" + column[0]] = AttributeOf(column);
+                }
             }
             schemaForms = forms;
         }

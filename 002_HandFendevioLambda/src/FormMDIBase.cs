@@ -457,14 +457,20 @@ namespace Hand.Fendevio.Lambda
             return row_ == null ? FieldAttribute.Normal : (FieldAttribute)(int)row_["A_" + cell_.Column];
         }
 
+        // Immutable, Protect and Key are the calculations' own marks of a cell they fill (H11010, H11012, H06260).
         private static bool IsReadOnly(FieldAttribute attribute_)
         {
-            return attribute_ == FieldAttribute.CALCULATE || attribute_ == FieldAttribute._readonly;
+            return attribute_ == FieldAttribute.CALCULATE || attribute_ == FieldAttribute._readonly || IsLocked(attribute_);
         }
 
         private static bool IsCalculated(FieldAttribute attribute_)
         {
-            return attribute_ == FieldAttribute.CALCULATE || attribute_ == FieldAttribute.DENY || attribute_ == FieldAttribute._calc;
+            return attribute_ == FieldAttribute.CALCULATE || attribute_ == FieldAttribute.DENY || attribute_ == FieldAttribute._calc || IsLocked(attribute_);
+        }
+
+        private static bool IsLocked(FieldAttribute attribute_)
+        {
+            return attribute_ == FieldAttribute.Immutable || attribute_ == FieldAttribute.Protect || attribute_ == FieldAttribute.Key;
         }
 
         private IEnumerable<Control> Editors(Control parent_ = null)
