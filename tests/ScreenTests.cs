@@ -66,6 +66,19 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
+        public void AnEntryOnOneScreenIsShownOnTheOtherOpenScreens()
+        {
+            using (FormMain form = MainWindowTests.NewReturn())
+            {
+                FormMDIBase credit = Open(form, "H06170_HOJIN");
+                Type(Shown(credit, "H06170_D_1_C7"), "1000000");
+                Type(Shown(Open(form, "H01011_HOJIN"), "H01010_T_1_1_2"), "5000000");
+                Assert.Equal("5,000,000", Shown(credit, "H06170_T_1_2_6").Value);
+                MainWindowTests.Field<DataManager>(form, "_dataManager").Modified = false;
+            }
+        }
+
+        [Fact]
         public void CalculatedCellsAreColouredAndTakeNoEntryButAnOverridableOneTakesItUntilEmptied()
         {
             using (FormMain form = MainWindowTests.NewReturn())

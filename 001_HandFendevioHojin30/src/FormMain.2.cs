@@ -664,8 +664,10 @@ namespace Hand.Fendevio.Hojin30
         private bool PreviewDialogOption1Click(object sender, string id_)
         {
             // The preview dialog's first button runs the same ProcessSelect path as the toolbar
-            // key "処理選択".
-            return ProcessSelect(id_, "処理選択");
+            // key "処理選択", and the screens behind it are redrawn as the toolbar does.
+            bool rc = ProcessSelect(id_, "処理選択");
+            if (rc) this.ActiveChildRedraw();
+            return rc;
         }
 
         /// <summary>
@@ -677,8 +679,10 @@ namespace Hand.Fendevio.Hojin30
         private bool PreviewDialogOption2Click(object sender, string id_)
         {
             // The preview dialog's second button runs the same ProcessSelect path as the toolbar
-            // key "印字設定".
-            return ProcessSelect(id_, "印字設定");
+            // key "印字設定", and the screens behind it are redrawn as the toolbar does.
+            bool rc = ProcessSelect(id_, "印字設定");
+            if (rc) this.ActiveChildRedraw();
+            return rc;
         }
 
         #endregion

@@ -244,10 +244,12 @@ namespace Hand.Fendevio.Lambda
         {
         }
 
-        /// <summary>An entry's calculation has run: the screen is drawn again, and AfterCalcurate tells of it.</summary>
+        /// <summary>An entry's calculation has run: this screen and every other of the main window are drawn again, and AfterCalcurate tells of it.</summary>
         public virtual void FormMDIBase_CalculatedCell(string fieldNo_)
         {
-            DBReDraw();
+            FormMainBase main = MdiParent as FormMainBase ?? DialogFormMainBase;
+            main?.RedrawMDIChildren();
+            if (main == null || MdiParent != main) DBReDraw();
             AfterCalcurate?.Invoke(FormIds[0], fieldNo_, GetActiveRow());
             StateChange();
         }

@@ -8,14 +8,20 @@ namespace Hand.Fendevio.Lambda
     /// <summary>The jobs on the saved returns: open, delete, status, backup, bulk change, settings and the conversions.</summary>
     public partial class FormMainBase
     {
-        /// <summary>Shows a list of the returns; the open return and the property dialog reach it.</summary>
+        /// <summary>
+        /// Shows a list of the returns; the open return and the property dialog reach it, so the title
+        /// and the screens show afterwards what プロパティ has made of the open return.
+        /// </summary>
         private DialogResult ShowDataList(FormOpenBase form_, string title_, DialogPropertyEdit dialog_)
         {
             if (title_ != null) form_.Text = title_;
             form_.MessageMan = messageManagerLambda;
             form_.PropertyEdit = dialog_;
             form_.userControlDataList1.DataManager = _dataManager;
-            return form_.ShowDialog(this);
+            DialogResult result = form_.ShowDialog(this);
+            UpdateTitle();
+            RedrawMDIChildren();
+            return result;
         }
 
         /// <summary>開く: the return chosen in the list opens.</summary>
@@ -24,11 +30,10 @@ namespace Hand.Fendevio.Lambda
             return ShowDataList(form_, title_, dialog_) == DialogResult.OK && DataOpen(form_.SelectedFile);
         }
 
-        /// <summary>削除, ステータス変更: the list does the work; the open return may have been renamed.</summary>
+        /// <summary>削除, ステータス変更: the list does the work.</summary>
         protected void DeleteStatusFormShowProc(FormOpenBase form_, DialogPropertyEdit dialog_)
         {
             ShowDataList(form_, null, dialog_);
-            UpdateTitle();
         }
 
         protected void FormBackUpShowProc(FormBackup form_, string title_)
