@@ -55,7 +55,8 @@ namespace Hand.Fendevio.Lambda
             // Table_CJIGYO_0 is form CJIGYO, Dialog_C06000JIgyoZeiMenjyo form C06000: an ID has six characters at most.
             string name = GetType().Name, id = name.Substring(name.IndexOf('_') + 1).Split('_')[0];
             FormIds = DataManager.GetDataForms(id.Length > 6 ? id.Substring(0, 6) : id);
-            DummyScrollControl = new Control { Size = new Size(1, 1) };
+            // The marker is passed by Tab, so that an entry typed after Tab from the last cell goes to a cell.
+            DummyScrollControl = new Control { Size = new Size(1, 1), TabStop = false };
             Controls.Add(DummyScrollControl);
             AutoScroll = true;
             KeyPreview = true;
@@ -279,10 +280,12 @@ namespace Hand.Fendevio.Lambda
         {
         }
 
-        /// <summary>An entry's calculation has run: the screen is drawn again, and AfterCalcurate tells of it.</summary>
+        /// <summary>An entry's calculation has run: this screen and every other of the main window are drawn again, and AfterCalcurate tells of it.</summary>
         public virtual void FormMDIBase_CalculatedCell(string fieldNo_)
         {
-            DBReDraw();
+            FormMainBase main = MdiParent as FormMainBase ?? DialogFormMainBase;
+            main?.RedrawMDIChildren();
+            if (main == null || MdiParent != main) DBReDraw();
             AfterCalcurate?.Invoke(FormIds[0], fieldNo_, GetActiveRow());
             StateChange();
         }
@@ -327,6 +330,10 @@ namespace Hand.Fendevio.Lambda
             string fieldNo = GetActiveFldNo();
             if (fieldNo != "" && active.ContainsFocus && (key == Keys.Tab || key == Keys.Return || key == Keys.Up || key == Keys.Down))
             {
+                // Tab out of a cell being edited: the entry is taken first and the grid gets the Tab, as it does after Return (taken
+                // only as the focus left the grid, the entry would take the focus with it under Mono).
+                Rows rows = active as Rows;
+                if (key == Keys.Tab && rows != null && rows.IsCurrentCellInEditMode && rows.EndEdit()) return rows.PreProcessMessage(ref msg);
                 MoveEventArgs e = new MoveEventArgs(fieldNo, new KeyEventArgs(keyData));
                 FormMDIBase_MovingCell(e);
                 if (e.Handled) return true;
@@ -488,14 +495,20 @@ namespace Hand.Fendevio.Lambda
             return row_ == null ? FieldAttribute.Normal : (FieldAttribute)(int)row_["A_" + cell_.Column];
         }
 
+        // Immutable, Protect and Key are the calculations' own marks of a cell they fill (H11010, H11012, H06260).
         private static bool IsReadOnly(FieldAttribute attribute_)
         {
-            return attribute_ == FieldAttribute.CALCULATE || attribute_ == FieldAttribute._readonly;
+            return attribute_ == FieldAttribute.CALCULATE || attribute_ == FieldAttribute._readonly || IsLocked(attribute_);
         }
 
         private static bool IsCalculated(FieldAttribute attribute_)
         {
-            return attribute_ == FieldAttribute.CALCULATE || attribute_ == FieldAttribute.DENY || attribute_ == FieldAttribute._calc;
+            return attribute_ == FieldAttribute.CALCULATE || attribute_ == FieldAttribute.DENY || attribute_ == FieldAttribute._calc || IsLocked(attribute_);
+        }
+
+        private static bool IsLocked(FieldAttribute attribute_)
+        {
+            return attribute_ == FieldAttribute.Immutable || attribute_ == FieldAttribute.Protect || attribute_ == FieldAttribute.Key;
         }
 
         private IEnumerable<Control> Editors(Control parent_ = null)
