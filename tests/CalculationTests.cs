@@ -55,6 +55,16 @@ namespace Hand.Fendevio.Tests
             return D.T.Tables[table].Select("VIEWIDX = " + viewIdx)[0];
         }
 
+        /// <summary>Adds a row ("C2=大阪府;C34=12000") to a detail table, numbered after the others.</summary>
+        internal static DataRow AddRow(DataManager D, string table, string values)
+        {
+            DataRow row = D.T.Tables[table].NewRow();
+            row["VIEWIDX"] = D.T.Tables[table].Rows.Count + 1;
+            foreach (string[] value in values.Split(';').Select(v => v.Split('='))) row[value[0]] = value[1];
+            D.T.Tables[table].Rows.Add(row);
+            return row;
+        }
+
         [Theory]
         [InlineData("C06560", "MainMenu=C06560 TIHOU;K01000_T_3_1_1=12;T_1_1_1=1100000;T_2_2_1=1000000;T_2_3_2=12;T_4_1_2=1100;T_4_1_5=1;T_4_2_2=1000;T_4_2_5=1", "T_2_4_1=1000000;T_1_1_3=100000;T_9_1_1=1;T_8_1_1=100000")]
         [InlineData("H06170", "D_1_C2=30;D_1_C7=1000000;H01010_T_1_1_2=10000000;X_JIGYONENDOFROMyy=30", "D_1_C1=4;T_2_1_1=1000000;T_1_3_10=140000;T_1_2_10=60000")]

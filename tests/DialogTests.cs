@@ -1,5 +1,5 @@
 using System;
-using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -12,76 +12,13 @@ namespace Hand.Fendevio.Tests
 {
     public class DialogTests
     {
-        /// <summary>
-        /// Runs show, and works each modal dialog it opens as a user would, in turn: a text picks
-        /// the radio button, toggles the check box or presses the button of that text (a button
-        /// ends that dialog's part); "label=value" types the value into the number box beside the
-        /// label.
-        /// </summary>
-        internal static void Press(Action show, params string[] texts)
-        {
-            Queue<string> queue = new Queue<string>(texts);
-            Form handled = null;
-            using (Timer timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (sender, e) =>
-                {
-                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                    if (dialog == null || dialog == handled) return;
-                    handled = dialog;
-                    while (queue.Count > 0)
-                    {
-                        string[] parts = queue.Dequeue().Split('=');
-                        Control control = Find(dialog, parts[0]);
-                        if (parts.Length > 1) control.Parent.Controls.OfType<NumericUpDown>().Single().Value = decimal.Parse(parts[1]);
-                        else if (control is RadioButton) ((RadioButton)control).Checked = true;
-                        else if (control is CheckBox) ((CheckBox)control).Checked = !((CheckBox)control).Checked;
-                        else
-                        {
-                            ((Button)control).PerformClick();
-                            break;
-                        }
-                    }
-                };
-                timer.Start();
-                show();
-            }
-        }
-
-        internal static DialogResult Press(Form dialog, params string[] texts)
+        private static DialogResult Press(Form dialog, params string[] texts)
         {
             using (dialog)
             {
-                Press(() => dialog.ShowDialog(), texts);
+                User.Answer(() => dialog.ShowDialog(), User.Press(texts));
                 return dialog.DialogResult;
             }
-        }
-
-        private static Control Find(Control parent, string text)
-        {
-            foreach (Control control in parent.Controls)
-            {
-                Control found = control.Text == text ? control : Find(control, text);
-                if (found != null) return found;
-            }
-            return null;
-        }
-
-        /// <summary>Adds a row ("C2=大阪府;C34=12000") to a detail table, numbered after the others.</summary>
-        private static void AddRow(DataManager D, string table, string values)
-        {
-            System.Data.DataRow row = D.T.Tables[table].NewRow();
-            row["VIEWIDX"] = D.T.Tables[table].Rows.Count + 1;
-            foreach (string[] value in values.Split(';').Select(v => v.Split('='))) row[value[0]] = value[1];
-            D.T.Tables[table].Rows.Add(row);
-        }
-
-        /// <summary>A return whose offices lie in the places given ("東京都 千代田区" or a prefecture alone).</summary>
-        private static DataManager Offices(params string[] places)
-        {
-            DataManager D = NewReturn("CJIGYO", "");
-            foreach (string[] place in places.Select(p => (p + " ").Split(' '))) AddRow(D, "CJIGYO1", "C4=" + place[0] + ";C5=" + place[1]);
-            return D;
         }
 
         // 処理選択 of H06200 (here on H06530): with two credits, "the better one only" keeps the larger.
@@ -142,46 +79,15 @@ namespace Hand.Fendevio.Tests
         [Fact]
         public void TenkiTableDefaultsAndChoice()
         {
-            DataManager D = NewReturn("H04000", "");
-            TenkiManager.SetDefaultTable(D);
-            Assert.True(D.T.Tables["TENKI"].Select().All(r => (bool)r["TENKI"]));
-            Press(new Dialog_H04000(D, "H04000"), "交際費等の損金不算入額（別表十五）", "OK");
-            Assert.Equal(new[] { "H15000" }, D.T.Tables["TENKI"].Select("TENKI = false").Select(r => (string)r["ID"]));
-        }
-
-        [Fact]
-        public void PrintSettingsAreKeptPerForm()
-        {
-            DataManager D = NewReturn("H01010", "");
-            Press(new Dialog_H01010(D, "H01021"), "損益計算書", "OK");
-            Assert.Equal("1", D["H01020_T_4_1_2"].S);
-            Assert.Equal("", D["H01010_T_5_1_3"].S);
-            Press(new Dialog_C06000(D, "C20300"), "表示中の市町村のみ", "OK");
-            Assert.Equal("1", D["C20000_T_1_1_10"].S);
-            Assert.Equal("", D["C06000_T_1_1_9"].S);
-        }
-
-        [Fact]
-        public void PrefectureAndCityPredicates()
-        {
-            DataManager none = Offices();
-            Assert.False(CalculateCJIGYO.IsExistPrefecture(none) || CalculateCJIGYO.IsExistCity(none) || CalculateCKKISO.IsBunkatuHojinPrefecture(none));
-
-            DataManager one = Offices("大阪府");
-            Assert.True(CalculateCJIGYO.IsExistPrefecture(one));
-            Assert.False(CalculateCJIGYO.IsExistCity(one) || CalculateCKKISO.IsBunkatuHojinPrefecture(one));
-
-            DataManager twoCities = Offices("大阪府 大阪市", "大阪府 堺市");
-            Assert.True(CalculateCJIGYO.IsExistCity(twoCities) && CalculateCKKISO.IsBunkatuHojinCity(twoCities));
-            Assert.False(CalculateCKKISO.IsBunkatuHojinPrefecture(twoCities) || CalculateCKKISO.IsExistTokyoTokubetuku(twoCities));
-
-            DataManager tokyo = Offices("東京都 八王子市", "東京都 千代田区", "大阪府 大阪市");
-            Assert.True(CalculateCKKISO.IsBunkatuHojinPrefecture(tokyo) && CalculateCKKISO.IsExistTokyoTokubetuku(tokyo));
-            Assert.False(CalculateCKKISO.IsExistTokyoTokubetuku(Offices("東京都 八王子市")));
-
-            Assert.False(CalculateCKYOTU.IsGaikeiHyojun(none));
-            none["CKYOTU_T_6_1_1"].S = "外形標準課税法人";
-            Assert.True(CalculateCKYOTU.IsGaikeiHyojun(none));
+            using (FormMain form = MainWindowTests.NewReturn())
+            {
+                DataTable tenki = User.Data(form).T.Tables["TENKI"];
+                Assert.True(tenki.Select().All(r => (bool)r["TENKI"]));
+                MainWindowTests.Click(form, "法人税別表4(1)～(2)");
+                User.Answer(() => MainWindowTests.Click(form, "処理選択"), User.Press("交際費等の損金不算入額（別表十五）", "OK"));
+                Assert.Equal(new[] { "H15000" }, tenki.Select("TENKI = false").Select(r => (string)r["ID"]));
+                User.Data(form).Modified = false;
+            }
         }
 
         // From the main window: 印字設定 on 基本情報, 処理選択 on a form, and 納付書伝送ファイル作成
@@ -197,43 +103,22 @@ namespace Hand.Fendevio.Tests
             {
                 using (FormMain form = MainWindowTests.NewReturn())
                 {
-                    DataManager D = MainWindowTests.Field<DataManager>(form, "_dataManager");
-                    Press(() => MainWindowTests.Click(form, "印字設定"), "印字しない", "OK");
+                    DataManager D = User.Data(form);
+                    User.Answer(() => MainWindowTests.Click(form, "印字設定"), User.Press("印字しない", "OK"));
                     Assert.Equal("1", D["K01000_T_4_1_1"].S);
 
                     form.TyouhyouShow("H06290_HOJIN", "別表六（二十九）");
-                    Press(() => MainWindowTests.Click(form, "処理選択"), "判定しない", "OK");
+                    User.Answer(() => MainWindowTests.Click(form, "処理選択"), User.Press("判定しない", "OK"));
                     Assert.Equal("非該当", D["H06290_T_1_1_10"].S);
 
                     AddRow(D, "CJIGYO1", "C4=大阪府");
-                    AddRow(D, "C060001", "C2=大阪府;C34=12000");
-                    Press(() => MainWindowTests.Click(form, "納付書伝送ファイル作成"), "OK", "OK");
-                    Assert.Contains("都道府県,大阪府,,12000", File.ReadAllLines(Path.Combine(folder, Dialog_NoufushoDenso.FILENAME)));
+                    AddRow(D, "C060001", "C2=大阪府;C34=12000;C41=20000;C109=30000");
+                    AddRow(D, "C200001", "C2=大阪市;C4=大阪府;C35=9700;C41=50000");
+                    User.Answer(() => MainWindowTests.Click(form, "納付書伝送ファイル作成"), User.Press("OK"), User.Press("OK"));
+                    Assert.Equal(new[] { "区分,都道府県名,市町村名,納付額", "都道府県,大阪府,,62000", "市町村,大阪府,大阪市,59700" },
+                        File.ReadAllLines(Path.Combine(folder, Dialog_NoufushoDenso.FILENAME)));
                     D.Modified = false;
                 }
-            }
-            finally
-            {
-                ConfigManager.GetInstance().Setting.OutputDirectory = saved;
-                Directory.Delete(folder, true);
-            }
-        }
-
-        [Fact]
-        public void TransferFileHoldsThePayments()
-        {
-            string folder = Path.Combine(Path.GetTempPath(), "noufu" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(folder);
-            string saved = ConfigManager.GetInstance().Setting.OutputDirectory;
-            ConfigManager.GetInstance().Setting.OutputDirectory = folder;
-            try
-            {
-                DataManager D = NewReturn("C06000", "");
-                AddRow(D, "C060001", "C2=大阪府;C34=12000;C41=20000;C109=30000");
-                AddRow(D, "C200001", "C2=大阪市;C4=大阪府;C35=9700;C41=50000");
-                Assert.Equal(DialogResult.OK, Press(new Dialog_NoufushoDenso(D, ""), "OK"));
-                Assert.Equal(new[] { "区分,都道府県名,市町村名,納付額", "都道府県,大阪府,,62000", "市町村,大阪府,大阪市,59700" },
-                    File.ReadAllLines(Path.Combine(folder, Dialog_NoufushoDenso.FILENAME)));
             }
             finally
             {

@@ -42,16 +42,30 @@ namespace Hand.Fendevio.Tests
     /// <summary>Answers the dialogs that a job shows, in order, as a user would.</summary>
     internal static class User
     {
-        /// <summary>Runs the job; each answer acts, once, on the newest open form when it is of its kind.</summary>
+        /// <summary>
+        /// Runs the job; each answer acts, once, on the newest open form when it is of its kind. A dialog
+        /// that opens when every answer is given fails the test, and it and the dialogs under it are closed.
+        /// </summary>
         internal static void Answer(Action job, params Func<Form, bool>[] answers)
         {
             Queue<Func<Form, bool>> queue = new Queue<Func<Form, bool>>(answers);
+            HashSet<Form> answered = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             Exception failure = null;
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
-                if (form != null && queue.Count > 0 && queue.Peek()(form)) queue.Dequeue();
+                if (form == null) return;
+                if (queue.Count > 0 && queue.Peek()(form))
+                {
+                    queue.Dequeue();
+                    answered.Add(form);
+                }
+                else if (queue.Count == 0 && form.Modal && (failure != null || !answered.Contains(form)))
+                {
+                    failure = failure ?? new Exception("A dialog that was not expected: " + form.Text);
+                    form.Close();
+                }
             };
             answerFailed = e => failure = failure ?? e;
             timer.Start();
@@ -84,14 +98,44 @@ namespace Hand.Fendevio.Tests
             };
         }
 
-        /// <summary>Presses a button of the program's message, whose text is checked when it is given.</summary>
+        /// <summary>Presses a button of the program's message, whose text is checked when it is given; its detail shows above the buttons.</summary>
         internal static Func<Form, bool> Message(string button, string text = null)
         {
             return form => form.Controls.ContainsKey("textBoxDetail") && On<Form>(f =>
             {
                 if (text != null) Assert.Equal(text, f.Controls["labelMain"].Text);
+                Control detail = f.Controls["textBoxDetail"];
+                Assert.True(!detail.Visible || detail.Bottom <= f.Controls.OfType<FlowLayoutPanel>().Single().Top);
                 Click(f, button);
             })(form);
+        }
+
+        /// <summary>
+        /// An answer to a modal dialog by the texts it shows: a text picks the radio button, toggles the check box or
+        /// presses the button of that text; "label=value" types the value into the box beside the label.
+        /// </summary>
+        internal static Func<Form, bool> Press(params string[] texts)
+        {
+            return form => form.Modal && On<Form>(dialog =>
+            {
+                foreach (string[] parts in texts.Select(t => t.Split(new[] { '=' }, 2)))
+                {
+                    Control control = All(dialog).First(c => c.Text == parts[0]);
+                    Control box = parts.Length == 1 ? null : control.Parent.Controls.Cast<Control>()
+                        .Where(c => c.Left >= control.Right && c.Top < control.Bottom && control.Top < c.Bottom).OrderBy(c => c.Left).First();
+                    if (box is NumericUpDown) ((NumericUpDown)box).Value = decimal.Parse(parts[1]);
+                    else if (box != null) box.Text = parts[1];
+                    else if (control is RadioButton) ((RadioButton)control).Checked = true;
+                    else if (control is CheckBox) ((CheckBox)control).Checked = !((CheckBox)control).Checked;
+                    else ((Button)control).PerformClick();
+                }
+            })(form);
+        }
+
+        /// <summary>Every control within the control.</summary>
+        internal static IEnumerable<Control> All(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
         internal static void Click(Control owner, string name)
@@ -324,23 +368,30 @@ namespace Hand.Fendevio.Tests
             }
         }
 
+        // 設定's OK: the main window follows the settings at once, and they are read again as the program starts.
         [Fact]
         public void SettingsSavedTakeEffectInTheMainWindow()
         {
-            ConfigManager config = ConfigManager.GetInstance();
-            bool old = config.Setting.IsDebugMode;
-            using (FormMain main = User.Window())
+            bool old = ConfigManager.GetInstance().Setting.IsDebugMode;
+            try
             {
-                User.Answer(() => MainWindowTests.Click(main, "設定"), User.On<FormOptionSetting>(f =>
+                using (FormMain main = User.Window())
                 {
-                    ((CheckBox)f.Controls.Find("IsDebugMode", true)[0]).Checked = !old;
-                    User.Click(f, "OK");
-                }));
-                Assert.Equal(!old, config.Setting.IsDebugMode);
-                Assert.Equal(!old, main.Controls.OfType<ToolStrip>().SelectMany(t => t.Items.OfType<ToolStripDropDownItem>()).SelectMany(i => i.DropDownItems.Cast<ToolStripItem>()).First(i => i.Text == "デバッグ画面").Available);
+                    User.Answer(() => MainWindowTests.Click(main, "設定"), User.On<FormOptionSetting>(f =>
+                    {
+                        ((CheckBox)f.Controls.Find("IsDebugMode", true)[0]).Checked = !old;
+                        User.Click(f, "OK");
+                    }));
+                    Assert.Equal(!old, MainWindowTests.Tool(main, "デバッグ画面").Available);
+                }
+                typeof(ConfigManager).GetField("instance", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+                Assert.Equal(!old, ConfigManager.GetInstance().Setting.IsDebugMode);
             }
-            config.Setting.IsDebugMode = old;
-            config.Save();
+            finally
+            {
+                ConfigManager.GetInstance().Setting.IsDebugMode = old;
+                ConfigManager.GetInstance().Save();
+            }
         }
     }
 }

@@ -1,10 +1,8 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.Hojin30;
 using Hand.Fendevio.Lambda;
 using Infragistics.Win.UltraWinToolbars;
@@ -15,80 +13,26 @@ namespace Hand.Fendevio.Tests
 {
     public class ImportTests
     {
-        private readonly List<string> shown = new List<string>();
-
-        private static DataManager NewReturn(params string[] menu)
-        {
-            DataManager D = new DataManager { InvokeEvent = false };
-            D.NewData();
-            for (int i = 0; i < menu.Length; i++)
-                D.T.Tables["MainMenu"].Rows.Add(menu[i].Split(' ')[0], menu[i].Split(' ')[1], menu[i], true, 1, i + 1, "", "");
-            return D;
-        }
-
-        private static MessageManager Messages()
-        {
-            MessageManager messages = new MessageManager();
-            foreach (string id in new[] { "HOJIN021", "HOJIN035", "HOJIN049", "HOJIN051" })
-                messages.MessageSettings.Add(new MessageSetting { ID = id, Button = id == "HOJIN021" ? new List<string> { "HOJIN021OK", "HOJIN021Cancel" } : new List<string> { "HOJINOK", "HOJINCancel" } });
-            return messages;
-        }
-
-        /// <summary>
-        /// Runs run_; each window of type T that opens meanwhile is handed to act_ once, and each
-        /// message is noted in shown and answered with the button whose ID ends in answer_.
-        /// </summary>
-        private void Run<T>(Action run_, Action<T> act_, string answer_ = "OK") where T : Form
-        {
-            HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && seen.Add(f)).ToList())
-                {
-                    if (form is T) form.BeginInvoke((Action)(() => act_((T)form)));
-                    else if (form.Controls.ContainsKey("labelSource"))
-                    {
-                        shown.Add(form.Controls["labelSource"].Text);
-                        Button button = form.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<Button>()).First(b => b.Name.EndsWith(answer_));
-                        form.BeginInvoke((Action)(() => button.PerformClick()));
-                    }
-                }
-            };
-            timer.Start();
-            try
-            {
-                run_();
-            }
-            finally
-            {
-                timer.Stop();
-            }
-        }
-
-        private DialogResult Show<T>(T dialog_, Action<T> act_, string answer_ = "OK") where T : Form
-        {
-            DialogResult result = DialogResult.None;
-            Run(() => result = dialog_.ShowDialog(), act_, answer_);
-            return result;
-        }
-
+        // A form switched off is kept when the deletion is not confirmed; confirmed, it leaves the tree and loses its data.
         [Fact]
         public void AFormSwitchedOffInTheMenuEditorLeavesTheTreeAndLosesItsData()
         {
             using (FormMain form = MainWindowTests.NewReturn())
             {
-                DataManager D = MainWindowTests.Field<DataManager>(form, "_dataManager");
+                DataManager D = User.Data(form);
                 D["H16070_T_1_1_1"].SS = "100";
                 D["H16080_T_1_1_2"].SS = "200";
                 Button button = MainWindowTests.Field<Button>(form, "ultraButtonMenuSet");
-                Run<FormMenuEdit>(() => button.PerformClick(), f =>
+                Func<Form, bool> off = User.On<FormMenuEdit>(f =>
                 {
                     DataGridView grid = f.Controls.Find("HOJIN", true).OfType<DataGridView>().First();
                     grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[1].Value == "法人税別表16(7)").Cells[0].Value = false;
                     User.Click(f, "buttonOK");
+                    if (f.DialogResult == DialogResult.None) User.Click(f, "buttonCancel");
                 });
-                Assert.Equal(new[] { "HOJIN021" }, shown);
+                User.Answer(button.PerformClick, off, User.Message("HOJIN021Cancel"));
+                Assert.Equal(100, D["H16070_T_1_1_1"].C);
+                User.Answer(button.PerformClick, off, User.Message("HOJIN021OK"));
                 Assert.False(MainWindowTests.Field<UltraTree>(form, "TreeTyohyo").Nodes["法人税"].Nodes["H16070_HOJIN"].Visible);
                 Assert.Equal(0, D["H16070_T_1_1_1"].C);
                 Assert.Equal(200, D["H16080_T_1_1_2"].C);
@@ -105,33 +49,18 @@ namespace Hand.Fendevio.Tests
         [Fact]
         public void MovingAFormChangesOnlyTheOrderOfItsGroupWithoutAsking()
         {
-            DataManager D = NewReturn("H16010 HOJIN", "H16020 HOJIN", "C06100 TIHOU");
-            using (FormMenuEdit form = new FormMenuEdit(D.T) { MessageMan = Messages() })
+            using (FormMain form = MainWindowTests.NewReturn())
             {
-                Assert.Equal(DialogResult.OK, Show(form, f =>
+                Func<string, string[]> order = kubun => User.Data(form).T.Tables["MainMenu"].Select("KUBUN = '" + kubun + "' AND LEVEL = 1", "SORT").Select(r => (string)r["ID"]).ToArray();
+                string[] hojin = order("HOJIN"), tihou = order("TIHOU");
+                User.Answer(MainWindowTests.Field<Button>(form, "ultraButtonMenuSet").PerformClick, User.On<FormMenuEdit>(f =>
                 {
                     User.Click(f, "buttonDown");
                     User.Click(f, "buttonOK");
                 }));
-                Assert.Empty(shown);
-                Assert.True(form.IsHOJINChange);
-                Assert.Equal(new[] { "H16020", "H16010" }, form.dataSet.Tables["MainMenu"].Select("KUBUN = 'HOJIN'", "SORT").Select(r => (string)r["ID"]));
-            }
-        }
-
-        [Fact]
-        public void SwitchingOffIsCancelledWhenTheDeletionIsNotConfirmed()
-        {
-            DataManager D = NewReturn("H16010 HOJIN");
-            using (FormMenuEdit form = new FormMenuEdit(D.T) { MessageMan = Messages() })
-            {
-                Assert.Equal(DialogResult.Cancel, Show(form, f =>
-                {
-                    f.Controls.Find("HOJIN", true).OfType<DataGridView>().First().Rows[0].Cells[0].Value = false;
-                    User.Click(f, "buttonOK");
-                    User.Click(f, "buttonCancel");
-                }, "Cancel"));
-                Assert.Equal(new[] { "HOJIN021" }, shown);
+                Assert.Equal(new[] { hojin[1], hojin[0] }.Concat(hojin.Skip(2)), order("HOJIN"));
+                Assert.Equal(tihou, order("TIHOU"));
+                User.Data(form).Modified = false;
             }
         }
 
@@ -151,15 +80,20 @@ namespace Hand.Fendevio.Tests
             return path;
         }
 
+        // A file that is no XBRL instance is refused and changes nothing; an instance replaces the statements.
         [Fact]
         public void AnXBRLInstanceFillsTheFinancialStatementsShownOnTheirScreen()
         {
-            string path = TempFile(Instance);
+            string wrong = TempFile("<html><body/></html>"), path = TempFile(Instance);
             using (FormMain form = MainWindowTests.NewReturn())
             {
-                DataManager D = MainWindowTests.Field<DataManager>(form, "_dataManager");
-                Run<FormXBRLImport>(() => MainWindowTests.Click(form, "テキストファイルの出力"), f =>
+                DataManager D = User.Data(form);
+                D.T.Tables["XBRLPL"].Rows.Add("OldItem", "1");
+                User.Answer(() => MainWindowTests.Click(form, "テキストファイルの出力"), User.On<FormXBRLImport>(f =>
                 {
+                    f.Controls["textBoxFile"].Text = wrong;
+                    User.Click(f, "buttonOK");
+                    Assert.Equal("OldItem", D.T.Tables["XBRLPL"].Rows[0]["ID"]);
                     f.Controls["textBoxFile"].Text = path;
                     User.Click(f, "buttonRead");
                     DataGridView grid = (DataGridView)f.Controls["grid"];
@@ -167,7 +101,7 @@ namespace Hand.Fendevio.Tests
                     grid.BeginEdit(true);
                     ((ComboBox)grid.EditingControl).SelectedIndex = 2;
                     User.Click(f, "buttonOK");
-                });
+                }), User.Message("HOJINOK", "指定されたファイルはインポートできません\r\nファイルパス名：" + wrong));
                 Assert.Equal(new object[] { "CashAndDeposits", "1500000", "1200000", "", "" }, D.T.Tables["XBRLBS"].Rows.Cast<DataRow>().Single().ItemArray);
                 Assert.Equal(new object[] { "NetSales", "9000000", "", "", "" }, D.T.Tables["XBRLSC"].Rows.Cast<DataRow>().Single().ItemArray);
                 Assert.Empty(D.T.Tables["XBRLPL"].Rows);
@@ -177,75 +111,49 @@ namespace Hand.Fendevio.Tests
                 Assert.Equal("", D["DZAIMU_T_999_999_999"].S);
                 D.Modified = false;
             }
+            File.Delete(wrong);
             File.Delete(path);
-        }
-
-        [Fact]
-        public void AFileThatIsNoXBRLInstanceIsRefusedAndChangesNothing()
-        {
-            string path = TempFile("<html><body/></html>");
-            DataManager D = NewReturn();
-            D.T.Tables["XBRLPL"].Rows.Add("OldItem", "1");
-            using (FormXBRLImport form = new FormXBRLImport(D, LambdaMessages.Create(), Messages()))
-                Assert.Equal(DialogResult.Cancel, Show(form, f =>
-                {
-                    f.Controls["textBoxFile"].Text = path;
-                    User.Click(f, "buttonOK");
-                    User.Click(f, "buttonCancel");
-                }));
-            File.Delete(path);
-            Assert.Equal(new[] { "HOJIN035" }, shown);
-            Assert.Equal("OldItem", D.T.Tables["XBRLPL"].Rows[0]["ID"]);
-            Assert.Equal("", D["DZAIMU_T_999_999_999"].S);
         }
 
         private const string Assets = "償却方法,種類,取得年月日,耐用年数,取得金額,当期償却額\n定額法,器具及び備品,H30.4.1,5,\"1,000,000\",200000\n少額資産,パソコン,H30.5.1,,250000,250000\n";
 
+        // A file with an amount that is no number is refused before anything is deleted; the right one fills the forms.
         [Fact]
         public void DepreciationDataFillsTheFormsOfItsMethodsInPlaceOfTheirData()
         {
-            string path = TempFile(Assets);
+            string wrong = TempFile("償却方法,種類,取得金額\n定額法,建物,百万円\n"), path = TempFile(Assets);
             File.WriteAllText(UserControlGenkaImport1.COLUMNSETTING_FILENAME, "取得価額\t取得金額\n");
-            using (FormMain form = MainWindowTests.NewReturn())
+            try
             {
-                DataManager D = MainWindowTests.Field<DataManager>(form, "_dataManager");
-                D.CreateInitDBRows("H160101", 3);
-                Run<FormGenkaImport>(() => MainWindowTests.Click(form, "減価償却データ連動"), f =>
+                using (FormMain form = MainWindowTests.NewReturn())
                 {
-                    f.Controls.Find("textBoxFile", true)[0].Text = path;
-                    User.Click(f, "buttonOK");
-                });
-                Assert.Equal(new[] { "HOJIN049" }, shown);
-                DataRow asset = D.T.Tables["H160101"].Rows.Cast<DataRow>().Single();
-                Assert.Equal(new object[] { 1, "器具及び備品", "H30.4.1", 5, 1000000m, 200000m }, new[] { "VIEWIDX", "C1", "C4", "C6", "C7", "C14" }.Select(c => asset[c]));
-                Assert.Equal("パソコン", D.T.Tables["H160701"].Rows.Cast<DataRow>().Single()["C1"]);
-                Assert.Equal(250000, D["H16070_T_1_1_1"].C);
-                form.TyouhyouShow("H16010_HOJIN", "");
-                Application.DoEvents();
-                DataGridView grid = form.ActiveMdiChild.Controls.Find("H16010_D_1", true).OfType<DataGridView>().Single();
-                Assert.Equal("器具及び備品", grid.Rows[0].Cells["C1"].Value);
-                D.Modified = false;
+                    DataManager D = User.Data(form);
+                    D.CreateInitDBRows("H160101", 3);
+                    User.Answer(() => MainWindowTests.Click(form, "減価償却データ連動"), User.On<FormGenkaImport>(f =>
+                    {
+                        f.Controls.Find("textBoxFile", true)[0].Text = wrong;
+                        User.Click(f, "buttonOK");
+                        Assert.Equal(3, D.T.Tables["H160101"].Rows.Count);
+                        f.Controls.Find("textBoxFile", true)[0].Text = path;
+                        User.Click(f, "buttonOK");
+                    }), User.Message("HOJINOK"), User.Message("HOJINOK", "データ連動処理中にエラーが発生しました"), User.Message("HOJINOK"));
+                    DataRow asset = D.T.Tables["H160101"].Rows.Cast<DataRow>().Single();
+                    Assert.Equal(new object[] { 1, "器具及び備品", "H30.4.1", 5, 1000000m, 200000m }, new[] { "VIEWIDX", "C1", "C4", "C6", "C7", "C14" }.Select(c => asset[c]));
+                    Assert.Equal("パソコン", D.T.Tables["H160701"].Rows.Cast<DataRow>().Single()["C1"]);
+                    Assert.Equal(250000, D["H16070_T_1_1_1"].C);
+                    form.TyouhyouShow("H16010_HOJIN", "");
+                    Application.DoEvents();
+                    DataGridView grid = form.ActiveMdiChild.Controls.Find("H16010_D_1", true).OfType<DataGridView>().Single();
+                    Assert.Equal("器具及び備品", grid.Rows[0].Cells["C1"].Value);
+                    D.Modified = false;
+                }
             }
-            File.Delete(path);
-            File.WriteAllText(UserControlGenkaImport1.COLUMNSETTING_FILENAME, "");
-        }
-
-        [Fact]
-        public void DepreciationDataWithAWrongAmountIsRefusedBeforeAnythingIsDeleted()
-        {
-            string path = TempFile("償却方法,種類,取得価額\n定額法,建物,百万円\n");
-            DataManager D = NewReturn("H16010 HOJIN");
-            D.CreateInitDBRows("H160101", 3);
-            using (FormGenkaImport form = new FormGenkaImport(D, LambdaMessages.Create(), Messages()))
-                Show(form, f =>
-                {
-                    f.Controls.Find("textBoxFile", true)[0].Text = path;
-                    User.Click(f, "buttonOK");
-                    User.Click(f, "buttonCancel");
-                });
-            File.Delete(path);
-            Assert.Equal(new[] { "HOJIN049", "HOJIN051" }, shown);
-            Assert.Equal(3, D.T.Tables["H160101"].Rows.Count);
+            finally
+            {
+                File.Delete(wrong);
+                File.Delete(path);
+                File.WriteAllText(UserControlGenkaImport1.COLUMNSETTING_FILENAME, "");
+            }
         }
     }
 }

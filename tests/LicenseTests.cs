@@ -10,12 +10,8 @@ namespace Hand.Fendevio.Tests
         [Fact]
         public void APastedKeyIsRefusedWithLicenseRWsMessage()
         {
-            using (UserControlInput input = new UserControlInput())
-            {
-                input.textBoxInput.Text = "QUJDREVGR0hJSktMTU5P UFFSU1RVVldY\r\nWVphYmNkZWZnaGlq";
-                LambdaException e = Assert.Throws<LambdaException>(() => new LicenseRW().GetLicenseKeyInfo(input.textBoxInput.Text));
-                Assert.Equal("ライセンスキーの認証バージョンが異なるため、認証できません。", e.Message);
-            }
+            LambdaException e = Assert.Throws<LambdaException>(() => new LicenseRW().GetLicenseKeyInfo("QUJDREVGR0hJSktMTU5P UFFSU1RVVldY\r\nWVphYmNkZWZnaGlq"));
+            Assert.Equal("ライセンスキーの認証バージョンが異なるため、認証できません。", e.Message);
         }
 
         [Fact]

@@ -24,19 +24,24 @@ namespace Hand.Fendevio.Tests
             }
         }
 
-        /// <summary>Clicks the tool with this text on the form's toolbars or in their menus, as the user does.</summary>
-        internal static void Click(Form form, string text)
+        /// <summary>The tool with this text on the form's toolbars or in their menus.</summary>
+        internal static ToolStripItem Tool(Form form, string text)
         {
             Func<ToolStripItemCollection, IEnumerable<ToolStripItem>> all = null;
             all = items => items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem ? all(((ToolStripDropDownItem)i).DropDownItems) : new ToolStripItem[0]));
-            form.Controls.OfType<ToolStrip>().SelectMany(s => all(s.Items)).First(i => i.Text == text).PerformClick();
+            return form.Controls.OfType<ToolStrip>().SelectMany(s => all(s.Items)).First(i => i.Text == text);
+        }
+
+        /// <summary>Clicks the tool with this text on the form's toolbars or in their menus, as the user does.</summary>
+        internal static void Click(Form form, string text)
+        {
+            Tool(form, text).PerformClick();
         }
 
         /// <summary>The window as the program starts it, with a new return made through its toolbar.</summary>
         internal static FormMain NewReturn()
         {
-            FormMain form = new FormMain();
-            form.Show();
+            FormMain form = User.Window();
             Click(form, "新規作成");
             return form;
         }
@@ -53,7 +58,7 @@ namespace Hand.Fendevio.Tests
         {
             using (FormMain form = NewReturn())
             {
-                DataManager D = Field<DataManager>(form, "_dataManager");
+                DataManager D = User.Data(form);
                 Form child = Assert.Single(form.MdiChildren);
                 Assert.Equal("K01000_KIHON", child.Name);
                 Assert.Equal("基本情報", child.Text);
@@ -69,8 +74,7 @@ namespace Hand.Fendevio.Tests
         {
             using (FormMain form = NewReturn())
             {
-                ToolStripDropDownItem group = form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripDropDownItem>()).First(i => i.Text == "法人税");
-                group.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "法人税別表2").PerformClick();
+                Click(form, "法人税別表2");
                 Assert.Equal("H02000_HOJIN", form.ActiveMdiChild.Name);
                 Assert.Equal(2, form.MdiChildren.Length);
             }
@@ -84,11 +88,11 @@ namespace Hand.Fendevio.Tests
                 Assert.True(Shown(form, "法人税", "H01011_HOJIN") && Shown(form, "法人税", "H01012_HOJIN"));
                 Assert.False(Shown(form, "法人税", "H01021_HOJIN") || Shown(form, "法人税", "H01022_HOJIN"));
 
-                Field<DataManager>(form, "_dataManager")["K01000_T_1_1_19"].SS = "2";
+                User.Data(form)["K01000_T_1_1_19"].SS = "2";
                 form.LoadMenuEx(true, false, false, false);
                 Assert.False(Shown(form, "法人税", "H01011_HOJIN") || Shown(form, "法人税", "H01012_HOJIN"));
                 Assert.True(Shown(form, "法人税", "H01021_HOJIN") && Shown(form, "法人税", "H01022_HOJIN"));
-                Field<DataManager>(form, "_dataManager").Modified = false;
+                User.Data(form).Modified = false;
             }
         }
 
@@ -98,7 +102,7 @@ namespace Hand.Fendevio.Tests
             string path = Path.Combine(Path.GetTempPath(), "MainWindowTests.xml");
             using (FormMain form = NewReturn())
             {
-                DataManager D = Field<DataManager>(form, "_dataManager");
+                DataManager D = User.Data(form);
                 D["H06170_D_1_C7"].SS = "1000000";
                 D.T.Tables["MainMenu"].Select("ID = 'H02000'")[0]["VISIBLE"] = false;
                 D.FilePath = path;
@@ -120,7 +124,7 @@ namespace Hand.Fendevio.Tests
         {
             using (FormMain form = NewReturn())
             {
-                DataManager D = Field<DataManager>(form, "_dataManager");
+                DataManager D = User.Data(form);
                 D["H06170_D_1_C2"].SS = "30";
                 D["H06170_D_1_C7"].SS = "1000000";
                 D["H01010_T_1_1_2"].SS = "10000000";
@@ -149,20 +153,56 @@ namespace Hand.Fendevio.Tests
         [Fact]
         public void HelpWithoutAViewerTellsTheUser()
         {
-            string path = Environment.GetEnvironmentVariable("PATH"), told = null;
+            string path = Environment.GetEnvironmentVariable("PATH");
             Environment.SetEnvironmentVariable("PATH", Path.Combine(Path.GetTempPath(), "no-programs"));
             try
             {
                 using (FormMain form = User.Window())
                 {
-                    User.Answer(() => Click(form, "目次"), f => f.Controls.ContainsKey("labelMain") && User.On<Form>(m => { told = m.Controls["labelMain"].Text; User.Click(m, "OK"); })(f));
-                    Assert.Equal("ヘルプファイルが見つかりません。", told);
+                    User.Answer(() => Click(form, "目次"), User.Message("OK", "ヘルプファイルが見つかりません。"));
                     Assert.True(form.Visible);
                 }
             }
             finally
             {
                 Environment.SetEnvironmentVariable("PATH", path);
+            }
+        }
+
+        [Fact]
+        public void SaveAsWritesTheReturnToTheFileChosen()
+        {
+            using (DataFolder data = new DataFolder())
+            using (FormMain form = NewReturn())
+            {
+                string path = Path.Combine(data.Path, "b.xml");
+                User.Answer(() => Click(form, "名前を付けて保存"), User.Press("File name:=" + path, "Save"));
+                Assert.Equal(path, User.Data(form).FilePath);
+                Assert.Equal("2018", UserControlDataList.ReadReturn(path)["X_Nendo"].S);
+            }
+        }
+
+        // 終了 with a changed return asks whether to save it first; the window then closes.
+        [Fact]
+        public void ExitAsksAboutAChangedReturnAndClosesTheWindow()
+        {
+            using (FormMain form = NewReturn())
+            {
+                User.Data(form)["H06170_D_1_C7"].SS = "1000";
+                User.Answer(() => Click(form, "終了"), User.Message("LambdaNo", "データが変更されています。\r\n保存しますか？"));
+                Assert.True(form.IsDisposed);
+            }
+        }
+
+        // ヘルプ → SystemInfo shows the versions and the system, and puts them on the clipboard.
+        [Fact]
+        public void SystemInfoShowsTheVersionsAndCopiesThem()
+        {
+            using (FormMain form = User.Window())
+            {
+                User.Answer(() => Click(form, "SystemInfo"), User.Message("OK", "システム情報"));
+                Assert.StartsWith("Hojin30.exe,2.0&br;Lambda2.dll,3.0.1.0&br;Print.dll,", Clipboard.GetText());
+                Assert.Contains("&br;Resolution,", Clipboard.GetText());
             }
         }
     }

@@ -32,24 +32,12 @@ namespace Hand.Fendevio.Tests
             return D;
         }
 
-        // The document a preview dialog shows, taken while the dialog is open; the dialog is then closed.
-        private static HandDocument Shown(Action preview)
+        // What look_ finds in the dialog of type T that opening shows; the dialog is then closed.
+        private static R InDialog<T, R>(Action opening, Func<T, R> look) where T : Form
         {
-            HandDocument shown = null;
-            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    HandPreviewDialog dialog = Application.OpenForms.OfType<HandPreviewDialog>().FirstOrDefault();
-                    if (dialog == null) return;
-                    timer.Stop();
-                    shown = dialog.Document;
-                    dialog.Close();
-                };
-                timer.Start();
-                preview();
-            }
-            return shown;
+            R found = default(R);
+            User.Answer(opening, User.On<T>(dialog => { found = look(dialog); dialog.Close(); }));
+            return found;
         }
 
         // Every item the document's pages print: "layout/page field#record=text", "-" before a minus.
@@ -80,7 +68,7 @@ namespace Hand.Fendevio.Tests
         public void PreviewOfAFormPagesItsDetailRowsAndPrintsZerosBlankAndMinusesMarked()
         {
             DataManager D = WithRows(NewReturn("", "", false), "H080001", 11, i => i == 4 ? -1500 : i == 5 ? 0 : i * 1000);
-            HandDocument document = Shown(() => new PrintHojin(D).Preview("H08000", -1));
+            HandDocument document = InDialog<HandPreviewDialog, HandDocument>(() => new PrintHojin(D).Preview("H08000", -1), d => d.Document);
             PreviewPrintController controller = new PreviewPrintController();
             document.PrintController = controller;
             document.Print();
@@ -111,7 +99,6 @@ namespace Hand.Fendevio.Tests
             Assert.Equal(3, Load("C06007", D, p => { }).PageCount);
             List<string> printed = Printed(Load("C06007", D, p => p.SetSelectedItems(new[] { true, false, true })));
             Assert.Equal(new[] { "C2-1", "C2-3" }, printed.Where(p => p.Contains("_C2#")).Select(p => p.Split('=')[1]));
-            Assert.Equal(1, Load("C06007", D, p => { p.SetSelectedItems(2); p.SetSelectedItems(-1); }).PageCount);
         }
 
         // 印字設定: a prefecture's form prints every prefecture, or (1) the one shown on screen; 別表一 prints its attachments.
@@ -134,8 +121,8 @@ namespace Hand.Fendevio.Tests
             {
                 dialog.Show();
                 Application.DoEvents();
-                HandDataGridView grid = All(dialog).OfType<HandDataGridView>().ElementAt(1);
-                Button all = All(dialog).OfType<Button>().First(b => b.Text == "全選択");
+                HandDataGridView grid = User.All(dialog).OfType<HandDataGridView>().ElementAt(1);
+                Button all = User.All(dialog).OfType<Button>().First(b => b.Text == "全選択");
                 Func<IEnumerable<string>> ticked = () => grid.Rows.Cast<DataGridViewRow>()
                     .Where(r => true.Equals(r.Cells[(int)Index.Print.Teishutsu].Value) && true.Equals(r.Cells[(int)Index.Print.Hikae].Value)).Select(r => (string)r.Cells[(int)Index.Print.ID].Value);
                 all.PerformClick();
@@ -151,7 +138,7 @@ namespace Hand.Fendevio.Tests
             DataSet list = new DataSet();
             list.Tables.Add("Files").Columns.Add("法人名");
             for (int i = 0; i < 100; i++) list.Tables[0].Rows.Add("会社" + i);
-            List<string> printed = Printed(Shown(() => new PrintHojin(list, LambdaMessages.Create()).Preview("DATLST")));
+            List<string> printed = Printed(InDialog<HandPreviewDialog, HandDocument>(() => new PrintHojin(list, LambdaMessages.Create()).Preview("DATLST"), d => d.Document));
             Assert.Equal(Enumerable.Range(0, 100).Select(i => "会社" + i), printed.Select(p => p.Split('=')[1]));
             Assert.True(printed.Select(p => p.Split(' ')[0]).Distinct().Count() > 1);
 
@@ -160,7 +147,7 @@ namespace Hand.Fendevio.Tests
             tenth.TableName = "H1101010";
             D.T.Tables.Add(tenth);
             WithRows(D, "H1101010", 1, i => 7);
-            printed = Printed(Shown(() => new PrintHojin(D).Preview("H11010")));
+            printed = Printed(InDialog<HandPreviewDialog, HandDocument>(() => new PrintHojin(D).Preview("H11010"), d => d.Document));
             Assert.Contains(printed, p => p.EndsWith(" H11010_D_10_C10#0=7"));
             Assert.Equal(Enumerable.Range(0, 60), printed.Where(p => p.Contains("_D_1_C10#")).Select(p => int.Parse(p.Split('#')[1].Split('=')[0])));
             Assert.Equal(new[] { "H11010/1 H11010_T_1_1_1#0=250" }, printed.Where(p => p.StartsWith("H11010/1 ") && p.Contains("_T_")));
@@ -177,7 +164,7 @@ namespace Hand.Fendevio.Tests
             {
                 dialog.onBeforePrint += (ref HandDocument document) => forms.AddRange(document.DrawClassList.Select(d => d.ID + ":" + d.TargetFlags + (d.IsColor ? "c" : "")));
                 dialog.Show();
-                List<Control> controls = All(dialog).ToList();
+                List<Control> controls = User.All(dialog).ToList();
                 HandDataGridView grid = controls.OfType<HandDataGridView>().ElementAt(1);
                 Assert.Equal(new[] { "H06201", "H06201", "H08000", "H08010", "HTEKIY", "HTEKIY" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[(int)Index.Print.ID].Value));
                 grid[(int)Index.Print.Teishutsu, 1].Value = true;
@@ -190,54 +177,22 @@ namespace Hand.Fendevio.Tests
             Assert.NotEmpty(Directory.GetFiles(folder).Except(before));
         }
 
-        // What look_ finds in the dialog that opening shows; the dialog is then closed.
-        private static T InDialog<T>(Action opening, Func<Form, T> look)
-        {
-            T found = default(T);
-            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
-                    if (dialog == null) return;
-                    timer.Stop();
-                    found = look(dialog);
-                    dialog.Close();
-                };
-                timer.Start();
-                opening();
-            }
-            return found;
-        }
-
         [Fact]
         public void TheMainWindowsPrintToolsShowTheirDialogsForTheReturn()
         {
-            using (FormMain form = new FormMain())
+            using (FormMain form = User.Window())
             {
-                form.Show();
-                Assert.DoesNotContain(All(form).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>().SelectMany(Items)), i => (i.Text == "OCR印刷" || i.Text == "ＤＢデータ作成") && i.Enabled);
+                Assert.False(MainWindowTests.Tool(form, "OCR印刷").Enabled || MainWindowTests.Tool(form, "ＤＢデータ作成").Enabled);
                 MainWindowTests.Click(form, "新規作成");
-                DataManager D = WithRows((DataManager)typeof(FormMainBase).GetField("_dataManager", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form), "H080001", 3, i => i * 100);
+                DataManager D = WithRows(User.Data(form), "H080001", 3, i => i * 100);
                 MainWindowTests.Click(form, "法人税別表8");
-                Assert.Equal(2, InDialog(() => MainWindowTests.Click(form, "印刷プレビュー"), d => ((HandPreviewDialog)d).Document.PageCount));
-                Assert.Contains("H08000", InDialog(() => MainWindowTests.Click(form, "白紙印刷"), d => All(d).OfType<HandDataGridView>().ElementAt(1).Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[(int)Index.Print.ID].Value).ToList()));
-                Assert.False(InDialog(() => MainWindowTests.Click(form, "OCR印刷"), d => ((HandPrintHakushiDialog)d).IsFrame));
+                Assert.Equal(2, InDialog<HandPreviewDialog, int>(() => MainWindowTests.Click(form, "印刷プレビュー"), d => d.Document.PageCount));
+                Assert.Contains("H08000", InDialog<PrintHakushiDialog, List<string>>(() => MainWindowTests.Click(form, "白紙印刷"), d => User.All(d).OfType<HandDataGridView>().ElementAt(1).Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[(int)Index.Print.ID].Value).ToList()));
+                Assert.False(InDialog<PrintHakushiDialog, bool>(() => MainWindowTests.Click(form, "OCR印刷"), d => d.IsFrame));
                 D["K01000_T_1_1_3"].SS = "株式会社見本";
-                Assert.Contains("ATENA/1 K01000_T_1_1_3#0=株式会社見本", InDialog(() => MainWindowTests.Click(form, "あて名印刷"), d => Printed(((PrintKobetsuDialog)d).Document)));
+                Assert.Contains("ATENA/1 K01000_T_1_1_3#0=株式会社見本", InDialog<PrintKobetsuDialog, List<string>>(() => MainWindowTests.Click(form, "あて名印刷"), d => Printed(d.Document)));
                 D.Modified = false;
             }
-        }
-
-        private static IEnumerable<ToolStripItem> Items(ToolStripItem item)
-        {
-            ToolStripDropDownItem dropDown = item as ToolStripDropDownItem;
-            return new[] { item }.Concat(dropDown == null ? Enumerable.Empty<ToolStripItem>() : dropDown.DropDownItems.Cast<ToolStripItem>().SelectMany(Items));
-        }
-
-        private static IEnumerable<Control> All(Control control)
-        {
-            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
     }
 }

@@ -9,6 +9,7 @@ using Hand.Fendevio.SchemaCheck;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
 using Xunit;
+using static Hand.Fendevio.Tests.CalculationTests;
 
 namespace Hand.Fendevio.Tests
 {
@@ -38,15 +39,6 @@ namespace Hand.Fendevio.Tests
             UltraTreeNode group = new UltraTreeNode("電子申告", "電子申告");
             tree.Nodes.Add(group);
             foreach (string key in keys) group.Nodes.Add(new UltraTreeNode(key, key.Split('_')[0]));
-        }
-
-        internal static DataRow AddRow(DataManager D, string table, string values)
-        {
-            DataTable dataTable = D.T.Tables[table];
-            D.CreateInitDBRows(table, dataTable.Rows.Count + 1);
-            DataRow row = dataTable.Select("", "VIEWIDX").Last();
-            foreach (string[] value in values.Split(new[] { ';' }, System.StringSplitOptions.RemoveEmptyEntries).Select(v => v.Split('='))) row[value[0]] = value[1];
-            return row;
         }
 
         private CheckBox[] Pages(FormSchemaCheck form)
@@ -81,30 +73,10 @@ namespace Hand.Fendevio.Tests
             Assert.True(LocalTaxOffered());
         }
 
-        /// <summary>
-        /// Runs 電子申告チェック from the window's menu, starts the check in its dialog and closes the
-        /// message that ends it, which it returns (a timer each: a timer does not tick while its
-        /// handler waits on a dialog).
-        /// </summary>
-        private static string CheckFromMenu(FormMain form)
+        /// <summary>Runs 電子申告チェック from the window's menu, starts the check in its dialog and closes the message told that ends it.</summary>
+        private static void CheckFromMenu(FormMain form, string told)
         {
-            string message = null;
-            using (Timer dialog = new Timer { Interval = 50 })
-            using (Timer box = new Timer { Interval = 50 })
-            {
-                dialog.Tick += (s, e) => Application.OpenForms.OfType<FormSchemaCheck>().Select(f => (Button)f.AcceptButton).FirstOrDefault()?.PerformClick();
-                box.Tick += (s, e) =>
-                {
-                    Form shown = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Controls.ContainsKey("labelMain"));
-                    if (shown == null) return;
-                    message = shown.Controls["labelMain"].Text;
-                    ((Button)shown.AcceptButton).PerformClick();
-                };
-                dialog.Start();
-                box.Start();
-                MainWindowTests.Click(form, "電子申告チェック");
-            }
-            return message;
+            User.Answer(() => MainWindowTests.Click(form, "電子申告チェック"), User.On<FormSchemaCheck>(f => ((Button)f.AcceptButton).PerformClick()), User.Message("LambdaOK", told));
         }
 
         private static void Jump(UCSchemaError list, string fieldNo)
@@ -120,7 +92,7 @@ namespace Hand.Fendevio.Tests
         {
             using (FormMain form = MainWindowTests.NewReturn())
             {
-                DataManager D = MainWindowTests.Field<DataManager>(form, "_dataManager");
+                DataManager D = User.Data(form);
                 Control pane = MainWindowTests.Field<Control>(form, "dockableWindow1");
                 UCSchemaError list = MainWindowTests.Field<UCSchemaError>(form, "ucSchemaError");
                 Assert.True(MainWindowTests.Field<UltraToolbarsManager>(form, "Toolbars").Tools["DCHECK_DENSHI"].SharedProps.Visible);
@@ -130,7 +102,7 @@ namespace Hand.Fendevio.Tests
                 AddRow(D, "CJIGYO1", "C4=大阪府;C22=271004");
                 AddRow(D, "C060001", "C1=13;C2=東京都;C401=都税事務所");
 
-                Assert.Equal("エラーがあります。\r\n一覧からエラーの項目を確認してください。", CheckFromMenu(form));
+                CheckFromMenu(form, "エラーがあります。\r\n一覧からエラーの項目を確認してください。");
                 Assert.True(pane.Visible);
                 Assert.Equal(new[] { "K01000_T_1_1_27@0", "K01000_T_1_1_31@0", "H01010_T_1_1_1@0", "CJIGYO_D_1_C5@2", "CJIGYO_D_1_C6@1", "H01010_T_1_1_1@0" },
                     list.Controls.OfType<TabControl>().Single().TabPages.Cast<TabPage>().SelectMany(t => ((DataGridView)t.Controls[0]).Rows.Cast<DataGridViewRow>())
@@ -149,7 +121,7 @@ namespace Hand.Fendevio.Tests
                     D[key].SS = "1";
                 D.T.Tables["CJIGYO1"].Rows[0]["C6"] = "本店";
                 D.T.Tables["CJIGYO1"].Rows[1]["C5"] = "大阪市";
-                Assert.Equal("エラーはありませんでした。", CheckFromMenu(form));
+                CheckFromMenu(form, "エラーはありませんでした。");
                 Assert.False(pane.Visible);
             }
         }

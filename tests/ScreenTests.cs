@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Hand.Fendevio.Hojin30;
 using Hand.Fendevio.Lambda;
-using Infragistics.Win.UltraWinToolbars;
 using Xunit;
 using static Hand.Fendevio.Tests.CalculationTests;
 
@@ -38,12 +37,6 @@ namespace Hand.Fendevio.Tests
             return (FormMDIBase)form.ActiveMdiChild;
         }
 
-        private static void Edit(FormMain form, string tool)
-        {
-            form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripDropDownItem>()).First(i => i.Text == "編集")
-                .DropDownItems.Cast<ToolStripItem>().First(i => i.Text == tool).PerformClick();
-        }
-
         private static T Show<T>(T screen) where T : Form
         {
             screen.Show();
@@ -60,8 +53,8 @@ namespace Hand.Fendevio.Tests
                 Type(Shown(screen, "H06290_T_3_1_1"), "１,０００");
                 Type(Shown(screen, "H06290_T_3_1_2"), "500");
                 Assert.Equal("1,500", Shown(screen, "H06290_T_3_1_3").Value);
-                Assert.Equal(1500, MainWindowTests.Field<DataManager>(form, "_dataManager")["H06290_T_3_1_3"].C);
-                MainWindowTests.Field<DataManager>(form, "_dataManager").Modified = false;
+                Assert.Equal(1500, User.Data(form)["H06290_T_3_1_3"].C);
+                User.Data(form).Modified = false;
             }
         }
 
@@ -70,22 +63,22 @@ namespace Hand.Fendevio.Tests
         {
             using (FormMain form = MainWindowTests.NewReturn())
             {
-                DataManager D = MainWindowTests.Field<DataManager>(form, "_dataManager");
+                DataManager D = User.Data(form);
                 FormMDIBase screen = Open(form, "H06170_HOJIN");
                 Type(Shown(screen, "H06170_D_1_C7"), "100");
                 Type(Shown(screen, "H06170_D_1_C7", 1), "200");
                 Assert.Equal("300", Shown(screen, "H06170_T_2_1_1").Value);
 
                 Shown(screen, "H06170_D_1_C7", 1).DataGridView.CurrentCell = Shown(screen, "H06170_D_1_C7", 1);
-                Edit(form, "行の挿入");
+                MainWindowTests.Click(form, "行の挿入");
                 Type(Shown(screen, "H06170_D_1_C7", screen.GetAllActiveRowIndex()), "50");
-                Edit(form, "行を下へ移動");
+                MainWindowTests.Click(form, "行を下へ移動");
                 Assert.Equal(new[] { 100m, 200m, 50m }, D.T.Tables["H061701"].Select("", "VIEWIDX").Select(r => (decimal)r["C7"]));
                 Assert.Equal("350", Shown(screen, "H06170_T_2_1_1").Value);
                 DataGridView grid = Shown(screen, "H06170_D_1_C7").DataGridView;
                 grid.BeginEdit(true);
                 grid.EditingControl.Text = "7";
-                Edit(form, "行の削除");
+                MainWindowTests.Click(form, "行の削除");
                 grid.EndEdit();
                 Assert.Equal(new[] { 1, 2 }, D.T.Tables["H061701"].Select("", "VIEWIDX").Select(r => (int)r["VIEWIDX"]));
                 Assert.Equal(new[] { 100m, 200m }, D.T.Tables["H061701"].Select("", "VIEWIDX").Select(r => (decimal)r["C7"]));
@@ -100,19 +93,19 @@ namespace Hand.Fendevio.Tests
         {
             using (FormMain form = MainWindowTests.NewReturn())
             {
-                DataManager D = MainWindowTests.Field<DataManager>(form, "_dataManager");
+                DataManager D = User.Data(form);
                 FormMDIBase screen = Open(form, "H05010_HOJIN");
                 Type(Shown(screen, "H05010_T_1_1_1"), "利益準備金");
                 Type(Shown(screen, "H05010_T_1_2_1"), "別途積立金");
                 Type(Shown(screen, "H05010_T_1_2_2"), "3000");
-                Edit(form, "行の挿入");
+                MainWindowTests.Click(form, "行の挿入");
                 Assert.Equal("", D["H05010_T_1_2_1"].S);
                 Assert.Equal("0", D["H05010_T_1_2_2"].S);
                 Assert.Equal("別途積立金", D["H05010_T_1_3_1"].S);
                 Assert.Equal(3000, D["H05010_T_1_3_2"].C);
 
                 screen.MoveFieldNo("H05010_T_1_3_2");
-                Edit(form, "行を上へ移動");
+                MainWindowTests.Click(form, "行を上へ移動");
                 Assert.Equal(3000, D["H05010_T_1_2_2"].C);
                 Assert.Equal("3,000", Shown(screen, "H05010_T_1_2_2").Value);
                 Assert.Equal("H05010_T_1_2_2", screen.GetActiveFldNo());
@@ -121,11 +114,30 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
+        public void ARowCopiedIsPastedOverTheActiveRow()
+        {
+            using (FormMain form = MainWindowTests.NewReturn())
+            {
+                FormMDIBase screen = Open(form, "H06170_HOJIN");
+                Type(Shown(screen, "H06170_D_1_C2"), "30");
+                Type(Shown(screen, "H06170_D_1_C7"), "100");
+                Type(Shown(screen, "H06170_D_1_C7", 1), "200");
+                Shown(screen, "H06170_D_1_C7").DataGridView.CurrentCell = Shown(screen, "H06170_D_1_C7");
+                MainWindowTests.Click(form, "行のコピー");
+                Shown(screen, "H06170_D_1_C7", 1).DataGridView.CurrentCell = Shown(screen, "H06170_D_1_C7", 1);
+                MainWindowTests.Click(form, "行の貼付");
+                Assert.Equal(new object[] { "30", "100", "30", "100" }, new[] { 0, 1 }.SelectMany(i => new[] { Shown(screen, "H06170_D_1_C2", i).Value, Shown(screen, "H06170_D_1_C7", i).Value }));
+                Assert.Equal("200", Shown(screen, "H06170_T_2_1_1").Value);
+                User.Data(form).Modified = false;
+            }
+        }
+
+        [Fact]
         public void TheTekiyoScreenShowsItsRowsAndItsButtonEditsTheDetailOfAFreeRow()
         {
             using (FormMain form = MainWindowTests.NewReturn())
             {
-                DataManager D = MainWindowTests.Field<DataManager>(form, "_dataManager");
+                DataManager D = User.Data(form);
                 D["HTEKIY_T_1_1_1"].S = "食料品製造業";
                 FormMDIBase screen = Open(form, "HTEKIY_HOJIN");
                 DataGridView rows = Shown(screen, "HTEKIY_D_1_C7").DataGridView;
@@ -137,18 +149,12 @@ namespace Hand.Fendevio.Tests
                 screen.MoveFieldNo("HTEKIY_D_1_C7", 37);
                 Assert.True(button.Enabled);
 
-                Timer close = new Timer { Interval = 100 };
-                close.Tick += (s, e) =>
+                User.Answer(button.PerformClick, User.On<Dialog_TekiyoGakuMeisai>(dialog =>
                 {
-                    Form dialog = Application.OpenForms.OfType<Dialog_TekiyoGakuMeisai>().FirstOrDefault();
-                    if (dialog == null) return;
-                    close.Stop();
                     dialog.Controls.OfType<TextBox>().ElementAt(0).Text = "42";
                     dialog.Controls.OfType<TextBox>().ElementAt(6).Text = "120,000";
                     ((Button)dialog.AcceptButton).PerformClick();
-                };
-                close.Start();
-                button.PerformClick();
+                }));
                 Assert.Equal(120000m, Row(D, "HTEKIY1", 38)["C7"]);
                 Assert.Equal("120,000", Shown(screen, "HTEKIY_D_1_C7", 37).Value);
                 Assert.Equal("42", Shown(screen, "HTEKIY_D_1_C1", 37).Value);
@@ -162,7 +168,7 @@ namespace Hand.Fendevio.Tests
         {
             using (FormMain form = MainWindowTests.NewReturn())
             {
-                DataManager D = MainWindowTests.Field<DataManager>(form, "_dataManager");
+                DataManager D = User.Data(form);
                 FormMDIBase basic = Open(form, "K01000_KIHON");
                 DataGridView x = (DataGridView)basic.Controls.Find("X_Ban", true).Single();
                 Assert.True(x.Bottom <= basic.DisplayRectangle.Bottom);
@@ -174,23 +180,18 @@ namespace Hand.Fendevio.Tests
             }
         }
 
-        private static bool Enabled(FormMain form, string tool)
-        {
-            return MainWindowTests.Field<UltraToolbarsManager>(form, "Toolbars").Tools[tool].SharedProps.Enabled;
-        }
-
         [Fact]
         public void TheTextToolsCopyCutAndPasteTheTextOfACellAndTheFormIsCalculated()
         {
             using (FormMain form = MainWindowTests.NewReturn())
             {
-                DataManager D = MainWindowTests.Field<DataManager>(form, "_dataManager");
+                DataManager D = User.Data(form);
                 FormMDIBase screen = Open(form, "H06290_HOJIN");
                 Type(Shown(screen, "H06290_T_3_1_1"), "1000");
                 Type(Shown(screen, "H06290_T_3_1_2"), "500");
                 DataGridViewCell amount = Shown(screen, "H06290_T_3_1_1");
                 amount.DataGridView.CurrentCell = amount.OwningRow.Cells[0];
-                Assert.False(Enabled(form, "テキストの切り取り"));
+                Assert.False(MainWindowTests.Tool(form, "テキストの切り取り").Enabled);
                 amount.DataGridView.CurrentCell = amount;
                 MainWindowTests.Click(form, "テキストの切り取り");
                 Assert.Equal("500", Shown(screen, "H06290_T_3_1_3").Value);
@@ -207,10 +208,10 @@ namespace Hand.Fendevio.Tests
         {
             using (FormMain form = MainWindowTests.NewReturn())
             {
-                DataManager D = MainWindowTests.Field<DataManager>(form, "_dataManager");
+                DataManager D = User.Data(form);
                 FormMDIBase screen = Open(form, "HTEKIY_HOJIN");
                 screen.MoveFieldNo("HTEKIY_D_1_C1", 0);
-                Assert.False(Enabled(form, "上書き属性の切り替え"));
+                Assert.False(MainWindowTests.Tool(form, "上書き属性の切り替え").Enabled);
                 screen.MoveFieldNo("HTEKIY_D_1_C7", 0);
                 MainWindowTests.Click(form, "上書き属性の切り替え");
                 Assert.Equal(FieldAttribute.DISABLE, (FieldAttribute)(int)Row(D, "HTEKIY1", 1)["A_C7"]);
@@ -228,13 +229,13 @@ namespace Hand.Fendevio.Tests
             using (FormMain form = MainWindowTests.NewReturn())
             {
                 TabControl pages = ((Table_KZTMP1)Open(form, "KZTMP1_KIHON")).tabControl1;
-                Assert.False(Enabled(form, "戻る"));
+                Assert.False(MainWindowTests.Tool(form, "戻る").Enabled);
                 for (int i = 1; i < pages.TabCount; i++) MainWindowTests.Click(form, "次へ");
                 Assert.Equal(pages.TabCount - 1, pages.SelectedIndex);
-                Assert.False(Enabled(form, "次へ"));
+                Assert.False(MainWindowTests.Tool(form, "次へ").Enabled);
                 MainWindowTests.Click(form, "戻る");
                 Assert.Equal(pages.TabCount - 2, pages.SelectedIndex);
-                Assert.True(Enabled(form, "次へ"));
+                Assert.True(MainWindowTests.Tool(form, "次へ").Enabled);
             }
         }
 
@@ -257,8 +258,8 @@ namespace Hand.Fendevio.Tests
             {
                 TextBox memo = Open(form, "MEMO00_KIHON").Controls.OfType<TextBox>().Single();
                 memo.Text = "決算日\r\n確認";
-                Assert.Equal("決算日\r\n確認", MainWindowTests.Field<DataManager>(form, "_dataManager")["MEMO00_T_1_1_1"].S);
-                MainWindowTests.Field<DataManager>(form, "_dataManager").Modified = false;
+                Assert.Equal("決算日\r\n確認", User.Data(form)["MEMO00_T_1_1_1"].S);
+                User.Data(form).Modified = false;
             }
         }
 

@@ -1,8 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
-using Hand.Fendevio.FendevioShared30;
 using Hand.Fendevio.Hojin30;
-using Hand.Fendevio.Lambda;
 using Xunit;
 
 namespace Hand.Fendevio.Tests
@@ -10,25 +8,20 @@ namespace Hand.Fendevio.Tests
     public class VersionTests
     {
         [Fact]
-        public void GetVersionReturnsTheVersionOfFendevioShared30Itself()
-        {
-            Assert.Equal("1.0.1.0", VersionClass.GetVersion());
-        }
-
-        [Fact]
         public void TheVersionDialogListsEveryModuleWithItsVersion()
         {
-            DataManager D = new DataManager();
-            D.NewData();
-            using (FormVersionInfo form = new FormVersionInfo { DM = D })
+            using (FormMain main = User.Window())
             {
-                form.Show();
-                ListViewItem[] rows = ((ListView)form.Controls.Find("ultraListView1", true)[0]).Items.Cast<ListViewItem>().ToArray();
-                Assert.Equal(new[] { "Lambda2.dll", "DenshiMaster2.dll", "FendevioCommon2.dll", "FendevioShared30.dll", "GenkaData24.dll", "HojinPrn30.dll", "Master.xml", "SchemaCheck.dll", "SchemaMap.txt", "" },
-                    rows.Select(r => r.Text));
-                Assert.Equal(new[] { "3.0.1.0", "4.0.0.0", "3.0.1.0", "1.0.1.0" }, rows.Take(4).Select(r => r.SubItems[1].Text));
-                Assert.Equal("1.0.7.0", rows[7].SubItems[1].Text);
-                Assert.All(rows.Take(9), r => Assert.NotEqual("", r.SubItems[1].Text));
+                User.Answer(() => MainWindowTests.Click(main, "バージョン情報"), User.On<FormVersionInfo>(form =>
+                {
+                    ListViewItem[] rows = ((ListView)form.Controls.Find("ultraListView1", true)[0]).Items.Cast<ListViewItem>().ToArray();
+                    Assert.Equal(new[] { "Lambda2.dll", "DenshiMaster2.dll", "FendevioCommon2.dll", "FendevioShared30.dll", "GenkaData24.dll", "HojinPrn30.dll", "Master.xml", "SchemaCheck.dll", "SchemaMap.txt", "" },
+                        rows.Select(r => r.Text));
+                    Assert.Equal(new[] { "3.0.1.0", "4.0.0.0", "3.0.1.0", "1.0.1.0" }, rows.Take(4).Select(r => r.SubItems[1].Text));
+                    Assert.Equal("1.0.7.0", rows[7].SubItems[1].Text);
+                    Assert.All(rows.Take(9), r => Assert.NotEqual("", r.SubItems[1].Text));
+                    form.Close();
+                }));
             }
         }
     }
