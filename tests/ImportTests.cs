@@ -53,7 +53,7 @@ namespace Hand.Fendevio.Tests
             {
                 Func<string, string[]> order = kubun => User.Data(form).T.Tables["MainMenu"].Select("KUBUN = '" + kubun + "' AND LEVEL = 1", "SORT").Select(r => (string)r["ID"]).ToArray();
                 string[] hojin = order("HOJIN"), tihou = order("TIHOU");
-                User.Answer(MainWindowTests.Field<Button>(form, "ultraButtonMenuSet").PerformClick, User.On<FormMenuEdit>(f =>
+                User.Answer(() => MainWindowTests.Click(form, "帳票メニューの設定"), User.On<FormMenuEdit>(f =>
                 {
                     User.Click(f, "buttonDown");
                     User.Click(f, "buttonOK");

@@ -199,6 +199,10 @@ namespace Hand.Fendevio.Tests
                 MainWindowTests.Click(form, "テキストの貼付");
                 Assert.Equal(1000, D["H06290_T_3_1_2"].C);
                 Assert.Equal("1,000", Shown(screen, "H06290_T_3_1_3").Value);
+                MainWindowTests.Click(form, "テキストのコピー");
+                amount.DataGridView.CurrentCell = amount;
+                MainWindowTests.Click(form, "テキストの貼付");
+                Assert.Equal("2,000", Shown(screen, "H06290_T_3_1_3").Value);
                 D.Modified = false;
             }
         }
