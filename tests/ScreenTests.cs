@@ -68,7 +68,7 @@ namespace Hand.Fendevio.Tests
                 Type(Shown(credit, "H06170_D_1_C7"), "1000000");
                 Type(Shown(Open(form, "H01011_HOJIN"), "H01010_T_1_1_2"), "5000000");
                 Assert.Equal("5,000,000", Shown(credit, "H06170_T_1_2_6").Value);
-                MainWindowTests.Field<DataManager>(form, "_dataManager").Modified = false;
+                User.Data(form).Modified = false;
             }
         }
 
@@ -77,7 +77,7 @@ namespace Hand.Fendevio.Tests
         {
             using (FormMain form = MainWindowTests.NewReturn())
             {
-                DataManager D = MainWindowTests.Field<DataManager>(form, "_dataManager");
+                DataManager D = User.Data(form);
                 D["H01010_T_1_1_2"].SS = "5000000";
                 FormMDIBase screen = Open(form, "H06200_HOJIN");
                 Assert.True(Shown(screen, "H06200_T_1_2_2").ReadOnly);
