@@ -215,9 +215,7 @@ namespace Hand.Fendevio.Lambda
             DataRow row = GetActiveRow();
             FieldAttribute attribute = cell == null ? FieldAttribute.Normal : Attribute(cell, row);
             if (attribute != FieldAttribute.DENY && attribute != FieldAttribute.DISABLE) return;
-            attribute = attribute == FieldAttribute.DENY ? FieldAttribute.DISABLE : FieldAttribute.DENY;
-            if (row == null) D[cell.FieldNo].A = attribute;
-            else row["A_" + cell.Column] = (int)attribute;
+            SwitchOverWrite(cell, row, attribute);
             D.Modified = true;
             D.ForcedInvokeCalculate(cell.FieldNo.Split('_')[0]);
             FormMDIBase_CalculatedCell(cell.FieldNo);
@@ -460,15 +458,18 @@ namespace Hand.Fendevio.Lambda
                 row = table.Rows[table.Rows.Count - 1];
             }
             FieldAttribute attribute = Attribute(cell_, row);
-            if (attribute == FieldAttribute.DENY && text_ != "" || attribute == FieldAttribute.DISABLE && text_ == "")
-            {
-                attribute = attribute == FieldAttribute.DENY ? FieldAttribute.DISABLE : FieldAttribute.DENY;
-                if (row == null) D[cell_.FieldNo].A = attribute;
-                else row["A_" + cell_.Column] = (int)attribute;
-            }
+            if (attribute == FieldAttribute.DENY && text_ != "" || attribute == FieldAttribute.DISABLE && text_ == "") SwitchOverWrite(cell_, row, attribute);
             if (row == null) D.SetValue(cell_.FieldNo, value, true);
             else D.SetValue(row, cell_.Column, value, cell_.FieldNo.Split('_')[0]);
             FormMDIBase_CalculatedCell(cell_.FieldNo);
+        }
+
+        /// <summary>Switches a calculated cell that takes entries (DENY) to an overridden one (DISABLE), or back.</summary>
+        private void SwitchOverWrite(Cell cell_, DataRow row_, FieldAttribute attribute_)
+        {
+            attribute_ = attribute_ == FieldAttribute.DENY ? FieldAttribute.DISABLE : FieldAttribute.DENY;
+            if (row_ == null) D[cell_.FieldNo].A = attribute_;
+            else row_["A_" + cell_.Column] = (int)attribute_;
         }
 
         /// <summary>An entry as a value of the cell's kind: text as it is, numbers also in full-width digits and with commas.</summary>
