@@ -390,8 +390,9 @@ namespace Hand.Fendevio.Lambda
                 else if (parts[0] == "S") schemaDataForms[parts[1]] = parts.Skip(2).ToArray();
                 else
                 {
-                    forms[parts[1]] = parts.Skip(2).Select(c => c.Split(':')).ToDictionary(c => parts[1] + "_" + c[0], c => TypeOf(c[1]));
-                    foreach (string[] column in parts.Skip(2).Select(c => c.Split(':')).Where(c => c.Length > 2)) schemaAttributes[parts[1] + "_" + column[0]] = AttributeOf(column);
+                    string[][] columns = parts.Skip(2).Select(c => c.Split(':')).ToArray();
+                    forms[parts[1]] = columns.ToDictionary(c => parts[1] + "_" + c[0], c => TypeOf(c[1]));
+                    foreach (string[] column in columns.Where(c => c.Length > 2)) schemaAttributes[parts[1] + "_" + column[0]] = AttributeOf(column);
                 }
             }
             schemaForms = forms;
