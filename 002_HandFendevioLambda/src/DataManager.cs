@@ -121,9 +121,9 @@ namespace Hand.Fendevio.Lambda
         {
             NewData();
             T.ReadXml(path_, XmlReadMode.IgnoreSchema);
-            foreach (DataRow row in T.Tables[HASH].Rows) if ((int)row["A"] == 0) row["A"] = (int)SchemaAttribute((string)row["KEY"]);
-            foreach (DataColumn column in T.Tables.Cast<DataTable>().SelectMany(t => t.Columns.Cast<DataColumn>()).Where(c => c.ColumnName.StartsWith("A_") && (int)c.DefaultValue != 0))
-                foreach (DataRow row in column.Table.Rows) if ((int)row[column] == 0) row[column] = column.DefaultValue;
+            foreach (DataRow row in T.Tables[HASH].Rows) if (row["A"] is DBNull) row["A"] = (int)SchemaAttribute((string)row["KEY"]);
+            foreach (DataColumn column in T.Tables.Cast<DataTable>().SelectMany(t => t.Columns.Cast<DataColumn>()).Where(c => c.ColumnName.StartsWith("A_")))
+                foreach (DataRow row in column.Table.Rows) if (row[column] is DBNull) row[column] = column.DefaultValue;
             FilePath = path_;
             Modified = false;
         }

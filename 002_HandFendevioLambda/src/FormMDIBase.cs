@@ -403,7 +403,7 @@ namespace Hand.Fendevio.Lambda
                 {
                     Cell cell = rows_.CellAt(r, c);
                     bool added = rows_.IsDetail && row == null;
-                    FieldAttribute attribute = added ? FieldAttribute.Normal : Attribute(cell, row);
+                    FieldAttribute attribute = Attribute(cell, row);
                     DataGridViewCell gridCell = rows_[c, r];
                     gridCell.Value = added ? "" : ValueText(cell, row);
                     gridCell.ReadOnly = IsReadOnly(attribute);
@@ -493,7 +493,7 @@ namespace Hand.Fendevio.Lambda
         private FieldAttribute Attribute(Cell cell_, DataRow row_)
         {
             if (cell_.Column == null) return D[cell_.FieldNo].A;
-            return row_ == null ? FieldAttribute.Normal : (FieldAttribute)(int)row_["A_" + cell_.Column];
+            return (FieldAttribute)(int)(row_ == null ? D.T.Tables[cell_.Table].Columns["A_" + cell_.Column].DefaultValue : row_["A_" + cell_.Column]);
         }
 
         // Immutable, Protect and Key are the calculations' own marks of a cell they fill (H11010, H11012, H06260).
