@@ -114,6 +114,7 @@ namespace Hand.Fendevio.Lambda
                 string tool = key;
                 contextMenuStrip1.Items.Add(key, null, (s, e) => ultraToolbarsManager1_ToolClick(s, new ToolClickEventArgs(Toolbars.Tools[tool], null)));
             }
+            contextMenuStrip1.Opening += (s, e) => { foreach (ToolStripItem item in contextMenuStrip1.Items) item.Enabled = Toolbars.Tools[item.Text].SharedProps.Enabled; };
             Toolbars.BeginUpdate();
             foreach (string[] bar in toolbarTools)
             {
@@ -196,7 +197,16 @@ namespace Hand.Fendevio.Lambda
                     if (mdi != null && mdi.ActiveText != "") Clipboard.SetText(mdi.ActiveText);
                     if (mdi != null && e.Tool.Key == "テキストの切り取り") mdi.ActiveText = "";
                     break;
-                case "テキストの貼付": if (mdi != null && Clipboard.ContainsText()) mdi.ActiveText = Clipboard.GetText(); break;
+                case "テキストの貼付":
+                    try
+                    {
+                        if (mdi != null && Clipboard.ContainsText()) mdi.ActiveText = Clipboard.GetText();
+                    }
+                    catch (System.Runtime.Serialization.SerializationException)
+                    {
+                        // Mono can't read some text that another program put on the clipboard: nothing is pasted.
+                    }
+                    break;
                 case "上書き属性の切り替え": mdi?.OverWriteChange(); break;
                 case "戻る":
                 case "次へ": mdi?.PageChange(e.Tool.Key == "次へ"); break;
