@@ -267,10 +267,17 @@ namespace Hand.Fendevio.Tests
             using (FormMain main = User.Window())
             {
                 string path = data.Save("a", "X_Number=1");
-                User.Answer(() => MainWindowTests.Click(main, "ステータス変更"), User.On<FormStatusEdit>(f => { User.List(f).Rows[0]["ステータス"] = "完了"; f.Close(); }));
-                UserControlDataList list = new UserControlDataList { CurrentDirectory = data.Path };
-                Assert.Equal("完了", list.List.Rows[0]["ステータス"]);
-                Assert.Equal("H_END", UserControlDataList.ReadReturn(path)["X_STATUS"].S);
+                // The status is chosen in its cell and the dialog closed at once, before the row is left.
+                User.Answer(() => MainWindowTests.Click(main, "ステータス変更"), User.On<FormStatusEdit>(f =>
+                {
+                    DataGridView grid = User.All(f).OfType<DataGridView>().First();
+                    grid.CurrentCell = grid.Rows[0].Cells["ステータス"];
+                    grid.BeginEdit(false);
+                    ((ComboBox)grid.EditingControl).SelectedItem = "入力中";
+                    f.Close();
+                }));
+                Assert.Equal("H_INPUT", UserControlDataList.ReadReturn(path)["X_STATUS"].S);
+                Assert.Equal("入力中", new UserControlDataList { CurrentDirectory = data.Path }.List.Rows[0]["ステータス"]);
             }
         }
 

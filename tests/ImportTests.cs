@@ -85,34 +85,40 @@ namespace Hand.Fendevio.Tests
         public void AnXBRLInstanceFillsTheFinancialStatementsShownOnTheirScreen()
         {
             string wrong = TempFile("<html><body/></html>"), path = TempFile(Instance);
-            using (FormMain form = MainWindowTests.NewReturn())
+            try
             {
-                DataManager D = User.Data(form);
-                D.T.Tables["XBRLPL"].Rows.Add("OldItem", "1");
-                User.Answer(() => MainWindowTests.Click(form, "テキストファイルの出力"), User.On<FormXBRLImport>(f =>
+                using (FormMain form = MainWindowTests.NewReturn())
                 {
-                    f.Controls["textBoxFile"].Text = wrong;
-                    User.Click(f, "buttonOK");
-                    Assert.Equal("OldItem", D.T.Tables["XBRLPL"].Rows[0]["ID"]);
-                    f.Controls["textBoxFile"].Text = path;
-                    User.Click(f, "buttonRead");
-                    DataGridView grid = (DataGridView)f.Controls["grid"];
-                    grid.CurrentCell = grid[0, 1];
-                    grid.BeginEdit(true);
-                    ((ComboBox)grid.EditingControl).SelectedIndex = 2;
-                    User.Click(f, "buttonOK");
-                }), User.Message("HOJINOK", "指定されたファイルはインポートできません\r\nファイルパス名：" + wrong));
-                Assert.Equal(new object[] { "CashAndDeposits", "1500000", "1200000", "", "" }, D.T.Tables["XBRLBS"].Rows.Cast<DataRow>().Single().ItemArray);
-                Assert.Equal(new object[] { "NetSales", "9000000", "", "", "" }, D.T.Tables["XBRLSC"].Rows.Cast<DataRow>().Single().ItemArray);
-                Assert.Empty(D.T.Tables["XBRLPL"].Rows);
-                Assert.Equal("DZAIMU_DENSHI", form.ActiveMdiChild.Name);
-                DataGridView shownBS = form.ActiveMdiChild.Controls.Find("XBRLBS", true).OfType<DataGridView>().Single();
-                Assert.Equal(new object[] { "CashAndDeposits", "1500000", "1200000" }, shownBS.Rows[0].Cells.Cast<DataGridViewCell>().Take(3).Select(c => c.Value));
-                Assert.Equal("", D["DZAIMU_T_999_999_999"].S);
-                D.Modified = false;
+                    DataManager D = User.Data(form);
+                    D.T.Tables["XBRLPL"].Rows.Add("OldItem", "1");
+                    User.Answer(() => MainWindowTests.Click(form, "テキストファイルの出力"), User.On<FormXBRLImport>(f =>
+                    {
+                        f.Controls["textBoxFile"].Text = wrong;
+                        User.Click(f, "buttonOK");
+                        Assert.Equal("OldItem", D.T.Tables["XBRLPL"].Rows[0]["ID"]);
+                        f.Controls["textBoxFile"].Text = path;
+                        User.Click(f, "buttonRead");
+                        DataGridView grid = (DataGridView)f.Controls["grid"];
+                        grid.CurrentCell = grid[0, 1];
+                        grid.BeginEdit(true);
+                        ((ComboBox)grid.EditingControl).SelectedIndex = 2;
+                        User.Click(f, "buttonOK");
+                    }), User.Message("HOJINOK", "指定されたファイルはインポートできません\r\nファイルパス名：" + wrong));
+                    Assert.Equal(new object[] { "CashAndDeposits", "1500000", "1200000", "", "" }, D.T.Tables["XBRLBS"].Rows.Cast<DataRow>().Single().ItemArray);
+                    Assert.Equal(new object[] { "NetSales", "9000000", "", "", "" }, D.T.Tables["XBRLSC"].Rows.Cast<DataRow>().Single().ItemArray);
+                    Assert.Empty(D.T.Tables["XBRLPL"].Rows);
+                    Assert.Equal("DZAIMU_DENSHI", form.ActiveMdiChild.Name);
+                    DataGridView shownBS = form.ActiveMdiChild.Controls.Find("XBRLBS", true).OfType<DataGridView>().Single();
+                    Assert.Equal(new object[] { "CashAndDeposits", "1500000", "1200000" }, shownBS.Rows[0].Cells.Cast<DataGridViewCell>().Take(3).Select(c => c.Value));
+                    Assert.Equal("", D["DZAIMU_T_999_999_999"].S);
+                    D.Modified = false;
+                }
             }
-            File.Delete(wrong);
-            File.Delete(path);
+            finally
+            {
+                File.Delete(wrong);
+                File.Delete(path);
+            }
         }
 
         private const string Assets = "償却方法,種類,取得年月日,耐用年数,取得金額,当期償却額\n定額法,器具及び備品,H30.4.1,5,\"1,000,000\",200000\n少額資産,パソコン,H30.5.1,,250000,250000\n";
@@ -122,7 +128,8 @@ namespace Hand.Fendevio.Tests
         public void DepreciationDataFillsTheFormsOfItsMethodsInPlaceOfTheirData()
         {
             string wrong = TempFile("償却方法,種類,取得金額\n定額法,建物,百万円\n"), path = TempFile(Assets);
-            File.WriteAllText(UserControlGenkaImport1.COLUMNSETTING_FILENAME, "取得価額\t取得金額\n");
+            string setting = UserControlGenkaImport1.COLUMNSETTING_FILENAME, saved = File.Exists(setting) ? File.ReadAllText(setting) : null;
+            File.WriteAllText(setting, "取得価額\t取得金額\n");
             try
             {
                 using (FormMain form = MainWindowTests.NewReturn())
@@ -152,7 +159,8 @@ namespace Hand.Fendevio.Tests
             {
                 File.Delete(wrong);
                 File.Delete(path);
-                File.WriteAllText(UserControlGenkaImport1.COLUMNSETTING_FILENAME, "");
+                if (saved == null) File.Delete(setting);
+                else File.WriteAllText(setting, saved);
             }
         }
     }

@@ -100,23 +100,29 @@ namespace Hand.Fendevio.Tests
         public void SavedReturnOpensAgainWithItsValuesAndMenu()
         {
             string path = Path.Combine(Path.GetTempPath(), "MainWindowTests.xml");
-            using (FormMain form = NewReturn())
+            try
             {
-                DataManager D = User.Data(form);
-                D["H06170_D_1_C7"].SS = "1000000";
-                D.T.Tables["MainMenu"].Select("ID = 'H02000'")[0]["VISIBLE"] = false;
-                D.FilePath = path;
-                Click(form, "上書き保存");
-                Click(form, "閉じる");
-                Assert.False(D.IsDataAlive);
-                Assert.Empty(form.MdiChildren);
+                using (FormMain form = NewReturn())
+                {
+                    DataManager D = User.Data(form);
+                    D["H06170_D_1_C7"].SS = "1000000";
+                    D.T.Tables["MainMenu"].Select("ID = 'H02000'")[0]["VISIBLE"] = false;
+                    D.FilePath = path;
+                    Click(form, "上書き保存");
+                    Click(form, "閉じる");
+                    Assert.False(D.IsDataAlive);
+                    Assert.Empty(form.MdiChildren);
 
-                Assert.True(form.DataOpen(path));
-                Assert.Equal(1000000m, D["H06170_D_1_C7"].C);
-                Assert.False(Shown(form, "法人税", "H02000_HOJIN"));
-                Assert.Equal("K01000_KIHON", Assert.Single(form.MdiChildren).Name);
+                    Assert.True(form.DataOpen(path));
+                    Assert.Equal(1000000m, D["H06170_D_1_C7"].C);
+                    Assert.False(Shown(form, "法人税", "H02000_HOJIN"));
+                    Assert.Equal("K01000_KIHON", Assert.Single(form.MdiChildren).Name);
+                }
             }
-            File.Delete(path);
+            finally
+            {
+                File.Delete(path);
+            }
         }
 
         [Fact]

@@ -251,10 +251,10 @@ namespace Hand.Fendevio.Tests
                 FormMDIBase screen = Open(form, "HTEKIY_HOJIN");
                 screen.MoveFieldNo("HTEKIY_D_1_C1", 0);
                 Assert.False(MainWindowTests.Tool(form, "上書き属性の切り替え").Enabled);
-                screen.MoveFieldNo("HTEKIY_D_1_C7", 0);
-                MainWindowTests.Click(form, "上書き属性の切り替え");
-                Assert.Equal(FieldAttribute.DISABLE, (FieldAttribute)(int)Row(D, "HTEKIY1", 1)["A_C7"]);
+                // An entry overrides the calculated amount, and the switch gives it back to the calculation.
                 Type(Shown(screen, "HTEKIY_D_1_C7"), "5000");
+                Assert.Equal(FieldAttribute.DISABLE, (FieldAttribute)(int)Row(D, "HTEKIY1", 1)["A_C7"]);
+                Assert.Equal(5000m, Row(D, "HTEKIY1", 1)["C7"]);
                 MainWindowTests.Click(form, "上書き属性の切り替え");
                 Assert.Equal(FieldAttribute.DENY, (FieldAttribute)(int)Row(D, "HTEKIY1", 1)["A_C7"]);
                 Assert.Equal(0m, Row(D, "HTEKIY1", 1)["C7"]);
@@ -316,24 +316,6 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
-        public void AnEntryOverridesACalculatedAmountUntilItIsEmptiedAgain()
-        {
-            DataManager D = NewReturn("", "HTEKIY_T_1_1_1=食料品製造業");
-            CalculateHTEKIY.SetDefaultValue(D);
-            using (Table_HTEKIY screen = Show(new Table_HTEKIY(D)))
-            {
-                DataGridViewCell amount = Shown(screen, "HTEKIY_D_1_C7", 7);
-                Assert.True(Shown(screen, "HTEKIY_D_1_C1", 7).ReadOnly);
-                Type(amount, "5000");
-                Assert.Equal(FieldAttribute.DISABLE, (FieldAttribute)(int)Row(D, "HTEKIY1", 8)["A_C7"]);
-                Assert.Equal(5000m, Row(D, "HTEKIY1", 8)["C7"]);
-                Type(amount, "");
-                Assert.Equal(FieldAttribute.DENY, (FieldAttribute)(int)Row(D, "HTEKIY1", 8)["A_C7"]);
-                Assert.Equal(0m, Row(D, "HTEKIY1", 8)["C7"]);
-            }
-        }
-
-        [Fact]
         public void AnEntryThatIsNoNumberIsDroppedAndAnIntegerCellTakesNoFraction()
         {
             DataManager D = NewReturn("", "H06290_T_3_1_1=700");
@@ -349,19 +331,21 @@ namespace Hand.Fendevio.Tests
         }
 
         [Fact]
-        public void AnOfficeWithoutAValidLocalPublicGroupCodeIsFound()
+        public void SavingAnOfficeWithoutAValidLocalPublicGroupCodeAsksForItOnItsRow()
         {
-            DataManager D = NewReturn("", "");
-            D.CreateInitDBRows("CJIGYO1", 3);
-            string[,] offices = { { "東京都", "131016" }, { "", "" }, { "北海道", "011003" } };
-            for (int i = 0; i < 3; i++)
+            using (DataFolder data = new DataFolder())
+            using (FormMain main = User.Window())
             {
-                D.T.Tables["CJIGYO1"].Rows[i]["C4"] = offices[i, 0];
-                D.T.Tables["CJIGYO1"].Rows[i]["C22"] = offices[i, 1];
+                Assert.True(main.DataOpen(data.Save("a", "K01000_T_1_1_40=1")));
+                DataManager D = User.Data(main);
+                // A row without its prefecture is no office; 011003 fails its check digit.
+                foreach (string office in new[] { "C4=東京都;C22=131016", "C4=;C22=", "C4=北海道;C22=011003" }) AddRow(D, "CJIGYO1", office);
+                User.Answer(() => MainWindowTests.Click(main, "上書き保存"), User.Message("HOJIN017Yes"));
+                Assert.Equal(3, ((FormMDIBase)main.ActiveMdiChild).GetActiveRow()["VIEWIDX"]);
+                Row(D, "CJIGYO1", 3)["C22"] = "011002";
+                User.Answer(() => MainWindowTests.Click(main, "上書き保存"));
+                Assert.Equal(1, UserControlDataList.ReadReturn(D.FilePath)["X_eLTAX"].I);
             }
-            Assert.Equal(2, Table_CJIGYO_0.LocalPublicGroupCodeCheck(D, null));
-            D.T.Tables["CJIGYO1"].Rows[2]["C22"] = "011002";
-            Assert.Equal(-1, Table_CJIGYO_0.LocalPublicGroupCodeCheck(D, null));
         }
     }
 }

@@ -666,7 +666,10 @@ namespace Hand.Fendevio.Hojin30
             // The preview dialog's first button runs the same ProcessSelect path as the toolbar
             // key "処理選択", and the screens behind it are redrawn as the toolbar does.
             bool rc = ProcessSelect(id_, "処理選択");
-            if (rc) this.ActiveChildRedraw();
+            if (rc)
+            {
+                this.ActiveChildRedraw();
+            }
             return rc;
         }
 
@@ -681,7 +684,10 @@ namespace Hand.Fendevio.Hojin30
             // The preview dialog's second button runs the same ProcessSelect path as the toolbar
             // key "印字設定", and the screens behind it are redrawn as the toolbar does.
             bool rc = ProcessSelect(id_, "印字設定");
-            if (rc) this.ActiveChildRedraw();
+            if (rc)
+            {
+                this.ActiveChildRedraw();
+            }
             return rc;
         }
 

@@ -214,7 +214,7 @@ namespace Hand.Fendevio.Lambda
             Cell cell = ActiveCell;
             DataRow row = GetActiveRow();
             FieldAttribute attribute = cell == null ? FieldAttribute.Normal : Attribute(cell, row);
-            if (attribute != FieldAttribute.DENY && attribute != FieldAttribute.DISABLE) return;
+            if (!IsOverWritable(attribute)) return;
             SwitchOverWrite(cell, row, attribute);
             D.Modified = true;
             D.ForcedInvokeCalculate(cell.FieldNo.Split('_')[0]);
@@ -224,9 +224,8 @@ namespace Hand.Fendevio.Lambda
         /// <summary>Shows the next page (tab) of the screen, or the previous one.</summary>
         public void PageChange(bool next_)
         {
-            TabControl tabs = All<TabControl>().FirstOrDefault();
-            int index = tabs == null ? -1 : tabs.SelectedIndex + (next_ ? 1 : -1);
-            if (index >= 0 && index < tabs.TabCount) tabs.SelectedIndex = index;
+            TabControl tabs = Pages(next_);
+            if (tabs != null) tabs.SelectedIndex += next_ ? 1 : -1;
         }
 
         /// <summary>Tells the main window the states of the active cell, of the data and of the pages.</summary>
@@ -236,11 +235,17 @@ namespace Hand.Fendevio.Lambda
             FieldAttribute attribute = cell == null ? FieldAttribute.Normal : Attribute(cell, GetActiveRow());
             ChangeRowEditState?.Invoke(ChangeRowEditStateEx());
             ChangeCellEditState?.Invoke(cell != null && !IsReadOnly(attribute));
-            ChangeOverWriteState?.Invoke(attribute == FieldAttribute.DENY || attribute == FieldAttribute.DISABLE);
+            ChangeOverWriteState?.Invoke(IsOverWritable(attribute));
             ChangeSelectComboBox?.Invoke(active is ComboBox);
             ChangeSaveState?.Invoke(D != null && D.Modified);
+            ChangePageState?.Invoke(Pages(false) != null, Pages(true) != null);
+        }
+
+        /// <summary>The screen's tabs when they have a page after the one shown (next_), or before it; else null.</summary>
+        private TabControl Pages(bool next_)
+        {
             TabControl tabs = All<TabControl>().FirstOrDefault();
-            ChangePageState?.Invoke(tabs != null && tabs.SelectedIndex > 0, tabs != null && tabs.SelectedIndex < tabs.TabCount - 1);
+            return tabs != null && (next_ ? tabs.SelectedIndex < tabs.TabCount - 1 : tabs.SelectedIndex > 0) ? tabs : null;
         }
 
         /// <summary>
@@ -500,6 +505,12 @@ namespace Hand.Fendevio.Lambda
         private static bool IsReadOnly(FieldAttribute attribute_)
         {
             return attribute_ == FieldAttribute.CALCULATE || attribute_ == FieldAttribute._readonly || IsLocked(attribute_);
+        }
+
+        // A calculated cell that takes entries (DENY), or one overridden (DISABLE): its overwrite attribute can switch.
+        private static bool IsOverWritable(FieldAttribute attribute_)
+        {
+            return attribute_ == FieldAttribute.DENY || attribute_ == FieldAttribute.DISABLE;
         }
 
         private static bool IsCalculated(FieldAttribute attribute_)

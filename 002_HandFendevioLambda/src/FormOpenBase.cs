@@ -116,7 +116,11 @@ namespace Hand.Fendevio.Lambda
             string path = SelectedFile;
             if (path == null || PropertyEdit == null || PropertyEdit.ShowDialog(this, UserControlDataList.ReadReturn(path), path) != DialogResult.OK) return;
             // A name that another return has: the user is told, and nothing is written.
-            if (PropertyEdit.FilePath != path && File.Exists(PropertyEdit.FilePath)) { MessageMan.MessageShow("M205", new[] { Path.GetFileNameWithoutExtension(PropertyEdit.FilePath) }); return; }
+            if (PropertyEdit.FilePath != path && File.Exists(PropertyEdit.FilePath))
+            {
+                MessageMan.MessageShow("M205", new[] { Path.GetFileNameWithoutExtension(PropertyEdit.FilePath) });
+                return;
+            }
             userControlDataList1.Change(path, PropertyEdit.Apply);
             if (PropertyEdit.FilePath != path)
             {

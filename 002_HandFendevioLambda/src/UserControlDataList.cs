@@ -164,8 +164,12 @@ namespace Hand.Fendevio.Lambda
                 row[NAME] = Path.ChangeExtension(path, null).Substring(folder.Length + 1);
                 row[FILE] = path;
                 row["更新日時"] = File.GetLastWriteTime(path).ToString("yyyy/MM/dd HH:mm");
-                foreach (string[] property in properties) row[property[0]] = property[0] == STATUS ? statuses.FirstOrDefault(t => t[0] == D[property[1]].S)?[1] ?? D[property[1]].S : property[1] != null ? D[property[1]].S : D["X_JIGYONENDOFROMyy"].I == 0 ? ""
-                    : string.Format("{0}.{1}.{2}～{3}.{4}.{5}", D["X_JIGYONENDOFROMyy"].I, D["X_JIGYONENDOFROMmm"].I, D["X_JIGYONENDOFROMdd"].I, D["X_JIGYONENDOTOyy"].I, D["X_JIGYONENDOTOmm"].I, D["X_JIGYONENDOTOdd"].I);
+                foreach (string[] property in properties)
+                {
+                    if (property[0] == STATUS) row[STATUS] = statuses.FirstOrDefault(t => t[0] == D[property[1]].S)?[1] ?? D[property[1]].S;
+                    else if (property[1] != null) row[property[0]] = D[property[1]].S;
+                    else row[property[0]] = D["X_JIGYONENDOFROMyy"].I == 0 ? "" : string.Format("{0}.{1}.{2}～{3}.{4}.{5}", D["X_JIGYONENDOFROMyy"].I, D["X_JIGYONENDOFROMmm"].I, D["X_JIGYONENDOFROMdd"].I, D["X_JIGYONENDOTOyy"].I, D["X_JIGYONENDOTOmm"].I, D["X_JIGYONENDOTOdd"].I);
+                }
                 if (new[] { NAME, "法人№", "法人名" }.Any(c => ((string)row[c]).Contains(SearchText))) List.Rows.Add(row);
             }
             reading = false;

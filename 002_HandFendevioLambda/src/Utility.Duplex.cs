@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 
 namespace Hand.Fendevio.Lambda
@@ -27,20 +26,6 @@ namespace Hand.Fendevio.Lambda
             }
             executionLock = stream;
             return false;
-        }
-
-        /// <summary>Starts a program (through the shell, for a file or URL): false where none can be started.</summary>
-        public static bool StartProcess(ProcessStartInfo start_)
-        {
-            try
-            {
-                Process.Start(start_);
-                return true;
-            }
-            catch (System.ComponentModel.Win32Exception)
-            {
-                return false;
-            }
         }
     }
 }

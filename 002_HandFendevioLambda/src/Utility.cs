@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
 using System.Linq;
 
 namespace Hand.Fendevio.Lambda
@@ -139,6 +140,20 @@ namespace Hand.Fendevio.Lambda
                 return true;
             }
             catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>Starts a program (through the shell, for a file or URL): false where none can be started.</summary>
+        public static bool StartProcess(ProcessStartInfo start_)
+        {
+            try
+            {
+                Process.Start(start_);
+                return true;
+            }
+            catch (System.ComponentModel.Win32Exception)
             {
                 return false;
             }

@@ -80,7 +80,7 @@ namespace Hand.Fendevio.FendevioShared30
         /// <summary>Whether the form holds input: a single value neither empty nor zero, or a row of one of its detail tables, in it or in a form that holds data of it.</summary>
         public static bool IsSelect(DataManager dm_, string id_)
         {
-            return DataManager.GetDataForms(id_).Any(f => dm_.IsExistHashData(f, new Dictionary<string, string>()) || dm_.DetailTables(f).Any(t => t.Rows.Count > 0));
+            return DataManager.GetDataForms(id_).Any(f => dm_.IsExistHashData(f, new Dictionary<string, string>()) || dm_.DetailTables(f).Any(t => dm_.IsExistTableData(t.TableName)));
         }
     }
 }
