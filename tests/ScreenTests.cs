@@ -238,6 +238,13 @@ namespace Hand.Fendevio.Tests
                 amount.DataGridView.CurrentCell = amount;
                 MainWindowTests.Click(form, "テキストの貼付");
                 Assert.Equal("2,000", Shown(screen, "H06290_T_3_1_3").Value);
+                // A grid focused again on its current cell is the one the tools act on.
+                DataGridViewCell other = Shown(screen, "H06290_T_2_1_2");
+                other.DataGridView.Focus();
+                other.DataGridView.CurrentCell = other;
+                amount.DataGridView.Focus();
+                MainWindowTests.Click(form, "テキストの切り取り");
+                Assert.Equal("1,000", Shown(screen, "H06290_T_3_1_3").Value);
                 D.Modified = false;
             }
         }

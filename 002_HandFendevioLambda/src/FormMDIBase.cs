@@ -313,7 +313,10 @@ namespace Hand.Fendevio.Lambda
             }
             foreach (Rows rows in All<Rows>())
             {
-                rows.CellEnter += (s, a) => { active = rows; FormMDIBase_EnterCell(rows); };
+                // A grid focused again on its current cell raises no CellEnter under Mono: it is made the active one as it is entered too.
+                EventHandler enter = (s, a) => { active = rows; FormMDIBase_EnterCell(rows); };
+                rows.Enter += enter;
+                rows.CellEnter += (s, a) => enter(s, a);
                 rows.CellEndEdit += (s, a) =>
                 {
                     Cell cell = rows.CellAt(a.RowIndex, a.ColumnIndex);
