@@ -256,7 +256,8 @@ namespace Hand.Fendevio.Hojin30
 						{
 							return;
 						}
-						(frm as Table_C20000).dataGridView1.CurrentCell = (frm as Table_C20000).dataGridView1.Rows[viewidx_ - 1].Cells["KenMei"];
+						if (viewidx_ > 0)
+							(frm as Table_C20000).dataGridView1.CurrentCell = (frm as Table_C20000).dataGridView1.Rows[viewidx_ - 1].Cells["KenMei"];
 						viewidx_ = 0;
 					}
 					else
@@ -271,7 +272,8 @@ namespace Hand.Fendevio.Hojin30
 						{
 							return;
 						}
-						(frm as Table_C07001).dataGridView1.CurrentCell = (frm as Table_C07001).dataGridView1.Rows[viewidx_ - 1].Cells["KenMei"];
+						if (viewidx_ > 0)
+							(frm as Table_C07001).dataGridView1.CurrentCell = (frm as Table_C07001).dataGridView1.Rows[viewidx_ - 1].Cells["KenMei"];
 						viewidx_ = 0;
 					}
 					else
@@ -286,7 +288,8 @@ namespace Hand.Fendevio.Hojin30
 						{
 							return;
 						}
-						(frm as Table_C20300).dataGridView1.CurrentCell = (frm as Table_C20300).dataGridView1.Rows[viewidx_ - 1].Cells["KenMei"];
+						if (viewidx_ > 0)
+							(frm as Table_C20300).dataGridView1.CurrentCell = (frm as Table_C20300).dataGridView1.Rows[viewidx_ - 1].Cells["KenMei"];
 						viewidx_ = 0;
 					}
 					else
