@@ -20,7 +20,7 @@ namespace Hand.Fendevio.Hojin30
                 // Rows per page depend on the form: 2 for HT0034, 4 for HT0052, 3 for every other
                 // id.
                 int pageRec = id_ == "HT0034" ? 2 : id_ == "HT0052" ? 4 : 3;
-                int recCount = PrintUtility.RecordCount(dm_.T.Tables[id_ + "1"], string.Empty);
+                int recCount = PrintUtility.RecordCount(dm_.T.Tables[id_.Substring(0, 6) + "1"], string.Empty);
                 if (dm_ != null && recCount > 0)
                 {
                     // Ceiling division by rows per page: 7 rows at 3 per page gives (7 + 2) / 3 =
