@@ -3,7 +3,7 @@ using Infragistics.Win.UltraWinTabControl;
 
 namespace Hand.Fendevio.Hojin30
 {
-    // The controls of FormDebug that its designer code (FormDebug.Designer.cs, .5 to .9) creates.
+    // The controls of FormDebug that its designer code (FormDebug.Designer.cs and its InitializeComponentPart2 to 6) creates.
     public partial class FormDebug
     {
         private System.ComponentModel.IContainer components = null;
