@@ -120,7 +120,7 @@ namespace Hand.Fendevio.Hojin30
 
 
                 // 課税標準法人税額から差し引く特定用途設備等の特別税額控除額
-                int flag = 0;   // 左/下(1)/上(2) ###1708その他別表　一時表示に係る不具合
+                int nonZeroRowCount = 0;
                 // There are four carry rows. Each prorates 8_2_i by 8_3 upper over lower, and the
                 // lower field sits at 2 + i*2.
                 for (int i = 0; i <= 3; i++)
@@ -128,18 +128,18 @@ namespace Hand.Fendevio.Hojin30
 
                     D[string.Format("H06200_T_8_3_{0}", 1 + i * 2)].C = D[string.Format("H06200_T_8_3_{0}", 2 + i * 2)].C != 0 ? D["K01000_T_3_1_1"].C : 0;   // 上
                     D[string.Format("H06200_T_8_4_{0}", 1 + i)].C = D[string.Format("H06200_T_8_3_{0}", 2 + i * 2)].C != 0 ? Utility.RoundDown(D[string.Format("H06200_T_8_2_{0}", 1 + i)].C * D[string.Format("H06200_T_8_3_{0}", 1 + i * 2)].C / D[string.Format("H06200_T_8_3_{0}", 2 + i * 2)].C, 0) : 0;    // ・下
-                    // flag counts only the rows whose prorated result is non-zero. It becomes the
+                    // nonZeroRowCount counts only the rows whose prorated result is non-zero. It becomes the
                     // divisor for the average below.
                     if (D[string.Format("H06200_T_8_4_{0}", 1 + i)].C != 0)
                     {
-                        flag++;     // ###1708その他別表　一時表示に係る不具合
+                        nonZeroRowCount++;
                     }
                 }
 
-                D["H06200_T_8_4_5"].C = D["H06200_T_8_4_1"].C + D["H06200_T_8_4_2"].C + D["H06200_T_8_4_3"].C + D["H06200_T_8_4_4"].C;    // ###1708その他別表　一時表示に係る不具合
+                D["H06200_T_8_4_5"].C = D["H06200_T_8_4_1"].C + D["H06200_T_8_4_2"].C + D["H06200_T_8_4_3"].C + D["H06200_T_8_4_4"].C;
                 // This is the average over the non-zero rows only. For example, rows 300, 0, 100
                 // and 0 give 400 / 2 = 200. It is zero when no row counts.
-                D["H06200_T_8_4_6"].C = flag != 0 ? Utility.RoundDown(D["H06200_T_8_4_5"].C / flag, 0) : 0;   // ###1708その他別表　一時表示に係る不具合
+                D["H06200_T_8_4_6"].C = nonZeroRowCount != 0 ? Utility.RoundDown(D["H06200_T_8_4_5"].C / nonZeroRowCount, 0) : 0;
 
 
 
@@ -239,7 +239,7 @@ namespace Hand.Fendevio.Hojin30
                 // for 1_1_1 = 0.
                 if (D["H06200_T_1_1_1"].I == 1 && Utility.CalcDivision(D["H06200_T_1_2_10"].C, D["H06200_T_1_2_7"].C) >= 0.02M && D["H06200_T_1_2_7"].C != 0)
                 {
-                    // ###1522 特別控除額の自動計算（マル法）　条件(D7名称と特別控除は10万円以上　＝＞　２％以上)
+                    // 特別控除額の自動計算（マル法）　条件(D7名称と特別控除は10万円以上　＝＞　２％以上)
                     D["H06200_T_1_4_11"].C = Utility.NegativeToZero(Utility.RoundDown(D["H06200_T_1_4_8"].C * 0.12M, 0));
                 }
                 else
@@ -276,7 +276,6 @@ namespace Hand.Fendevio.Hojin30
                 // zero.
                 if (Utility.DataFieldInputCheck(D, "H06200_T_1_4_2"))
                 {
-                    // ###1725 所得金額計算欄（一時）の反映が適正でない項目の修正（新設法人の一時時に一時所得金額が反映されないことが原因）
                     D["H06200_T_1_4_2"].C = D["H06200_T_1_2_1"].C != 0 ? (D["K01000_T_1_1_19"].I == 0 || D["K01000_T_1_1_42"].I == 1 || D["K01000_T_1_1_43"].I == 1 ? D["H01010_T_1_1_2"].C : D["H01020_T_1_1_7"].C) : 0;
                 }
 
@@ -284,7 +283,7 @@ namespace Hand.Fendevio.Hojin30
                 // below.
                 D["H06200_T_1_3_1"].C = D["H06200_T_1_1_1"].I == 1 ? 20 : 10;
 
-                D["H06200_T_1_4_3"].C = D["K01000_T_2_1_7"].I == 1 ? 0 : Utility.RoundDown(D["H06200_T_1_4_2"].C * D["H06200_T_1_3_1"].C / 100.0M, 0);       // ###1707別表六（一）2017対応 合併法人である場合は対象外
+                D["H06200_T_1_4_3"].C = D["K01000_T_2_1_7"].I == 1 ? 0 : Utility.RoundDown(D["H06200_T_1_4_2"].C * D["H06200_T_1_3_1"].C / 100.0M, 0);       // 合併法人である場合は対象外
 
                 // The lesser of the applicable special amount and the percentage cap.
                 D["H06200_T_1_4_4"].C = Math.Min(D["H06200_T_1_1_1"].I == 1 ? D["H06200_T_1_4_12"].C : D["H06200_T_1_4_10"].C, D["H06200_T_1_4_3"].C);
@@ -304,7 +303,7 @@ namespace Hand.Fendevio.Hojin30
                 {
                     if (D["H06200_T_1_5_4"].C >= 0.03M && D["H06200_T_1_5_5"].C != 0 && D["H06200_T_1_5_5"].C >= D["H06200_T_1_5_7"].C)
                     {
-                        temp = Utility.RoundDown(D["H06200_T_1_6_2"].C * 0.2M, 0);        // ###1632
+                        temp = Utility.RoundDown(D["H06200_T_1_6_2"].C * 0.2M, 0);
                     }
                 }
                 D["H06200_T_1_6_3"].C = temp;
@@ -319,7 +318,7 @@ namespace Hand.Fendevio.Hojin30
                     {
                         if (D["H06200_T_1_5_4"].C >= 0.03M && D["H06200_T_1_5_5"].C != 0 && D["H06200_T_1_5_5"].C >= D["H06200_T_1_5_7"].C)
                         {
-                            temp = Utility.RoundDown(D["H06200_T_1_6_2"].C * 0.15M, 0);       // ###1632
+                            temp = Utility.RoundDown(D["H06200_T_1_6_2"].C * 0.15M, 0);
                         }
                     }
                 }
@@ -404,7 +403,6 @@ namespace Hand.Fendevio.Hojin30
                     }
                 }
 
-                // ###2718応急終了
                 for (int i = 0; i < 4; i++)
                 {
                     D[string.Format("H06200_T_8_7_{0}", 1 + i)].C = 0;
