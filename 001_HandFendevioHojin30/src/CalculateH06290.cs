@@ -16,10 +16,9 @@ namespace Hand.Fendevio.Hojin30 {
     D["H06290_T_2_5_1"].C = D["H06290_T_2_3_1"].C;
     D["H06290_T_2_5_2"].C = D["H06290_T_2_3_2"].C;
     D["H06290_T_2_4_1"].I = D["H06290_T_2_4_2"].I !=0 ? D["K01000_T_3_1_1"].I : 0;
-    // Months are cast to decimal so the proration is not integer division; 1,000,000 times 6 over
-    // 12 gives 500,000.
-    D["H06290_T_2_5_3"].C = ( D["H06290_T_2_4_2"].I!=0 ? Utility.RoundDown( D["H06290_T_2_3_3"].C*( (decimal)D[
-     "H06290_T_2_4_1"].I )/( (decimal)D["H06290_T_2_4_2"].I ), 0 ) : 0 );
+    // 1,000,000 times 6 over 12 gives 500,000.
+    D["H06290_T_2_5_3"].C = ( D["H06290_T_2_4_2"].I!=0 ? Utility.RoundDown( D["H06290_T_2_3_3"].C*D[
+     "H06290_T_2_4_1"].I/D["H06290_T_2_4_2"].I, 0 ) : 0 );
     D["H06290_T_3_1_3"].C = D["H06290_T_3_1_1"].C+D["H06290_T_3_1_2"].C;
     D["H06290_T_1_1_1"].C = D["H06290_T_2_5_1"].C;
     D["H06290_T_1_1_2"].C = ( D["H06290_T_2_5_3"].C !=0 ? D["H06290_T_2_5_3"].C : D["H06290_T_2_5_2"].C );

@@ -294,8 +294,7 @@ namespace Hand.Fendevio.Hojin30
         dr.EndEdit();
       }
 
-      var removeDR = table[32];
-      D.T.Tables["HTEKIY1"].Rows.Remove(removeDR);
+      D.T.Tables["HTEKIY1"].Rows.Remove(table[32]);
 
       // '削除されたフィールド
       D.DeleteField("K01000_T_2_1_20");

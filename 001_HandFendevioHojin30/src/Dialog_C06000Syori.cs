@@ -14,9 +14,8 @@ namespace Hand.Fendevio.Hojin30
             : base(dataManager_, ID_, "処理選択（超過税率）", HojinHelp.HP_C06000_PROC_SELECT)
         {
             AddLabel("所得割に超過税率を適用する都道府県");
-            foreach (DataRow row in _dataManager.T.Tables["C060001"].Select("", "VIEWIDX"))
+            foreach (DataRow prefecture in _dataManager.T.Tables["C060001"].Select("", "VIEWIDX"))
             {
-                DataRow prefecture = row;
                 AddCheck((string)prefecture["C2"], () => (string)prefecture["C150"] == "1", value => prefecture["C150"] = value ? "1" : "");
             }
         }

@@ -13,9 +13,8 @@ namespace Hand.Fendevio.Hojin30
             : base(dataManager_, ID_, "処理選択（法人税割の税率）", HojinHelp.HP_C20000_PROC_SELECT)
         {
             AddLabel("法人税割の税率（％）");
-            foreach (DataRow row in _dataManager.T.Tables["C200001"].Select("", "VIEWIDX"))
+            foreach (DataRow city in _dataManager.T.Tables["C200001"].Select("", "VIEWIDX"))
             {
-                DataRow city = row;
                 foreach (string column in new[] { "C28", "C29" })
                 {
                     AddNumber((string)city["C4"] + (string)city["C2"] + (column == "C28" ? "" : "（２）"), () => (decimal)city[column], value => city[column] = value);

@@ -13,9 +13,8 @@ namespace Hand.Fendevio.Hojin30
             : base(dataManager_, ID_, "処理選択（転記）", ID_ == "H05010" ? HojinHelp.HP_H05010_PROC_SELECT : HojinHelp.HP_H04000_TENKI)
         {
             AddLabel("別表四・別表五（一）へ転記する金額");
-            foreach (DataRow row in _dataManager.T.Tables[TenkiManager.TABLE].Select())
+            foreach (DataRow item in _dataManager.T.Tables[TenkiManager.TABLE].Select())
             {
-                DataRow item = row;
                 AddCheck((string)item["MEI"], () => (bool)item["TENKI"], value => item["TENKI"] = value);
             }
         }

@@ -126,8 +126,7 @@ namespace Hand.Fendevio.Hojin30
                     }
                     else
                     {
-                        int i2 = i - 99;
-                        span = String.Format("上位{0}位", i2.ToString());
+                        span = String.Format("上位{0}位", i - 99);
                     }
                     // Each row reads columns 1 to 7 from H02000_T_3_{col}_{i}. "#,0" shows whole
                     // numbers with group separators, for example 1234567 becomes "1,234,567".

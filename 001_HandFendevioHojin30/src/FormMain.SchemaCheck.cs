@@ -532,9 +532,7 @@ namespace Hand.Fendevio.Hojin30
         /// <returns>個別プログラムのフォーム</returns>
         private FormMDIBase GetForm(string ID_)
         {
-            // A child that is not a FormMDIBase makes the cast throw InvalidCastException, while
-            // null passes through as null.
-            return (FormMDIBase)GetMdiChildInstance(ID_);
+            return GetMdiChildInstance(ID_);
         }
 
         //===========================================================================================

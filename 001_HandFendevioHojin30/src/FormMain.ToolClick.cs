@@ -113,7 +113,6 @@ namespace Hand.Fendevio.Hojin30
                             {
                                 // リアルタイム計算を一時的に強制OffとなるのをOnに
                                 bool RealTimeCalcTemporary = ConfigManager.GetInstance().Setting.IsRealTimeCalc;
-                                int TaxationType = _dataManager["X_SHINKOKUKBNkubunCD"].I;
                                 // The setting is forced on and saved before the dialog runs, so
                                 // whatever reads the configuration during the carry-forward sees
                                 // it on. The finally block writes back the value read just above
@@ -286,8 +285,6 @@ namespace Hand.Fendevio.Hojin30
                         break;
 
                     case "帳票メニューの設定":
-                        FormMDIBase formMdiTmp = (FormMDIBase)this.ActiveMdiChild;
-
                         using (FormMenuEdit form = new FormMenuEdit(_dataManager.T))
                         {
                             form.IsReadOnly = _dataManager.IsReadOnly;

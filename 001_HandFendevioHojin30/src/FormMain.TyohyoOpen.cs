@@ -30,7 +30,6 @@ namespace Hand.Fendevio.Hojin30
 		private void TyohyoOpen(string ID_, string kubun_, string text_, string fieldNo_, int viewidx_)
 		{
 			{
-				var withBlock = _dataManager;
 				// When C06002 is opened with no row index but with a field number, the form to
 				// open comes from the field number's first segment, under the HOJIN kind. The menu
 				// caption is then read from MainMenu, and Select(...)[0] throws if no row matches.
@@ -48,7 +47,7 @@ namespace Hand.Fendevio.Hojin30
 						ID_ = "H01021";
 					}
 					kubun_ = "HOJIN";
-					text_ = withBlock.T.Tables["MainMenu"].Select("ID = '" + ID_ + "' AND KUBUN = '" + kubun_ + "'")[0]["MEI"].ToString();
+					text_ = _dataManager.T.Tables["MainMenu"].Select("ID = '" + ID_ + "' AND KUBUN = '" + kubun_ + "'")[0]["MEI"].ToString();
 				}
 
 				string parent = ID_;
@@ -60,7 +59,7 @@ namespace Hand.Fendevio.Hojin30
 					// Walk from the requested form up to the menu root. Every level must have a
 					// visible MainMenu row, and its toolbar tool must be visible and enabled, or
 					// nothing opens. The walk ends when PARENT_ID is empty.
-					DataRow[] drMenu = withBlock.T.Tables["MainMenu"].Select("ID = '" + parent + "' AND KUBUN = '" + parent_kubun + "' AND VISIBLE = 'true'"); // メニューに該当
+					DataRow[] drMenu = _dataManager.T.Tables["MainMenu"].Select("ID = '" + parent + "' AND KUBUN = '" + parent_kubun + "' AND VISIBLE = 'true'"); // メニューに該当
 
 					if (drMenu.Length <= 0)
 					{
@@ -70,8 +69,8 @@ namespace Hand.Fendevio.Hojin30
 
 					// The toolbar key is "ID_KUBUN", the same format as vk, so it is rebuilt from
 					// each parent before the next pass.
-					var withBlock1 = Toolbars.Tools[vk].SharedProps;
-					if (withBlock1.Visible == false || withBlock1.Enabled == false)
+					var toolProps = Toolbars.Tools[vk].SharedProps;
+					if (toolProps.Visible == false || toolProps.Enabled == false)
 					{
 						return;
 					} // 非表示か利用不可
@@ -79,70 +78,70 @@ namespace Hand.Fendevio.Hojin30
 					parent_kubun = drMenu[0]["PARENT_KUBUN"].ToString();
 					vk = parent + "_" + parent_kubun;
 				}
-				while (Convert.ToString(parent) != "");
+				while (parent != "");
 			}
 			MakeMdiChild(ID_, kubun_, text_);
 
 			Hand.Fendevio.Lambda.FormMDIBase frm = ActiveMdiChild as Hand.Fendevio.Lambda.FormMDIBase;
 
-			int[] i = new int[1];
+			int tabIndex = 0;
 
 			switch (ID_)
 			{
 				case "KZTMP1":
 				case "KZTMP2":
-					i[0] = 0;
+					tabIndex = 0;
 					// The third segment of the field number picks the tab. For example,
 					// "KZTMP1_a_4" selects tab 2. Values not listed keep tab 0.
 					switch (fieldNo_.Split('_')[2])
 					{
 						case "1":
 						case "2":
-							i[0] = 0;
+							tabIndex = 0;
 							break;
 
 						case "3":
-							i[0] = 1;
+							tabIndex = 1;
 							break;
 
 						case "4":
 						case "5":
-							i[0] = 2;
+							tabIndex = 2;
 							break;
 
 						case "6":
 						case "7":
-							i[0] = 3;
+							tabIndex = 3;
 							break;
 					}
 					if (ID_ == "KZTMP1")
 					{
-						(frm as Table_KZTMP1).tabControl1.SelectedIndex = i[0];
+						(frm as Table_KZTMP1).tabControl1.SelectedIndex = tabIndex;
 					}
 					else
 					{
-						(frm as Table_KZTMP2).tabControl1.SelectedIndex = i[0];
+						(frm as Table_KZTMP2).tabControl1.SelectedIndex = tabIndex;
 					}
 					break;
 				case "H06013":
 					if ((!((frm as Table_H06013) == null)))
 					{
-						i[0] = 0;
+						tabIndex = 0;
 						switch (fieldNo_.Split('_')[2])
 						{
 							case "1":
-								i[0] = 0;
+								tabIndex = 0;
 								break;
 
 							case "2":
-								i[0] = 1;
+								tabIndex = 1;
 								break;
 
 							case "3":
-								i[0] = 2;
+								tabIndex = 2;
 								break;
 						}
-						(frm as Table_H06013).tabControl1.SelectedIndex = i[0];
+						(frm as Table_H06013).tabControl1.SelectedIndex = tabIndex;
 					}
 					else
 					{
@@ -180,27 +179,27 @@ namespace Hand.Fendevio.Hojin30
 				case "H08000":
 					if ((!((frm as Table_H08000) == null)))
 					{
-						i[0] = 0;
+						tabIndex = 0;
 						switch (fieldNo_.Split('_')[2])
 						{
 							case "1":
 								// Segments 1 and 3 map to tabs in reverse order here.
-								i[0] = 2;
+								tabIndex = 2;
 								break;
 
 							case "2":
-								i[0] = 1;
+								tabIndex = 1;
 								break;
 
 							case "3":
-								i[0] = 0;
+								tabIndex = 0;
 								break;
 
 							case "4":
-								i[0] = 3;
+								tabIndex = 3;
 								break;
 						}
-						(frm as Table_H08000).tabControl1.SelectedIndex = i[0];
+						(frm as Table_H08000).tabControl1.SelectedIndex = tabIndex;
 					}
 					else
 					{
@@ -210,22 +209,22 @@ namespace Hand.Fendevio.Hojin30
 				case "H14020":
 					if ((!((frm as Table_H14020) == null)))
 					{
-						i[0] = 0;
+						tabIndex = 0;
 						switch (fieldNo_.Split('_')[2])
 						{
 							case "1":
-								i[0] = 0;
+								tabIndex = 0;
 								break;
 
 							case "2":
-								i[0] = 1;
+								tabIndex = 1;
 								break;
 
 							case "3":
-								i[0] = 2;
+								tabIndex = 2;
 								break;
 						}
-						(frm as Table_H14020).tabControl1.SelectedIndex = i[0];
+						(frm as Table_H14020).tabControl1.SelectedIndex = tabIndex;
 					}
 					else
 					{
@@ -340,10 +339,9 @@ namespace Hand.Fendevio.Hojin30
 				case "C06002":
 				case "C07001":
 					{
-						var withBlock = row_;
 						// Only these forms tolerate a null row. The other branches read row_
 						// directly.
-						if ((withBlock != null) && (columnName_ == "都道府県名"))
+						if ((row_ != null) && (columnName_ == "都道府県名"))
 						{
 							ret = (string)(row_["C2"]);
 						}

@@ -40,9 +40,7 @@ namespace Hand.Fendevio.Hojin30
 		{
 			get
 			{
-				System.Diagnostics.FileVersionInfo fileVersionInfo;
-				fileVersionInfo = System.Diagnostics.FileVersionInfo.GetVersionInfo(Path.Combine(System.Windows.Forms.Application.StartupPath, "Lambda2.dll"));
-				return fileVersionInfo.ProductVersion;
+				return System.Diagnostics.FileVersionInfo.GetVersionInfo(Path.Combine(System.Windows.Forms.Application.StartupPath, "Lambda2.dll")).ProductVersion;
 			}
 		}
 
@@ -50,9 +48,7 @@ namespace Hand.Fendevio.Hojin30
 		{
 			get
 			{
-				System.Diagnostics.FileVersionInfo fileVersionInfo;
-				fileVersionInfo = System.Diagnostics.FileVersionInfo.GetVersionInfo(Path.Combine(System.Windows.Forms.Application.StartupPath, "DenshiMaster2.dll"));
-				return fileVersionInfo.ProductVersion;
+				return System.Diagnostics.FileVersionInfo.GetVersionInfo(Path.Combine(System.Windows.Forms.Application.StartupPath, "DenshiMaster2.dll")).ProductVersion;
 			}
 		}
 
@@ -60,9 +56,7 @@ namespace Hand.Fendevio.Hojin30
 		{
 			get
 			{
-				System.Diagnostics.FileVersionInfo fileVersionInfo;
-				fileVersionInfo = System.Diagnostics.FileVersionInfo.GetVersionInfo(Path.Combine(System.Windows.Forms.Application.StartupPath, "FendevioCommon2.dll"));
-				return fileVersionInfo.ProductVersion;
+				return System.Diagnostics.FileVersionInfo.GetVersionInfo(Path.Combine(System.Windows.Forms.Application.StartupPath, "FendevioCommon2.dll")).ProductVersion;
 			}
 		}
 
@@ -70,9 +64,7 @@ namespace Hand.Fendevio.Hojin30
 		{
 			get
 			{
-				System.Diagnostics.FileVersionInfo fileVersionInfo;
-				fileVersionInfo = System.Diagnostics.FileVersionInfo.GetVersionInfo(Path.Combine(System.Windows.Forms.Application.StartupPath, "FendevioShared30.dll"));
-				return fileVersionInfo.ProductVersion;
+				return System.Diagnostics.FileVersionInfo.GetVersionInfo(Path.Combine(System.Windows.Forms.Application.StartupPath, "FendevioShared30.dll")).ProductVersion;
 			}
 		}
 
@@ -80,9 +72,7 @@ namespace Hand.Fendevio.Hojin30
 		{
 			get
 			{
-				System.Diagnostics.FileVersionInfo fileVersionInfo;
-				fileVersionInfo = System.Diagnostics.FileVersionInfo.GetVersionInfo(Path.Combine(System.Windows.Forms.Application.StartupPath, "HojinPrn30.dll"));
-				return fileVersionInfo.ProductVersion;
+				return System.Diagnostics.FileVersionInfo.GetVersionInfo(Path.Combine(System.Windows.Forms.Application.StartupPath, "HojinPrn30.dll")).ProductVersion;
 			}
 		}
 
@@ -90,9 +80,7 @@ namespace Hand.Fendevio.Hojin30
 		{
 			get
 			{
-				System.Diagnostics.FileVersionInfo fileVersionInfo;
-				fileVersionInfo = System.Diagnostics.FileVersionInfo.GetVersionInfo(Path.Combine(System.Windows.Forms.Application.StartupPath, "GenkaData24.dll"));
-				return fileVersionInfo.ProductVersion;
+				return System.Diagnostics.FileVersionInfo.GetVersionInfo(Path.Combine(System.Windows.Forms.Application.StartupPath, "GenkaData24.dll")).ProductVersion;
 			}
 		}
 
@@ -100,9 +88,7 @@ namespace Hand.Fendevio.Hojin30
 		{
 			get
 			{
-				System.Diagnostics.FileVersionInfo fileVersionInfo;
-				fileVersionInfo = System.Diagnostics.FileVersionInfo.GetVersionInfo(Path.Combine(System.Windows.Forms.Application.StartupPath, "SchemaCheck.dll"));
-				return fileVersionInfo.ProductVersion;
+				return System.Diagnostics.FileVersionInfo.GetVersionInfo(Path.Combine(System.Windows.Forms.Application.StartupPath, "SchemaCheck.dll")).ProductVersion;
 			}
 		}
 

@@ -39,7 +39,6 @@ namespace Hand.Fendevio.Hojin30
             /// </summary>
             private bool Zero(FieldNameClass fieldname_, DataManager dm_, int recno_)
             {
-                string fieldName = fieldname_.ToString();
                 return false;
             }
 

@@ -70,11 +70,10 @@ namespace Hand.Fendevio.Lambda
 
 
             //Sub列の登録
-            Infragistics.Win.UltraWinListView.UltraListViewSubItem subItem2 = new Infragistics.Win.UltraWinListView.UltraListViewSubItem();
-            subItem2.Value = moduleVersion_;
+            Infragistics.Win.UltraWinListView.UltraListViewSubItem versionItem = new Infragistics.Win.UltraWinListView.UltraListViewSubItem();
+            versionItem.Value = moduleVersion_;
 
-            Infragistics.Win.UltraWinListView.UltraListViewSubItem[] subItems1 = new Infragistics.Win.UltraWinListView.UltraListViewSubItem[1] {subItem2};
-            Infragistics.Win.UltraWinListView.UltraListViewItem item = new Infragistics.Win.UltraWinListView.UltraListViewItem(column, subItems1);
+            Infragistics.Win.UltraWinListView.UltraListViewItem item = new Infragistics.Win.UltraWinListView.UltraListViewItem(column, new[] { versionItem });
             item.Appearance.Image = false;
 
             //Row

@@ -6,10 +6,7 @@ namespace Hand.Fendevio.FendevioShared30 {
     public static string GetVersion(
     ) {
       try {
-        System.Reflection.Assembly v_asm =
-          System.Reflection.Assembly.GetExecutingAssembly();
-        System.Version v_vs = v_asm.GetName().Version;
-        return v_vs.ToString();
+        return System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
       } catch (System.Exception) {
       } // try
       // Any failure reading the version yields an empty string, never null.
