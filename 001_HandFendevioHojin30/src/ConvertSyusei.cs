@@ -242,7 +242,7 @@ namespace Hand.Fendevio.Hojin30
         // above read the code before it changes.
         D["K01000_T_1_1_2"].SS = "2";
         D["X_SHINKOKUKBNkubunCD"].SS
-          = Convert.ToString(3);
+          = Convert.ToString((int)ShinkokuKbn.Syuusei);
 
         #endregion
       }

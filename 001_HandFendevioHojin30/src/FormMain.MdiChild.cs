@@ -340,7 +340,7 @@ namespace Hand.Fendevio.Hojin30
 				case "CKYOTU":
 					// X_SHINKOKUKBNkubunCD = 3 opens Table_CKYOTU_1; every other value opens
 					// Table_CKYOTU_0.
-					formMDIBase = _dataManager["X_SHINKOKUKBNkubunCD"].I == 3 ? (Lambda.FormMDIBase)new Table_CKYOTU_1(_dataManager) : (Lambda.FormMDIBase)new Table_CKYOTU_0(_dataManager);
+					formMDIBase = _dataManager["X_SHINKOKUKBNkubunCD"].I == (int)Lambda.ShinkokuKbn.Syuusei ? (Lambda.FormMDIBase)new Table_CKYOTU_1(_dataManager) : (Lambda.FormMDIBase)new Table_CKYOTU_0(_dataManager);
 					break;
 				case "CJIGYO":
 					// Two flags choose among six variants. K01000_T_1_1_40 = 1 picks from 4, 5 and
@@ -893,7 +893,7 @@ namespace Hand.Fendevio.Hojin30
 
 					case "C06002_TIHOU":
 					case "C06003_TIHOU":
-						enable = (_dataManager["X_SHINKOKUKBNkubunCD"].I != 3);
+						enable = (_dataManager["X_SHINKOKUKBNkubunCD"].I != (int)Lambda.ShinkokuKbn.Syuusei);
 						break;
 
 					case "C20000_TIHOU":
@@ -901,7 +901,7 @@ namespace Hand.Fendevio.Hojin30
 						// Enabled only when X_SHINKOKUKBNkubunCD is 3 and at least one C200001 row
 						// has C28 or C29 above 12.1; in every other case it stays false. The sort
 						// order does not affect the count.
-						if (_dataManager["X_SHINKOKUKBNkubunCD"].I == 3)
+						if (_dataManager["X_SHINKOKUKBNkubunCD"].I == (int)Lambda.ShinkokuKbn.Syuusei)
 						{
 							// 法人別表七(一)(一の二) 繰越欠損金当期控除未済額がある場合メニュー有効
 							enable = _dataManager.T.Tables["C200001"].Select("(C28 > 12.1) OR (C29 > 12.1)", "VIEWIDX").Length > 0;

@@ -302,7 +302,7 @@ namespace Hand.Fendevio.Hojin30
                     {
                         // When the filing code is 3, the C20000 processing dialog opens directly
                         // and the C28/C29 rows are not looked at.
-                        if(_dataManager["X_SHINKOKUKBNkubunCD"].I == 3)
+                        if(_dataManager["X_SHINKOKUKBNkubunCD"].I == (int)ShinkokuKbn.Syuusei)
                         {
                             using (Dialog_C20000Syori dlg = new Dialog_C20000Syori(_dataManager, ID_))
                             { rc = (dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK); }

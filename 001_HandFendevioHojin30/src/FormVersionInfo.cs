@@ -27,7 +27,7 @@ namespace Hand.Fendevio.Hojin30
 		{
 			get
 			{
-				return "2.0";
+				return Program.VERSION;
 			}
 		}
 
@@ -96,7 +96,7 @@ namespace Hand.Fendevio.Hojin30
 
 		private void FormVersionInfo_Load(object sender, EventArgs e)
 		{
-			this.ProductName = "魔法陣 法人税・地方税 平成30年度版";
+			this.ProductName = Program.PRODUCTNAME;
 			this.ProductVersion = ProgramVersion;
 			this.CopyRightYear = 2018.ToString();
 

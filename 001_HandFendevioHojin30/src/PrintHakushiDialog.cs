@@ -183,7 +183,7 @@ namespace Hand.Fendevio.Hojin30
 			DataGridViewRow removeRow = null;
 			foreach (DataGridViewRow row_ in this.handDataGridView3.Rows)
 			{
-				switch (row_.Cells[8].Value.ToString())
+				switch (row_.Cells[(int)Index.Print.ID].Value.ToString())
 				{
 					case "C07002":
 						removeRow = row_;
@@ -216,7 +216,7 @@ namespace Hand.Fendevio.Hojin30
 				this.injiSettei1.SaveSettings( this.DataManager );
 				foreach (DataGridViewRow row_ in this.handDataGridView3.Rows)
 				{
-					if (row_.Cells[8].Value.ToString() == "C07003")
+					if (row_.Cells[(int)Index.Print.ID].Value.ToString() == "C07003")
 					{
 						row_.Cells[1].Value = (DataManager["C06000_T_1_1_10"].I == 1) ? _7GouFormNumber : _6Gou3FormNumber;
 						break;

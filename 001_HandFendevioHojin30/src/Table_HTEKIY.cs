@@ -541,7 +541,7 @@ namespace Hand.Fendevio.Hojin30
 		{
 			if( Keys.F1 == e.KeyCode )
 			{
-				ShowHelp.ShowPDFHelp(419);
+				ShowHelp.ShowPDFHelp(HojinHelp.HP_TABLE_HTEKIY);
 			}
 		}
 
