@@ -41,13 +41,13 @@ namespace Hand.Fendevio.Hojin30
                     dr["C2"] = ((int)dr["C3"] != 0) ? 4 : 0;
 
                     dr["C6"] = ((int)dr["C7"] != 0) ? 4 : 0;
-                    string b;
-                    b = dr["C12"].ToString();
+                    string ratePercent;
+                    ratePercent = dr["C12"].ToString();
                     // C12 holds the rate as a percentage string. An empty string gives 0. Any
                     // other value must parse as an integer, or Convert.ToInt32 throws. For
                     // example, C11 = 1,000,003 with C12 = "15" gives 150,000.45, which is stored
                     // as 150,000.
-                    dr["C13"] = (b != "") ? Utility.RoundDown ((decimal)dr["C11"] * System.Convert.ToInt32(b) / 100, 0) : 0;
+                    dr["C13"] = (ratePercent != "") ? Utility.RoundDown ((decimal)dr["C11"] * System.Convert.ToInt32(ratePercent) / 100, 0) : 0;
 
                     // Asset kind becomes a code from 1 to 4 in list order, and any unlisted text
                     // becomes 0.

@@ -987,10 +987,10 @@ namespace Hand.Fendevio.Hojin30
                             // Sums C19 over the H140401 rows whose C25 is '換地処分等'. With no
                             // matching rows, Compute returns DBNull, which turns into an empty
                             // string here.
-                            string max = D.T.Tables["H140401"].Compute("Sum(C19)", "C25 = '換地処分等'").ToString();
+                            string sumText = D.T.Tables["H140401"].Compute("Sum(C19)", "C25 = '換地処分等'").ToString();
                             // An empty result is written as 0. Otherwise the text is converted
                             // back to decimal, so a 0-row match gives 0 rather than an exception.
-                            TekiyR[i]["C7"] = string.IsNullOrEmpty(max) ? 0 : Convert.ToDecimal(max); // ACC_PRICE
+                            TekiyR[i]["C7"] = string.IsNullOrEmpty(sumText) ? 0 : Convert.ToDecimal(sumText); // ACC_PRICE
                         }
 
                         TekiyR[i]["C8"] = "換地処分等に伴い資産を取得した場合の課税の特例"; //NAME

@@ -58,24 +58,24 @@ namespace Hand.Fendevio.Hojin30
                     }
                 }
 
-                bool isH25_3End = false;
+                bool spansH26_10 = false;
                 if ( D["X_SHINKOKUKBNkubunCD"].I == (int)ShinkokuKbn.Syuusei
                     || D["X_SHINKOKUKBNkubunCD"].I == (int)ShinkokuKbn.Syochi ) {
                     // For a Syuusei or Syochi return, the span test uses this period's own start
                     // and end dates.
-                    bool beforeH25_4 = ( D["X_JIGYONENDOFROMyy"].I < 26
+                    bool startsBeforeH26_10 = ( D["X_JIGYONENDOFROMyy"].I < 26
                                          || ( D["X_JIGYONENDOFROMyy"].I == 26 && D["X_JIGYONENDOFROMmm"].I < 10 ) );
-                    bool afterH25_3 = ( D["X_JIGYONENDOTOyy"].I > 26
+                    bool endsAfterH26_9 = ( D["X_JIGYONENDOTOyy"].I > 26
                                          || ( D["X_JIGYONENDOTOyy"].I == 26 && ((D["X_JIGYONENDOTOmm"].I * 31) + D["X_JIGYONENDOTOdd"].I) >= ((9*31)+30)) );
-                    isH25_3End = (beforeH25_4 && afterH25_3 );
+                    spansH26_10 = (startsBeforeH26_10 && endsAfterH26_9 );
                 } else if ( D["X_SHINKOKUKBNkubunCD"].I == (int)ShinkokuKbn.Genkagyo ) {
                     // For Genkagyo, the start of the span comes from K01000_T_1_1_27/28 and the
                     // end side from X_JIGYONENDOFROM*.
-                    bool beforeH25_4 = ( D["K01000_T_1_1_27"].I < 26 || (D["K01000_T_1_1_27"].I == 26 && D["K01000_T_1_1_28"].I < 10));
-                    bool afterH25_3 = ( D["X_JIGYONENDOFROMyy"].I > 26 || (D["X_JIGYONENDOFROMyy"].I == 26 && !(D["X_JIGYONENDOFROMmm"].I < 10)) );
-                    isH25_3End = beforeH25_4 && afterH25_3;
+                    bool startsBeforeH26_10 = ( D["K01000_T_1_1_27"].I < 26 || (D["K01000_T_1_1_27"].I == 26 && D["K01000_T_1_1_28"].I < 10));
+                    bool endsAfterH26_9 = ( D["X_JIGYONENDOFROMyy"].I > 26 || (D["X_JIGYONENDOFROMyy"].I == 26 && !(D["X_JIGYONENDOFROMmm"].I < 10)) );
+                    spansH26_10 = startsBeforeH26_10 && endsAfterH26_9;
                 }
-                if ( isH25_3End ) {
+                if ( spansH26_10 ) {
                     // The detail flag is raised only for HOJIN070 and then dropped again, so later
                     // messages show without detail.
                     D.MessageManKobetu.IsDetailMessageDisp = true;
@@ -129,10 +129,10 @@ namespace Hand.Fendevio.Hojin30
                 int ncheck = 0;
                
                 try {
-                    DateTime passFiveYear = Utility.WarekiToDateTime("平成",D["K01000_T_2_1_1"].S,D["K01000_T_2_1_2"].S,D["K01000_T_2_1_3"].S);
+                    DateTime cutoffDate = Utility.WarekiToDateTime("平成",D["K01000_T_2_1_1"].S,D["K01000_T_2_1_2"].S,D["K01000_T_2_1_3"].S);
                     // Prior-year rows dated earlier than three years before the K01000_T_2_1_*
                     // date are dropped from the rebuilt list.
-                    passFiveYear = passFiveYear.AddYears(-3);
+                    cutoffDate = cutoffDate.AddYears(-3);
 
                     // The six output slots are zeroed first so that rows not carried forward leave
                     // nothing stale behind.
@@ -155,7 +155,7 @@ namespace Hand.Fendevio.Hojin30
                             try {
                                 DateTime temp = Utility.WarekiToDateTime(D["H06340_T_2_1_" + Convert.ToString(1+(8*i))].I,D["H06340_T_2_1_" + Convert.ToString(2+(8*i))].S,D["H06340_T_2_1_" + Convert.ToString(3+(8*i))].S,D["H06340_T_2_1_" + Convert.ToString(4+(8*i))].S);
 
-                                if ( DateTime.Compare(passFiveYear,temp) > 0 ) {
+                                if ( DateTime.Compare(cutoffDate,temp) > 0 ) {
                                     D["H06340_T_2_5_" + Convert.ToString(1+i)].SS = "0";
                                 } else {
                                     // Kept rows are packed into consecutive slots numbered by
@@ -299,8 +299,8 @@ namespace Hand.Fendevio.Hojin30
         public static void PostExecute(DataManager D)
         {
             try {
-                double objFileVersion = Convert.ToDouble(D.FileVersion);
-                if ( D.FileEdition == "2017" || D.FileEdition == "2018" && objFileVersion <= 1 ) {
+                double fileVersion = Convert.ToDouble(D.FileVersion);
+                if ( D.FileEdition == "2017" || D.FileEdition == "2018" && fileVersion <= 1 ) {
                     D.DeleteValue("C06230_T_1_1_74");
                     D.DeleteValue("C06230_T_1_1_75");
                     D.DeleteValue("C06230_T_1_1_76");

@@ -185,22 +185,22 @@ namespace Hand.Fendevio.Hojin30
         {
             if (isYotei_)
             {
-                MainMenuDataSet tmp = new MainMenuDataSet();
+                MainMenuDataSet yoteiMenu = new MainMenuDataSet();
                 System.Reflection.Assembly asm = System.Reflection.Assembly.GetExecutingAssembly();
                 // The resource name must match exactly. Otherwise the stream is null and the
                 // StreamReader constructor throws.
                 System.IO.Stream st = asm.GetManifestResourceStream("Hand.Fendevio.Hojin30.MenuData_Yotei.xml");
                 System.IO.StreamReader sr = new System.IO.StreamReader(st, System.Text.Encoding.GetEncoding("UTF-8")); 
-                tmp.ReadXml(sr);
+                yoteiMenu.ReadXml(sr);
 
                 // A table can belong to only one DataSet, so the copy is renamed inside a separate
                 // set before MainMenu is removed.
-                DataSet dummy = new DataSet();
-                dummy.Tables.Add(D_.T.Tables["MainMenu"].Copy());
-                dummy.Tables["MainMenu"].TableName = "MainMenuBK";
+                DataSet backupSet = new DataSet();
+                backupSet.Tables.Add(D_.T.Tables["MainMenu"].Copy());
+                backupSet.Tables["MainMenu"].TableName = "MainMenuBK";
 
                 D_.T.Tables.Remove("MainMenu");
-                D_.T.Tables.Add(tmp.Tables["MainMenu"].Copy());
+                D_.T.Tables.Add(yoteiMenu.Tables["MainMenu"].Copy());
 
                 // Any older backup is replaced. A second call with true in a row therefore stores
                 // the already swapped menu as the backup.
@@ -209,7 +209,7 @@ namespace Hand.Fendevio.Hojin30
                     D_.T.Tables.Remove("MainMenuBK");
                 }
 
-                D_.T.Tables.Add(dummy.Tables["MainMenuBK"].Copy());
+                D_.T.Tables.Add(backupSet.Tables["MainMenuBK"].Copy());
             }
             else
             {

@@ -206,13 +206,13 @@ namespace Hand.Fendevio.Hojin30
 			// rows A, NFUKE1 give A=1, reserved 2, NFUKE1=3.
 			for (int i = 0; i < count; i++)
 			{
-				var cb = drs[i]["ID"].ToString();
-				if (cb == "NHOJIN")
+				var id = drs[i]["ID"].ToString();
+				if (id == "NHOJIN")
 				{
 					nophuIndex = i;
 					continue;
 				}
-				else if (cb == "NFUKE1")
+				else if (id == "NFUKE1")
 				{
 					nophu2Index = defSortNumber++;
 				}
@@ -235,24 +235,24 @@ namespace Hand.Fendevio.Hojin30
 			{
         drs[i]["SORT"] = defSortNumber;
 				defSortNumber += 1;
-				var cb = drs[i]["ID"].ToString();
+				var id = drs[i]["ID"].ToString();
 				// The number after H03010 is held back for H03011, and the number after H06200 is
 				// held back for H06202. Example: H03010=5 reserves 6, and the next row gets 7.
-				if (cb == "H03010")
+				if (id == "H03010")
 				{
           nHojinIndex2 = defSortNumber;
           defSortNumber += 1;
 				}
-				else if (cb == "H03011")
+				else if (id == "H03011")
 				{
 					nHojinIndex = i;
 				}
-				else if (cb == "H06200")
+				else if (id == "H06200")
 				{
           hHojinIndex = defSortNumber;
           defSortNumber += 1;
 				}
-				else if (cb == "H06202")
+				else if (id == "H06202")
 				{
 					hhHojinIndex = i;
 				}
@@ -407,15 +407,15 @@ namespace Hand.Fendevio.Hojin30
       // A hidden row takes its SORT from the template row with the same ID and KUBUN. A hidden row
       // with no match keeps its old SORT, and that value still sets its position among the hidden
       // rows.
-      DataRow[] oldDrs = newTable_.Select();
+      DataRow[] templateRows = newTable_.Select();
       foreach (var dr in drs)
       {
-        foreach (var oldDr in oldDrs)
+        foreach (var templateRow in templateRows)
         {
-          if (dr["ID"].ToString() == oldDr["ID"].ToString() &&
-              dr["KUBUN"].ToString() == oldDr["KUBUN"].ToString())
+          if (dr["ID"].ToString() == templateRow["ID"].ToString() &&
+              dr["KUBUN"].ToString() == templateRow["KUBUN"].ToString())
           {
-            dr["SORT"] = oldDr["SORT"];
+            dr["SORT"] = templateRow["SORT"];
             break;
           }
         }
@@ -446,12 +446,12 @@ namespace Hand.Fendevio.Hojin30
         var tempArray = newTable_.Select();
         foreach (var dr in drs)
         {
-          foreach (var oldDr in tempArray)
+          foreach (var templateRow in tempArray)
           {
-            if (dr["ID"].ToString() == oldDr["ID"].ToString() &&
-                dr["KUBUN"].ToString() == oldDr["KUBUN"].ToString())
+            if (dr["ID"].ToString() == templateRow["ID"].ToString() &&
+                dr["KUBUN"].ToString() == templateRow["KUBUN"].ToString())
             {
-              dr["SORT"] = oldDr["SORT"];
+              dr["SORT"] = templateRow["SORT"];
               break;
             }
           }

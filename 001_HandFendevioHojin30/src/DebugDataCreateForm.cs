@@ -29,7 +29,7 @@ namespace Hand.Fendevio.Hojin30
             FormBase.AddButton(buttons, "全選択", () => { for (int i = 0; i < listForms.Items.Count; i++) listForms.SetItemChecked(i, true); }, "buttonAll").Dock = DockStyle.Right;
             FormBase.AddButton(buttons, "作成", () =>
             {
-                Create(listForms.CheckedItems.Cast<string>().Select(i => i.Split(' ')[0]));
+                Create(listForms.CheckedItems.Cast<string>().Select(item => item.Split(' ')[0]));
                 Close();
             }, "buttonCreate").Dock = DockStyle.Right;
             FormBase.AddButton(buttons, "閉じる", Close, "buttonClose").Dock = DockStyle.Right;

@@ -426,14 +426,14 @@ namespace Hand.Fendevio.Hojin30
                     }
                     return false;
                 case "C06430":	//107 延滞金等計算書（附属明細書・控除税額等の計算に関する明細書）
-                    bool kff = _dataManager["CKKISO_T_5_1_1"].S.Trim().Equals("有");
+                    bool hasTokyoTokubetuku = _dataManager["CKKISO_T_5_1_1"].S.Trim().Equals("有");
                     // When X_SHINKOKUKBNkubunCD is 27, CKYOTU_T_6_1_3 must also be "要". Otherwise
                     // the trimmed "有" in CKKISO_T_5_1_1 alone decides.
                     if (_dataManager["X_SHINKOKUKBNkubunCD"].I == 27)
                     {
-                        return _dataManager["CKYOTU_T_6_1_3"].S == "要" && kff;
+                        return _dataManager["CKYOTU_T_6_1_3"].S == "要" && hasTokyoTokubetuku;
                     }
-                    return kff;
+                    return hasTokyoTokubetuku;
                 case "C06500":	//108 外形標準課税適用法人確認書
                     return MenuUtility.IsFormSelected(_dataManager, "C06500", "TIHOU");   // ヘッダにチェック要素が無いので、入力項目のチェックを行う
                 case "C06520":	//109-1 事業税・特別法人事業税修正申告書 地法法6通知書（１枚目）

@@ -115,14 +115,14 @@ namespace Hand.Fendevio.Hojin30
 				// The result is read as comma-separated name,version pairs, at most two. "A,1,B,2"
 				// gives rows (A,1) and (B,2); "A,1" gives (A,1) and an empty row; further fields
 				// are ignored. An empty string adds no rows.
-				string getSchemaInfo = Hand.Fendevio.SchemaCheck.SchemaUtility.GetSchemaFileVersion(this.DM);
+				string schemaInfo = Hand.Fendevio.SchemaCheck.SchemaUtility.GetSchemaFileVersion(this.DM);
 				// A null result passes this test and fails in Split, landing in the catch below.
-				if (getSchemaInfo != "")
+				if (schemaInfo != "")
 				{
-					string[] splitSchemaFileName = getSchemaInfo.Split(',');
+					string[] schemaParts = schemaInfo.Split(',');
 
-					this.ModuleVersionAdd(splitSchemaFileName.Length > 0 ? splitSchemaFileName[0] : "", splitSchemaFileName.Length > 1 ? splitSchemaFileName[1] : "");
-					this.ModuleVersionAdd(splitSchemaFileName.Length > 2 ? splitSchemaFileName[2] : "", splitSchemaFileName.Length > 3 ? splitSchemaFileName[3] : "");
+					this.ModuleVersionAdd(schemaParts.Length > 0 ? schemaParts[0] : "", schemaParts.Length > 1 ? schemaParts[1] : "");
+					this.ModuleVersionAdd(schemaParts.Length > 2 ? schemaParts[2] : "", schemaParts.Length > 3 ? schemaParts[3] : "");
 				}
 			}
 			catch (Exception)

@@ -105,12 +105,12 @@ namespace Hand.Fendevio.Hojin30
 							outrec_.Text[0] = "\u3000次葉合計";
 						}else if(outrec_.Code == DrawCode.フィールド){
 							string TableName = outrec_.FieldName.タグ名 + outrec_.FieldName.要素１;
-							string fieldName = string.Format("Sum(C{0})", int.Parse( outrec_.FieldName.要素３));
+							string sumExpression = string.Format("Sum(C{0})", int.Parse( outrec_.FieldName.要素３));
 							// The sum covers every row with VIEWIDX >= row1, which are the rows
 							// moved to continuation pages. A null result from no rows is treated
 							// as 0.
-							object temp0 = dm_.T.Tables[TableName].Compute(fieldName,string.Format("VIEWIDX >= {0}", row1[curTable]));
-							decimal kingaku = (temp0 != System.DBNull.Value) ? (decimal)temp0 : 0;
+							object sum = dm_.T.Tables[TableName].Compute(sumExpression,string.Format("VIEWIDX >= {0}", row1[curTable]));
+							decimal kingaku = (sum != System.DBNull.Value) ? (decimal)sum : 0;
 							// A zero total is left blank. Otherwise the absolute value is printed
 							// and the sign is carried by IsMinus.
 							if( kingaku == 0){
@@ -223,9 +223,9 @@ namespace Hand.Fendevio.Hojin30
 			private string ComputePageKei(OutRecClass outrec_, DataManager dm_, int startRecno_, int endRecno_)
 			{
 				string TableName = string.Format( "{0}{1}", outrec_.FieldName.タグ名 , outrec_.FieldName.要素１);
-				string fieldName = string.Format("Sum(C{0})", int.Parse( outrec_.FieldName.要素３));
-				object temp = dm_.T.Tables[TableName].Compute(fieldName,string.Format("(VIEWIDX >= {0})and(VIEWIDX <= {1})",startRecno_, endRecno_));
-				decimal kingaku = (temp != System.DBNull.Value) ? (decimal)temp : 0;
+				string sumExpression = string.Format("Sum(C{0})", int.Parse( outrec_.FieldName.要素３));
+				object sum = dm_.T.Tables[TableName].Compute(sumExpression,string.Format("(VIEWIDX >= {0})and(VIEWIDX <= {1})",startRecno_, endRecno_));
+				decimal kingaku = (sum != System.DBNull.Value) ? (decimal)sum : 0;
         		outrec_.IsMinus = kingaku < 0;
 				if(kingaku != 0){
 					return string.Format(outrec_.OutFormat.FormatString, Math.Abs(kingaku));

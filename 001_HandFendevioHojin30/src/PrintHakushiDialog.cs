@@ -226,7 +226,7 @@ namespace Hand.Fendevio.Hojin30
 		}
 
 		// 範囲選択可能な帳票IDのハッシュを生成します
-		protected override bool IsID(string ID_, string form_)
+		protected override bool IsID(string ID_, string category_)
 		{
 
 			DataRow[] bufferRows;

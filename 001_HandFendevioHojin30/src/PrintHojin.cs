@@ -100,18 +100,18 @@ namespace Hand.Fendevio.Hojin30
             }
         }
 
-        public void Preview(string id_, int mode_ = -1)
+        public void Preview(string id_, int viewIdx_ = -1)
         {
             using (PrintPreviewDialog dialog = new PrintPreviewDialog
             {
-                DataManager = dataManager, ID = id_, RowIndex = mode_, MessageMan = messageMan ?? LambdaMessages.Create(),
+                DataManager = dataManager, ID = id_, RowIndex = viewIdx_, MessageMan = messageMan ?? LambdaMessages.Create(),
                 Option1 = ProcessSelectButtonEnabled, Option2 = PrintSettingButtonEnabled
             })
             {
                 if (Option1_Click != null) dialog.Option1_Click += Option1_Click;
                 if (Option2_Click != null) dialog.Option2_Click += Option2_Click;
                 PrintClass print = Load(id_, dataManager);
-                print.SetSelectedItems(mode_);
+                print.SetSelectedItems(viewIdx_);
                 dialog.Document.DrawClassList.AddRange(print.DrawClasses);
                 dialog.Document.DocumentName = print.DocumentName;
                 dialog.Text = string.Format("印刷プレビュー《{0}》", print.DocumentName);

@@ -19,13 +19,13 @@ namespace Hand.Fendevio.Hojin30
             {
                 // Rows per page depend on the form: 2 for HT0034, 4 for HT0052, 3 for every other
                 // id.
-                int pageRec = id_ == "HT0034" ? 2 : id_ == "HT0052" ? 4 : 3;
+                int rowsPerPage = id_ == "HT0034" ? 2 : id_ == "HT0052" ? 4 : 3;
                 int recCount = PrintUtility.RecordCount(dm_.T.Tables[id_.Substring(0, 6) + "1"], string.Empty);
                 if (dm_ != null && recCount > 0)
                 {
                     // Ceiling division by rows per page: 7 rows at 3 per page gives (7 + 2) / 3 =
                     // 3 pages. With no rows MaxPageNo keeps its base value.
-                    base.MaxPageNo = ((recCount + (pageRec - 1)) / pageRec);
+                    base.MaxPageNo = ((recCount + (rowsPerPage - 1)) / rowsPerPage);
                 }
                 base.DataRows = new System.Data.DataRow[1][];
                 // Only the first six characters of the id name the detail table, and rows are
@@ -49,33 +49,33 @@ namespace Hand.Fendevio.Hojin30
             /// </summary>
             private void JokenPrint(ref OutRecClass outrec_, Lambda.DataManager dm_, int recno_)
             {
-                int ir;
+                int table;
                 // The field's 要素１ is taken as 1-based, so "1" maps to DataRows[0]. Text that does
                 // not parse also maps to 0, which is the only array slot here.
-                ir = int.TryParse(outrec_.FieldName.要素１, out ir) ? ir - 1 : 0;
+                table = int.TryParse(outrec_.FieldName.要素１, out table) ? table - 1 : 0;
                 string tempStr;
                 switch (outrec_.FieldName.ToString())
                 {
                     case "HT0037_D_1_C1":
                         // A blank number prints a full-width space, so the parentheses keep their
                         // width on the printed form.
-                        if (outrec_.Text[0].Length > 0) outrec_.Text[0] += string.Format("({0})号", base.DataRows[ir][recno_]["C2"].ToString() != "" ? base.DataRows[ir][recno_]["C2"] : "　");
+                        if (outrec_.Text[0].Length > 0) outrec_.Text[0] += string.Format("({0})号", base.DataRows[table][recno_]["C2"].ToString() != "" ? base.DataRows[table][recno_]["C2"] : "　");
                         break;
                     case "HT0002_D_1_C26":
-                        if (outrec_.Text[0].Length > 0) outrec_.Text[0] += string.Format("({0,1})号", base.DataRows[ir][recno_]["C27"].ToString() != "" ? base.DataRows[ir][recno_]["C27"] : "　");
+                        if (outrec_.Text[0].Length > 0) outrec_.Text[0] += string.Format("({0,1})号", base.DataRows[table][recno_]["C27"].ToString() != "" ? base.DataRows[table][recno_]["C27"] : "　");
                         break;
                     case "HT0038_D_1_C1":
-                        if (outrec_.Text[0].Length > 0) outrec_.Text[0] += string.Format("({0,1})号", base.DataRows[ir][recno_]["C28"].ToString() != "" ? base.DataRows[ir][recno_]["C28"] : "　");
+                        if (outrec_.Text[0].Length > 0) outrec_.Text[0] += string.Format("({0,1})号", base.DataRows[table][recno_]["C28"].ToString() != "" ? base.DataRows[table][recno_]["C28"] : "　");
                         break;
                     case "HT0032_D_1_C1":
-                        if (outrec_.Text[0].Length > 0) outrec_.Text[0] += string.Format("({0})号", base.DataRows[ir][recno_]["C2"].ToString() != "" ? base.DataRows[ir][recno_]["C2"] : "　");
+                        if (outrec_.Text[0].Length > 0) outrec_.Text[0] += string.Format("({0})号", base.DataRows[table][recno_]["C2"].ToString() != "" ? base.DataRows[table][recno_]["C2"] : "　");
                         break;
                     case "HT0006_D_1_C1":
                         if (outrec_.Text[0].Length > 0)
                         {
-                            if (base.DataRows[ir][recno_]["C2"].ToString() != string.Empty)
+                            if (base.DataRows[table][recno_]["C2"].ToString() != string.Empty)
                             {
-                                outrec_.Text[0] += string.Format("表({0})号", base.DataRows[ir][recno_]["C2"]);
+                                outrec_.Text[0] += string.Format("表({0})号", base.DataRows[table][recno_]["C2"]);
                             }
                             else
                             {
@@ -86,7 +86,7 @@ namespace Hand.Fendevio.Hojin30
                     case "HT0018_D_1_C1":
                         if (outrec_.Text[0].Length > 0)
                         {
-                            tempStr = base.DataRows[ir][recno_]["C2"].ToString() != string.Empty ? base.DataRows[ir][recno_]["C2"].ToString() : "　";
+                            tempStr = base.DataRows[table][recno_]["C2"].ToString() != string.Empty ? base.DataRows[table][recno_]["C2"].ToString() : "　";
 
                             outrec_.Text[0] += string.Format("表({0,1})号", tempStr);
                         }
@@ -94,7 +94,7 @@ namespace Hand.Fendevio.Hojin30
                     case "HT0033_D_1_C1":
                         if (outrec_.Text[0].Length > 0)
                         {
-                            tempStr = base.DataRows[ir][recno_]["C1"].ToString();
+                            tempStr = base.DataRows[table][recno_]["C1"].ToString();
                             switch (tempStr)
                             {
                                 // For these two provisions only the paragraph 1 item is printed.
@@ -102,21 +102,21 @@ namespace Hand.Fendevio.Hojin30
                                 // paragraph 2.
                                 case "48条･措令":
                                 case "68条の36･措令":
-                                    outrec_.Text[0] += string.Format("1項({0})号", base.DataRows[ir][recno_]["C44"].ToString() != "" ? base.DataRows[ir][recno_]["C44"] : "　");
+                                    outrec_.Text[0] += string.Format("1項({0})号", base.DataRows[table][recno_]["C44"].ToString() != "" ? base.DataRows[table][recno_]["C44"] : "　");
                                     break;
                                 default:
-                                    outrec_.Text[0] += string.Format("1項({0})号･2項({1})号", base.DataRows[ir][recno_]["C44"].ToString() != "" ? base.DataRows[ir][recno_]["C44"] : "　", base.DataRows[ir][recno_]["C45"].ToString() != "" ? base.DataRows[ir][recno_]["C45"] : "　");
+                                    outrec_.Text[0] += string.Format("1項({0})号･2項({1})号", base.DataRows[table][recno_]["C44"].ToString() != "" ? base.DataRows[table][recno_]["C44"] : "　", base.DataRows[table][recno_]["C45"].ToString() != "" ? base.DataRows[table][recno_]["C45"] : "　");
                                     break;
                             }
                         }
                         break;
                     case "HT0040_D_1_C1":
-                        if (outrec_.Text[0].Length > 0) outrec_.Text[0] += string.Format("({0,1})号", base.DataRows[ir][recno_]["C24"].ToString() != "" ? base.DataRows[ir][recno_]["C24"] : "　");
+                        if (outrec_.Text[0].Length > 0) outrec_.Text[0] += string.Format("({0,1})号", base.DataRows[table][recno_]["C24"].ToString() != "" ? base.DataRows[table][recno_]["C24"] : "　");
                         break;
                     case "HT0041_D_1_C37":
                         if (outrec_.Text[0].Length > 0)
                         {
-                            tempStr = base.DataRows[ir][recno_]["C37"].ToString();
+                            tempStr = base.DataRows[table][recno_]["C37"].ToString();
                             switch (tempStr)
                             {
                                 // These two provisions print with no item suffix, and C38 is
@@ -125,16 +125,16 @@ namespace Hand.Fendevio.Hojin30
                                 case "68条の34第1項":
                                     break;
                                 default:
-                                    outrec_.Text[0] += string.Format("({0,1})号", base.DataRows[ir][recno_]["C38"].ToString() != "" ? base.DataRows[ir][recno_]["C38"] : "　");
+                                    outrec_.Text[0] += string.Format("({0,1})号", base.DataRows[table][recno_]["C38"].ToString() != "" ? base.DataRows[table][recno_]["C38"] : "　");
                                     break;
                             }
                         }
                         break;
                     case "HT0045_D_1_C1":
-                        if (outrec_.Text[0].Length > 0) outrec_.Text[0] += string.Format("表({0})号", base.DataRows[ir][recno_]["C2"].ToString() != "" ? base.DataRows[ir][recno_]["C2"] : "　");
+                        if (outrec_.Text[0].Length > 0) outrec_.Text[0] += string.Format("表({0})号", base.DataRows[table][recno_]["C2"].ToString() != "" ? base.DataRows[table][recno_]["C2"] : "　");
                         break;
                     case "HT0046_D_1_C1":
-                        if (outrec_.Text[0].Length > 0) outrec_.Text[0] += string.Format("({0})号", base.DataRows[ir][recno_]["C2"].ToString() != "" ? base.DataRows[ir][recno_]["C2"] : "　");
+                        if (outrec_.Text[0].Length > 0) outrec_.Text[0] += string.Format("({0})号", base.DataRows[table][recno_]["C2"].ToString() != "" ? base.DataRows[table][recno_]["C2"] : "　");
                         break;
                     case "HT0048_D_1_C1":
                         if (outrec_.Text[0].Length > 0)
@@ -145,7 +145,7 @@ namespace Hand.Fendevio.Hojin30
                             {
                                 case "43条の2":
                                 case "68条の17":
-                                    outrec_.Text[0] += string.Format("第({0})項", base.DataRows[ir][recno_]["C2"].ToString() != "" ? base.DataRows[ir][recno_]["C2"] : "　");
+                                    outrec_.Text[0] += string.Format("第({0})項", base.DataRows[table][recno_]["C2"].ToString() != "" ? base.DataRows[table][recno_]["C2"] : "　");
                                     break;
                             }
                         }

@@ -37,8 +37,8 @@ namespace Hand.Fendevio.Hojin30
             dataGridView1.Columns.Add("KenMei", "都道府県名");
             dataGridView1.CurrentCellChanged += (s, e) =>
             {
-                Control[] rows = Controls.Find(table.Substring(0, 6) + "_D_" + table.Substring(6), true);
-                DataGridView grid = rows.Length == 0 ? null : (DataGridView)rows[0];
+                Control[] found = Controls.Find(table.Substring(0, 6) + "_D_" + table.Substring(6), true);
+                DataGridView grid = found.Length == 0 ? null : (DataGridView)found[0];
                 int index = ViewIdx - 1;
                 if (grid != null && dataGridView1.CurrentRow != null && index < grid.RowCount)
                     grid.CurrentCell = grid[grid.CurrentCell == null ? 0 : grid.CurrentCell.ColumnIndex, index];

@@ -57,7 +57,7 @@ namespace Hand.Fendevio.Lambda
             this.Margin = new System.Windows.Forms.Padding(3, 12, 3, 12);
             this.Name = "FormStatusEditBase";
             this.Text = "ステータス変更";
-            this.Load += new System.EventHandler(this.FormStatusEdit_Load);
+            this.Load += new System.EventHandler(this.FormStatusEditBase_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormStatusEditBase_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.ultraToolbarsManager1)).EndInit();
             this.ResumeLayout(false);

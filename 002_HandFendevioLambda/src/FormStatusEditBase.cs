@@ -34,7 +34,7 @@ namespace Hand.Fendevio.Lambda
         /// <summary>
         /// Form読み込み時処理
         /// </summary>
-        private void FormStatusEdit_Load(object sender, EventArgs e)
+        private void FormStatusEditBase_Load(object sender, EventArgs e)
         {
             // The designer already sets this to true; setting it again on Load keeps status
             // editing on even if base setup changed it in between.

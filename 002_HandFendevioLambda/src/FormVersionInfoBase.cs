@@ -94,12 +94,12 @@ namespace Hand.Fendevio.Lambda
 
             // Column widths are given at 96 DPI and scaled to the screen. At 144 DPI the main
             // column becomes 200 * 144 / 96 = 300 and each sub column 150.
-            float x = Graphics.FromHwnd(this.Handle).DpiX;
+            float dpi = Graphics.FromHwnd(this.Handle).DpiX;
 
-            this.ultraListView1.MainColumn.Width = (int)((float)200 * x / 96);
-            foreach (Infragistics.Win.UltraWinListView.UltraListViewSubItemColumn w in ultraListView1.SubItemColumns)
+            this.ultraListView1.MainColumn.Width = (int)((float)200 * dpi / 96);
+            foreach (Infragistics.Win.UltraWinListView.UltraListViewSubItemColumn subColumn in ultraListView1.SubItemColumns)
             {
-                w.Width = (int)((float)100 * x / 96);
+                subColumn.Width = (int)((float)100 * dpi / 96);
             }
         }
         #endregion

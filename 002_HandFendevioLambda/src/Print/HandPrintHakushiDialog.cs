@@ -130,7 +130,7 @@ namespace Hand.Fendevio.Lambda.Print
             }
         }
 
-        protected virtual bool IsID(string ID_, string form_)
+        protected virtual bool IsID(string ID_, string category_)
         {
             return true;
         }
