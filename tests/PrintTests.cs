@@ -32,7 +32,7 @@ namespace Hand.Fendevio.Tests
             return D;
         }
 
-        // What look_ finds in the dialog of type T that opening shows; the dialog is then closed.
+        // What look finds in the dialog of type T that opening shows; the dialog is then closed.
         private static R InDialog<T, R>(Action opening, Func<T, R> look) where T : Form
         {
             R found = default(R);

@@ -11,7 +11,7 @@ namespace Hand.Fendevio.Tests
 {
     public class ScreenTests
     {
-        /// <summary>The grid cell that shows a field: FORM_T_a_b_c in the list of block FORM_T_a, FORM_D_n_Ck on row index_ of FORM_D_n.</summary>
+        /// <summary>The grid cell that shows a field: FORM_T_a_b_c in the list of block FORM_T_a, FORM_D_n_Ck on row index of FORM_D_n.</summary>
         private static DataGridViewCell Shown(Form screen, string fieldNo, int index = 0)
         {
             string[] parts = fieldNo.Split('_');

@@ -153,8 +153,8 @@ namespace Hand.Fendevio.Hojin30
 
                 D["H06200_T_1_5_3"].C = Utility.NegativeToZero(D["H06200_T_1_5_1"].C - D["H06200_T_1_5_2"].C);  //差引所得に対する税額
 
-                // The ratio is rounded at -4 places, keeping four decimals. The comparisons with
-                // 0.03 and 0.2 further down read this value.
+                // The ratio is rounded at -4 places, keeping four decimals. The comparison with
+                // 0.03 further down reads this value.
                 D["H06200_T_1_5_4"].C = D["H06200_T_1_5_2"].C != 0 ? Utility.RoundDown(D["H06200_T_1_5_3"].C / D["H06200_T_1_5_2"].C, -4) : 0; //計算式1
 
                 D["H06200_T_1_5_6"].C = D["H06200_T_1_5_5"].C != 0 ? D["H06200_T_7_1_3"].C : 0;    //特別税額控除額計_上

@@ -4,7 +4,7 @@ namespace Hand.Fendevio.Hojin30 {
 using System;
 
 /// <summary>
-/// Fills schedule H06201; every amount is zeroed while H06200_T_5_1_4 is non-zero.
+/// Fills schedule H06201; the amounts taken from H06260 are zeroed while H06200_T_5_1_4 is non-zero.
 /// </summary>
 internal class CalculateH06201 : ICalculate {
   public string FormName {

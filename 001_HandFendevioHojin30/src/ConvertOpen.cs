@@ -187,8 +187,8 @@ namespace Hand.Fendevio.Hojin30
     }
 
     /// <summary>
-    /// Reorders first-level menu rows in the NOFU and HOJIN groups. Each moved form is placed
-    /// directly after its anchor form. The table is MainMenuBK for code 27 files and MainMenu
+    /// Reorders first-level menu rows in the NOFU and HOJIN groups. H03011 and H06202 are placed
+    /// directly after H03010 and H06200, and NHOJIN directly before NFUKE1. The table is MainMenuBK for code 27 files and MainMenu
     /// otherwise.
     /// </summary>
     private static void ConvertMenu29To30(DataManager D_, DataTable newTable_, bool isYotei_)

@@ -110,8 +110,8 @@ namespace Hand.Fendevio.Hojin30
                 if (D["H06530_T_1_1_7"].C >= Convert.ToDecimal("0.025"))
                 {
                     // && binds tighter than ||, so the test is: ratio at least 0.1, or (T_1_1_10
-                    // non-zero and T_1_1_9 zero), or T_1_2_11 equal to 1. Line 115 repeats this
-                    // test, and both must change together.
+                    // non-zero and T_1_1_9 zero), or T_1_2_11 equal to 1. The T_1_2_4 block below
+                    // repeats this test, and both must change together.
                     if (D["H06530_T_1_1_11"].C >= Convert.ToDecimal("0.1") || ( D["H06530_T_1_1_10"].C != 0 && D["H06530_T_1_1_9"].C == 0 || D["H06530_T_1_2_11"].I == 1 ))
                     {
                         // 25%, truncated: 10,001 × 0.25 = 2,500.

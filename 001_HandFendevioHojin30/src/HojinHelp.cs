@@ -486,24 +486,11 @@ namespace Hand.Fendevio.Hojin30
 
         /// <summary>D日付管理テーブル項目定義：HJ000661.html</summary>
         public const int HP_TABLE_DBSHYO = 661;
-        /// <summary>
-        /// Shares page 661 with the date-management table constant just above, so opening help from
-        /// this table shows that same definition page. To give this table a page of its own, change
-        /// only this value; the other constants set to 661 stay where they are.
-        /// </summary>
+        /// <summary>DPLSYO テーブル項目定義：HJ000661.html</summary>
         public const int HP_TABLE_DPLSYO = 661;
-        /// <summary>
-        /// Also set to 661, the same page as the constant above it. Any lookup, dictionary or
-        /// switch keyed by help-page number sees these tables as one entry, so code that needs to
-        /// tell them apart must use the constant names or the table itself, not the number.
-        /// </summary>
+        /// <summary>DSIHON テーブル項目定義：HJ000661.html</summary>
         public const int HP_TABLE_DSIHON = 661;
-        /// <summary>
-        /// The last of the four constants set to 661. All four resolve to HJ000661.html under the
-        /// zero-padding pattern, for example 661 becomes HJ000661.html. If one of them is
-        /// renumbered, check that a help page exists for the new number, because nothing in this
-        /// class confirms that the page is there.
-        /// </summary>
+        /// <summary>DCHUKI テーブル項目定義：HJ000661.html</summary>
         public const int HP_TABLE_DCHUKI = 661;
 
 

@@ -11,7 +11,6 @@ namespace Hand.Fendevio.Hojin30
 		public PrintH06201(string id_, DataManager dm_)
             : base(id_, dm_)
         {
-			// This passes base.ID rather than id_; the other forms pass id_ directly.
 			drawClasses.Add( new DrawH06201(base.ID, PrintHojin.PRINTDATADLL, dm_));
 		}
 

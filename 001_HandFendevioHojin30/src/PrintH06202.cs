@@ -15,8 +15,8 @@ namespace Hand.Fendevio.Hojin30 {
             }
 
             private bool Zero(FieldNameClass fieldname_, DataManager dm_, int recno_) {
-                // Returns true to print a zero. Unlike the other rules, these use integer (I)
-                // values as the source.
+                // Returns true to print a zero. Most of these read their source as an integer
+                // (I).
                 switch (fieldname_.ToString()) {
                     case "H06200_T_4_2_4":
                         return dm_["H06200_T_4_2_3"].C != 0 &&

@@ -20,7 +20,7 @@ namespace Hand.Fendevio.Hojin30 {
 							  DataManager dm_,
 							  int recno_) {
 				// Returns true to print a zero. Several cases also require K01000_T_2_1_7 to be 0
-				// or 1, so each field depends on that flag.
+				// or 1.
 				switch (fieldname_.ToString()) {
 					case "H06260_T_1_2_11":
 						return	dm_["H06260_T_1_2_1"].C != 0;

@@ -25,8 +25,8 @@ namespace Hand.Fendevio.Hojin30
             public DrawH08020(string id_, string printdll_, DataManager dm_)
                 : base(id_, printdll_, dm_)
             {
-				// The table name is the first six characters of the id plus '1'. Line 793 uses the
-				// whole id instead.
+				// The table name is the first six characters of the id plus '1'. The DataRows line below
+				// uses the whole id instead.
 				int rowsCount = PrintUtility.RecordCount(dm_.T.Tables[id_.Substring(0, 6) + '1'], string.Empty);
 				if((dm_ != null) && (rowsCount > 0)){
 					// This rounds up. For example, 9 rows gives (9+3)/4 = 3 pages. With no rows,

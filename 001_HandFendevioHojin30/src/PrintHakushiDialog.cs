@@ -231,7 +231,7 @@ namespace Hand.Fendevio.Hojin30
 
 			DataRow[] bufferRows;
 
-			// IDs containing '_' are never range-selectable.
+			// IDs containing '_' are never listed.
 			if(-1 == ID_.IndexOf('_'))
 			{
 				switch(ID_)

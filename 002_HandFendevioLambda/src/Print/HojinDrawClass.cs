@@ -12,7 +12,7 @@ namespace Hand.Fendevio.Lambda.Print
     /// Draws a form from its layout in the print data library: a title, the form's single values
     /// as a grid of labelled cells, and each detail table as rows (start record, lines per page),
     /// with a totals row. A form with no layout prints as a listing: its single values that hold
-    /// something and every detail table FORM1..FORM9, paged over all rows. Amounts print without
+    /// something and every detail table FORMn, paged over all rows. Amounts print without
     /// sign (IsMinus marks a negative one with △) and zeros stay blank unless onJyokenZero says so;
     /// onJudgeJyoken has the last word on every item.
     /// </summary>
