@@ -195,7 +195,8 @@ namespace Hand.Fendevio.Lambda
             set
             {
                 Rows rows = active as Rows;
-                if (EntryCell() != null) Commit(EntryCell(), rows, rows == null ? -1 : rows.CurrentCell.RowIndex, value);
+                Cell cell = EntryCell();
+                if (cell != null) Commit(cell, rows, rows == null ? -1 : rows.CurrentCell.RowIndex, value);
             }
         }
 
